@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 追加情報コンポーネントの基底クラス
+/// </summary>
+public class AssetBundleAddComponentBase : MonoBehaviour
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// UILabel
+/// </summary>
+public class AssetBundleReplaceUILabelValue : AssetBundleReplaceValueBase
+{
+}

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.Linq;
+using Cyvarix.Models.Data;
+
+namespace Cyvarix.Logic.GameDetailLogic
+{
+	/// <summary>
+	/// Pack for the substitution made at half time; it always counts as past half time.
+	/// </summary>
+	public class GameHalfTimeChangeTurnPack : GameTurnPack
+	{
+		public GameHalfTimeChangeTurnPack(List<GameTurnMinimumData> turns, List<GameTeamData> teams, long leftTeamId, Dictionary<long,int> positionDict)
+			: base(turns, teams, leftTeamId, positionDict)
+		{
+			pastHalfTime = true;
+			// Set again here because the base constructor taking minimum turns does not store
+			// teams.
+			this.teams = teams;
+		}
+
+		public GameDetailPlayer GetOutPlayer()
+		{
+			var turn = GetTopTurn ();
+			var actionPlayer = turn.GetChangeOutPlayer ();
+			return GetPlayer (actionPlayer);
+		}
+
+		public GameDetailPlayer GetInPlayer()
+		{
+			var turn = GetTopTurn ();
+			var actionPlayer = turn.GetChangeInPlayer ();
+			return GetPlayer (actionPlayer);
+		}
+		
+		// このターンによって影響を受けるEffect[]を設定する
+		public override void SetUpAffectedEffectList()
+		{
+			var allPlayers = teams.SelectMany (t => t.gamePlayers).ToList ();
+			var affectPlayer = GetInPlayer ();
+			if (affectPlayer == null)
+			{
+				return;
+			}
+			var effects = GameDetailLogic.GetAffectedEffects (affectPlayer, allPlayers);
+			if (effects != null && effects.Count > 0)
+			{
+				_affectedEffectList.AddRange (effects);
+			}
+		}
+	}
+}

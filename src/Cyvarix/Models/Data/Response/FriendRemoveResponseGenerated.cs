@@ -1,0 +1,19 @@
+#pragma warning disable 109
+
+namespace Cyvarix.Models.Data.Response
+{
+	/// <summary>
+	/// No body fields; only AbstractEntity members are filled.
+	/// </summary>
+	[System.Serializable]
+	public abstract class FriendRemoveResponseGenerated : AbstractEntity, FriendRemoveResponseEntity
+	{
+		#region Constructor
+
+		public FriendRemoveResponseGenerated()
+		{
+		}
+
+		#endregion
+	}
+}

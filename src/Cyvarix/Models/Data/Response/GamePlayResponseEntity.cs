@@ -1,0 +1,10 @@
+namespace Cyvarix.Models.Data.Response
+{
+    /// <summary>
+    /// Replay data for one game.
+    /// </summary>
+    public interface GamePlayResponseEntity
+    {
+        GamePlayData gamePlay { get; set;}
+    }
+}

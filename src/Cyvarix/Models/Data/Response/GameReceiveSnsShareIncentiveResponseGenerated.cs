@@ -1,0 +1,123 @@
+using System;
+
+using System.Collections.Generic;
+
+using Cyvarix.Domains;
+using Cyvarix.Models.Data.Response;
+using Cyvarix.Util.DateTime;
+using Cyvarix.Util.Exceptions;
+using Newtonsoft.Json;
+using Cyvarix.Models.Data;
+
+using Cyvarix.Models.Data;
+
+namespace Cyvarix.Models.Data.Response {
+	/** 
+	 * Class: GameReceiveSnsShareIncentiveResponseGenerated /n      
+	 * POジェネレート /n
+	 * OpenSNSで友達を招待し、大会終了後に報酬を受け取る /n
+	 * 
+	 */
+	 [Serializable]
+public abstract class GameReceiveSnsShareIncentiveResponseGenerated : AbstractEntity, ProductReceivableEntity, GameReceiveSnsShareIncentiveResponseEntity {
+
+		#region implementation gameReceiveSnsShareIncentiveResponse
+
+		/// <summary>
+		/// The user_items to avatar parts to extensions to user to players group matches the fields
+		/// of ProductReceivableEntity, so a consumer can handle this reply and the gift reply
+		/// alike.
+		/// </summary>
+		[JsonProperty("user_items")]
+		public virtual List<UserItemLargeData> userItems {
+			get {
+				return this._userItems;
+			} set {
+				this._userItems = value;
+			}
+		}
+
+		[JsonProperty("user_game_items")]
+		public virtual List<UserGameItemLargeData> userGameItems {
+			get {
+				return this._userGameItems;
+			} set {
+				this._userGameItems = value;
+			}
+		}
+
+		[JsonProperty("user_avatar_parts")]
+		public virtual List<UserAvatarPartData> userAvatarParts {
+			get {
+				return this._userAvatarParts;
+			} set {
+				this._userAvatarParts = value;
+			}
+		}
+
+		[JsonProperty("user_extensions")]
+		public virtual List<UserExtensionLargeData> userExtensions {
+			get {
+				return this._userExtensions;
+			} set {
+				this._userExtensions = value;
+			}
+		}
+
+		[JsonProperty("user")]
+		public virtual UserLargeData user {
+			get {
+				return this._user;
+			} set {
+				this._user = value;
+			}
+		}
+
+		[JsonProperty("players")]
+		public virtual List<PlayerLargeData> players {
+			get {
+				return this._players;
+			} set {
+				this._players = value;
+			}
+		}
+
+		/// <summary>
+		/// BoolConverter reads is_overflow in place of the default bool handling. When the key is
+		/// missing the value keeps the default false.
+		/// </summary>
+		[JsonConverter(typeof(BoolConverter))]
+		[JsonProperty("is_overflow")]
+		public virtual bool isOverflow {
+			get {
+				return this._isOverflow;
+			} set {
+				this._isOverflow = value;
+			}
+		}
+
+
+		/* 更新対象外、継続 */
+		private List<UserItemLargeData> _userItems;
+
+		/* 更新対象外、継続 */
+		private List<UserGameItemLargeData> _userGameItems;
+
+		/* 更新対象外、継続 */
+		private List<UserAvatarPartData> _userAvatarParts;
+
+		/* 更新対象外、継続 */
+		private List<UserExtensionLargeData> _userExtensions;
+
+		/* 更新対象外、継続 */
+		private UserLargeData _user;
+
+		/* 更新対象外、継続 */
+		private List<PlayerLargeData> _players;
+
+		/* 更新対象外、継続 */
+		private bool _isOverflow;
+
+		#endregion
+	} // GameReceiveSnsShareIncentiveResponseGenerated
+} // Cyvarix.Models.Data.Response

@@ -1,0 +1,14 @@
+using System;
+using UnityEngine;
+
+namespace Cyvarix.Models.Data.Response
+{
+	/// <summary>
+	/// Has no payload; success is signalled by the response arriving.
+	/// </summary>
+	[Serializable]
+	public abstract class TeamMemberChangeAdminResponseGenerated : AbstractEntity
+		,TeamMemberChangeAdminResponseEntity
+	{
+	}
+}

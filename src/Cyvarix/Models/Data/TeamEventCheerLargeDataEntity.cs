@@ -1,0 +1,17 @@
+using System;
+namespace Cyvarix.Models.Data
+{
+    /// <summary>
+    /// A cheer effect on a team for an event. It is applied with a float ratio, belongs to a user,
+    /// and ends at expiredAt. Team and user ids are longs.
+    /// </summary>
+    public interface TeamEventCheerLargeDataEntity : DateModifiedAuditEntity, IdentifiableEntity
+    {
+        long teamId { get; set; }
+        TeamEventCheerLargeData.Type type { get; set; }
+        long userId { get; set; }
+        int eventId { get; set; }
+        float ratio { get; set; }
+        DateTime expiredAt { get; set; }
+    }
+}
