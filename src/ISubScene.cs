@@ -2,6 +2,9 @@ using UnityEngine;
 
 public interface ISubScene
 {
+    /// <summary>
+    /// Get-only name of the main scene this sub-scene belongs to.
+    /// </summary>
     string mainSceneName { get; }
 }
 /// <summary>
