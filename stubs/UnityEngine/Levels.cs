@@ -1,0 +1,106 @@
+// Part of the Unity engine stand-in: builds a level where the engine would load a scene file.
+// A level is a root GameObject named after it, carrying the script type of that name; its empty
+// serialized fields get what a scene file would give them (see "Levels" in the design notes).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+	static class Levels
+	{
+		const int MaxDepth = 8;
+
+		public static GameObject Build(string levelName, bool active)
+		{
+			Type type = FindType(levelName);
+			if (type == null)
+			{
+				Debug.LogError("Level '" + levelName + "' couldn't be loaded: no script of that name.");
+				return null;
+			}
+			GameObject root = new GameObject(levelName);
+			root.SetActive(false);
+			Component c = root.AddComponent(type);
+			Wire(c, new List<Type>(), 0);
+			if (active) root.SetActive(true);
+			return root;
+		}
+
+		static Type FindType(string name)
+		{
+			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type[] types;
+				try
+				{
+					types = a.GetTypes();
+				}
+				catch (ReflectionTypeLoadException e)
+				{
+					types = e.Types;
+				}
+				foreach (Type t in types)
+				{
+					if (t != null && t.Name == name && typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract) return t;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>The fields that a scene file would fill: public, or marked [SerializeField].</summary>
+		internal static IEnumerable<FieldInfo> SerializedFields(Type type)
+		{
+			for (Type t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(Object); t = t.BaseType)
+			{
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				{
+					if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false)) continue;
+					if (f.IsPublic || f.IsDefined(typeof(SerializeField), true)) yield return f;
+				}
+			}
+		}
+
+		static void Wire(Component owner, List<Type> path, int depth)
+		{
+			if (depth >= MaxDepth) return;
+			path.Add(owner.GetType());
+			foreach (FieldInfo f in SerializedFields(owner.GetType()))
+			{
+				Type ft = f.FieldType;
+				if (f.GetValue(owner) != null) continue;
+				if (ft.IsArray)
+				{
+					f.SetValue(owner, Array.CreateInstance(ft.GetElementType(), 0));
+				}
+				else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
+				{
+					f.SetValue(owner, Activator.CreateInstance(ft));
+				}
+				else if (ft == typeof(GameObject))
+				{
+					f.SetValue(owner, Child(owner, f.Name).gameObject);
+				}
+				else if (ft == typeof(Transform))
+				{
+					f.SetValue(owner, Child(owner, f.Name));
+				}
+				else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !path.Contains(ft))
+				{
+					Component c = Child(owner, f.Name).gameObject.AddComponent(ft);
+					f.SetValue(owner, c);
+					Wire(c, path, depth + 1);
+				}
+			}
+			path.RemoveAt(path.Count - 1);
+		}
+
+		static Transform Child(Component owner, string name)
+		{
+			GameObject go = new GameObject(name);
+			go.transform.parent = owner.transform;
+			return go.transform;
+		}
+	}
+}

@@ -1,0 +1,79 @@
+// Stand-in for the Unity engine's Resources: assets read from StandIn.resourcesPath.
+using System;
+using System.IO;
+
+namespace UnityEngine
+{
+	public static class Resources
+	{
+		public static T Load<T>(string path) where T : Object
+		{
+			return Load(path, typeof(T)) as T;
+		}
+
+		public static Object Load(string path)
+		{
+			return Load(path, typeof(Object));
+		}
+
+		/// <summary>A text file as a TextAsset; an image as a blank texture; null if there is no file.</summary>
+		public static Object Load(string path, Type type)
+		{
+			string file = Find(Path.Combine(StandIn.resourcesPath, path));
+			if (file == null) return null;
+			if (type.IsAssignableFrom(typeof(TextAsset)) && !IsImage(file)) return TextAsset.FromFile(file, Path.GetFileName(path));
+			if (type.IsAssignableFrom(typeof(Texture2D))) return new Texture2D(2, 2) { name = Path.GetFileName(path) };
+			return null;
+		}
+
+		internal static string Find(string pathWithoutExtension)
+		{
+			if (File.Exists(pathWithoutExtension)) return pathWithoutExtension;
+			string dir = Path.GetDirectoryName(pathWithoutExtension);
+			if (!Directory.Exists(dir)) return null;
+			string[] found = Directory.GetFiles(dir, Path.GetFileName(pathWithoutExtension) + ".*");
+			Array.Sort(found, StringComparer.Ordinal);
+			return found.Length > 0 ? found[0] : null;
+		}
+
+		internal static bool IsImage(string file)
+		{
+			string ext = Path.GetExtension(file).ToLowerInvariant();
+			return ext == ".png" || ext == ".jpg" || ext == ".jpeg";
+		}
+
+		/// <summary>Every live object of the type, inactive ones included.</summary>
+		public static Object[] FindObjectsOfTypeAll(Type type)
+		{
+			return StandIn.AllObjects(type).ToArray();
+		}
+
+		public static AsyncOperation UnloadUnusedAssets()
+		{
+			GC.Collect();
+			return new AsyncOperation { _isDone = true };
+		}
+	}
+
+	public class TextAsset : Object
+	{
+		string _text;
+		byte[] _bytes;
+
+		public string text
+		{
+			get { return _text; }
+		}
+
+		public byte[] bytes
+		{
+			get { return _bytes; }
+		}
+
+		internal static TextAsset FromFile(string file, string name)
+		{
+			byte[] bytes = File.ReadAllBytes(file);
+			return new TextAsset { name = name, _bytes = bytes, _text = System.Text.Encoding.UTF8.GetString(bytes) };
+		}
+	}
+}

@@ -1,0 +1,121 @@
+// Stand-in for the Unity engine's WWW: a real HTTP request (GET, or POST with a form) over System.Net.Http.
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace UnityEngine
+{
+	public class WWW : IDisposable
+	{
+		static readonly HttpClient _client = new HttpClient();
+
+		readonly string _url;
+		readonly Task _task;
+		byte[] _bytes;
+		string _error;
+
+		public WWW(string url) : this(url, (WWWForm)null)
+		{
+		}
+
+		public WWW(string url, WWWForm form)
+		{
+			_url = url;
+			HttpContent content = form != null ? new FormUrlEncodedContent(form._fields) : null;
+			_task = Send(content == null ? _client.GetAsync(url) : _client.PostAsync(url, content));
+		}
+
+		public WWW(string url, byte[] postData, Dictionary<string, string> headers)
+		{
+			_url = url;
+			HttpRequestMessage request = new HttpRequestMessage(postData == null ? HttpMethod.Get : HttpMethod.Post, url);
+			if (postData != null) request.Content = new ByteArrayContent(postData);
+			foreach (KeyValuePair<string, string> h in headers ?? new Dictionary<string, string>())
+			{
+				if (!request.Headers.TryAddWithoutValidation(h.Key, h.Value) && request.Content != null)
+				{
+					request.Content.Headers.Remove(h.Key);
+					request.Content.Headers.TryAddWithoutValidation(h.Key, h.Value);
+				}
+			}
+			_task = Send(_client.SendAsync(request));
+		}
+
+		async Task Send(Task<HttpResponseMessage> request)
+		{
+			try
+			{
+				HttpResponseMessage response = await request.ConfigureAwait(false);
+				_bytes = await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
+				if (!response.IsSuccessStatusCode) _error = (int)response.StatusCode + " " + response.ReasonPhrase;
+			}
+			catch (Exception e)
+			{
+				_error = e.Message;
+				_bytes = new byte[0];
+			}
+		}
+
+		public string url
+		{
+			get { return _url; }
+		}
+
+		public bool isDone
+		{
+			get { return _task.IsCompleted; }
+		}
+
+		public float progress
+		{
+			get { return isDone ? 1f : 0f; }
+		}
+
+		public string error
+		{
+			get { return isDone ? _error : null; }
+		}
+
+		public byte[] bytes
+		{
+			get { return isDone ? _bytes : new byte[0]; }
+		}
+
+		public string text
+		{
+			get { return isDone ? Encoding.UTF8.GetString(_bytes) : ""; }
+		}
+
+		/// <summary>A blank texture: images are not decoded.</summary>
+		public Texture2D texture
+		{
+			get { return new Texture2D(2, 2); }
+		}
+
+		public static string EscapeURL(string s)
+		{
+			return Uri.EscapeDataString(s).Replace("%20", "+");
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	public sealed class WWWForm
+	{
+		internal readonly List<KeyValuePair<string, string>> _fields = new List<KeyValuePair<string, string>>();
+
+		public void AddField(string fieldName, string value)
+		{
+			_fields.Add(new KeyValuePair<string, string>(fieldName, value));
+		}
+
+		public void AddField(string fieldName, int i)
+		{
+			AddField(fieldName, i.ToString());
+		}
+	}
+}
