@@ -15,3 +15,16 @@ namespace Cyvarix.Service
 	
 	public delegate void OnFailureProfileServiceTeamPlayerList(Cyvarix.Models.Data.Metadata metadata);
 }
+
+namespace Cyvarix.Service
+{
+	public class ProfileService
+	{
+		/// <summary>
+		/// Where the player stands with a team he asked to join.
+		/// </summary>
+		public enum TeamMemberRequestStatus
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyvarix.Const
+{
+	public enum SkillEffectType
+	{
+	}
+}
