@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace Cyvarix.Models.Data
+{
+	/// <summary>
+	/// The six abilities appear in the same order (shot, pass, dribble, defense, mental, stamina)
+	/// across these interfaces and SortItemDataEntity; add new members in step.
+	/// </summary>
+	[Serializable]
+	public class AbilityGaugeSquareAttrsData : SquareAttrsBase, AbilityGaugeSquareAttrsDataEntity
+	{
+		private Const.AbilityType _abilityType;
+		private List<int> _abilityGauges;
+
+		[JsonProperty("ability_type")]
+		public virtual Const.AbilityType abilityType
+		{
+			get { return _abilityType; }
+			set { _abilityType = value; }
+		}
+
+		[JsonProperty("ability_gauges")]
+		public virtual List<int> abilityGauges
+		{
+			get { return _abilityGauges; }
+			set { _abilityGauges = value; }
+		}
+	}
+}

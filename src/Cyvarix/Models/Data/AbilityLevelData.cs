@@ -1,0 +1,30 @@
+using System;
+using Newtonsoft.Json;
+
+namespace Cyvarix.Models.Data
+{
+	/// <summary>
+	/// The six abilities appear in the same order (shot, pass, dribble, defense, mental, stamina)
+	/// across these interfaces and SortItemDataEntity; add new members in step.
+	/// </summary>
+	[Serializable]
+	public class AbilityLevelData : AbstractEntity, AbilityLevelDataEntity
+	{
+		private int _ability;
+		private Const.AbilityLevel _abilityLevel;
+
+		[JsonProperty("ability")]
+		public virtual int ability
+		{
+			get { return _ability; }
+			set { _ability = value; }
+		}
+
+		[JsonProperty("ability_level")]
+		public virtual Const.AbilityLevel abilityLevel
+		{
+			get { return _abilityLevel; }
+			set { _abilityLevel = value; }
+		}
+	}
+}

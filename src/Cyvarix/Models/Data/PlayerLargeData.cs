@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyvarix.Models.Data
+{
+	[Serializable]
+	public class PlayerLargeData : PlayerLargeDataGenerated
+	{
+	}
+}

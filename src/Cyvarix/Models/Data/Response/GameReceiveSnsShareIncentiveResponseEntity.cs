@@ -1,0 +1,9 @@
+namespace Cyvarix.Models.Data.Response
+{
+	/// <summary>
+	/// What GameReceiveSnsShareIncentiveResponse adds to the entities it shares; a reply without own fields has an empty one.
+	/// </summary>
+	public interface GameReceiveSnsShareIncentiveResponseEntity
+	{
+	}
+}
