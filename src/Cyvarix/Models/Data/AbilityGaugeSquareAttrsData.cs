@@ -27,5 +27,13 @@ namespace Cyvarix.Models.Data
 			get { return _abilityGauges; }
 			set { _abilityGauges = value; }
 		}
+
+		/// <summary>
+		/// The gauge the square adds to its ability: one of its gauges, drawn at random.
+		/// </summary>
+		public int GetAbilityUp()
+		{
+			return DrawOne(abilityGauges);
+		}
 	}
 }

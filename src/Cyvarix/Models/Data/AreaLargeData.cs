@@ -10,6 +10,10 @@ namespace Cyvarix.Models.Data
 	[Serializable]
 	public class AreaLargeData : AbstractEntity, AreaLargeDataEntity
 	{
+		public enum AreaType
+		{
+		}
+
 		private int _id;
 		private int _sortOrder;
 		private DateTime _startAt;

@@ -5,5 +5,8 @@ namespace Cyvarix.Models.Data
 	[Serializable]
 	public class BannerData : BannerDataGenerated
 	{
+		public enum BannerType
+		{
+		}
 	}
 }

@@ -25,5 +25,10 @@ namespace Cyvarix.Models.Data
 			get { return _amount; }
 			set { _amount = value; }
 		}
+
+		public int GetItemId()
+		{
+			return itemId;
+		}
 	}
 }

@@ -5,5 +5,12 @@ namespace Cyvarix.Models.Data
 	[Serializable]
 	public class GachaData : GachaDataGenerated
 	{
+		public enum GachaType
+		{
+		}
+
+		public enum GachaGameItemType
+		{
+		}
 	}
 }

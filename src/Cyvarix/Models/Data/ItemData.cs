@@ -5,5 +5,8 @@ namespace Cyvarix.Models.Data
 	[Serializable]
 	public class ItemData : ItemDataGenerated
 	{
+		public enum Category
+		{
+		}
 	}
 }

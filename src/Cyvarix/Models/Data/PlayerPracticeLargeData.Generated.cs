@@ -49,7 +49,7 @@ namespace Cyvarix.Models.Data
 		/// 状態
 		/// </summary>
 		[JsonProperty(PropertyName = "status")]
-		public virtual Cyvarix.Models.Data.PracticeStatusExt.Status status {
+		public virtual Cyvarix.PracticeStatusExt.Status status {
             get {
                 return _status;
             } 
@@ -61,7 +61,7 @@ namespace Cyvarix.Models.Data
 		/// Enum value read from "status". A number outside the enum's members is still stored as
 		/// that number.
 		/// </summary>
-		private Cyvarix.Models.Data.PracticeStatusExt.Status _status;
+		private Cyvarix.PracticeStatusExt.Status _status;
 
 		/// <summary>
 		/// アンロック日時（Unixtime） - (UTC)

@@ -5,5 +5,8 @@ namespace Cyvarix.Models.Data
 	[Serializable]
 	public class PracticeLargeData : PracticeLargeDataGenerated
 	{
+		public enum Type
+		{
+		}
 	}
 }

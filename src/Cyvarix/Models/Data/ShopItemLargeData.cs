@@ -5,5 +5,8 @@ namespace Cyvarix.Models.Data
 	[Serializable]
 	public class ShopItemLargeData : ShopItemLargeDataGenerated
 	{
+		public enum Type
+		{
+		}
 	}
 }

@@ -12,7 +12,7 @@ namespace Cyvarix.Models.Data
 	public abstract class SlingPracticeDropItemDataGenerated : AbstractEntity, ProductEntity, SlingPracticeDropItemDataEntity
 	{
 		[JsonProperty("product_type")]
-		public virtual ProductType productType { get; set; }
+		public virtual Const.ProductType productType { get; set; }
 		[JsonProperty("product_number")]
 		public virtual int productNumber { get; set; }
 		[JsonProperty("amount")]

@@ -5,5 +5,8 @@ namespace Cyvarix.Models.Data
 	[Serializable]
 	public class TeamEventCheerLargeData : TeamEventCheerLargeDataGenerated
 	{
+		public enum Type
+		{
+		}
 	}
 }

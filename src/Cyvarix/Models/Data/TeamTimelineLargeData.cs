@@ -5,5 +5,13 @@ namespace Cyvarix.Models.Data
 	[Serializable]
 	public class TeamTimelineLargeData : TeamTimelineLargeDataGenerated
 	{
+		/// <summary>
+		/// Who posted: a user or the team's coach.
+		/// </summary>
+		public enum CharacterType
+		{
+			User,
+			Coach,
+		}
 	}
 }

@@ -5,5 +5,8 @@ namespace Cyvarix.Models.Data.Response
 	[Serializable]
 	public class GameResultResponse : GameResultResponseGenerated
 	{
+		public enum SnsShareIncentiveStatus
+		{
+		}
 	}
 }
