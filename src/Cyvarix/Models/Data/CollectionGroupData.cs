@@ -69,5 +69,14 @@ namespace Cyvarix.Models.Data
 			get { return _itemIds; }
 			set { _itemIds = value; }
 		}
+
+		/// <summary>
+		/// Open when now falls inside [startAt, endAt]; an unset time leaves that side unbounded.
+		/// </summary>
+		public bool IsOpen()
+		{
+			DateTime now = Beltelio.Util.DateTimeUtil.Now;
+			return (startAt == DateTime.MinValue || startAt <= now) && (endAt == DateTime.MinValue || now <= endAt);
+		}
 	}
 }
