@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyvarix.Models.Data.Response
+{
+	[Serializable]
+	public class RequestChallengeResponse : RequestChallengeResponseGenerated
+	{
+	}
+}
