@@ -1,3 +1,4 @@
+using Beltelio.Assets;
 using UnityEngine;
 
 namespace Beltelio.Scene
@@ -9,6 +10,8 @@ namespace Beltelio.Scene
     /// </summary>
     public class BaseScript : MonoBehaviour
     {
+        private IContext _context;
+
         /// <summary>
         /// True once the engine has destroyed this script.
         /// </summary>
@@ -50,8 +53,25 @@ namespace Beltelio.Scene
             Format();
         }
 
+        /// <summary>
+        /// This script's own asset context, made on first use and disposed with the script.
+        /// </summary>
+        public IContext GetContext()
+        {
+            if (_context == null)
+            {
+                _context = AssetBundleManager.GetContext();
+            }
+            return _context;
+        }
+
         public virtual void OnDestroy()
         {
+            if (_context != null)
+            {
+                _context.Dispose();
+                _context = null;
+            }
         }
     }
 }
