@@ -356,6 +356,11 @@ namespace Cyvarix.Service
     public delegate void OnSuccessTeamServiceTransferLeague();
     public delegate void OnSuccessTeamTimelineServiceHistory();
     public delegate void OnSuccessTeamTimelineServiceRecent(List<Models.Data.TeamTimelineLargeData> teamTimelines);
+    /// <summary>
+    /// Login keeps the session itself, so success carries nothing.
+    /// </summary>
+    public delegate void OnSuccessUserServiceLogin();
+    public delegate void OnSuccessUserServiceUserInfo(Models.Data.Response.UserInfoResponse response);
 
     #endregion
 }

@@ -27,7 +27,7 @@ namespace Cyvarix.Service
 					// The body is read only on success, so a failed call never reaches the parse
 					// step.
 					var response = metadata.backendResult.responseObject.GetContent< TeamTrophyListResponse >();
-					onSuccess( response.pager );
+					onSuccess( response.teamTrophies, response.pager );
 				}
 				else
 				{

@@ -8,7 +8,7 @@ using Cyvarix.Models.Data.Response;
 namespace Cyvarix.Service
 {
 	public delegate void OnFailureTeamTrophyServiceList(Metadata metadata);
-	public delegate void OnSuccessTeamTrophyServiceList(PagerData pager);
+	public delegate void OnSuccessTeamTrophyServiceList(List<TeamTrophyLargeData> teamTrophies, PagerData pager);
 
 	public abstract class TeamTrophyServiceGenerated : AbstractService
 	{

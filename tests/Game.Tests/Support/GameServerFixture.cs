@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using GameServer;
+using UnityEngine;
+
+/// <summary>
+/// Starts the game server's stand-in on a free port with a data folder, and points the game's
+/// server setting (src/Resources/ServerUrl.txt, read through Resources.Load) at it: the engine
+/// stand-in then reads a copy of src/Resources in which only that setting differs.
+/// Create it after StandIn.Reset().
+/// </summary>
+public sealed class GameServerFixture : IDisposable
+{
+	private readonly Server _server;
+	private readonly string _resourcesPath;
+	private readonly string _ownDataPath;
+	private bool _stopped;
+
+	/// <summary>
+	/// The repository's root folder (the one holding Game.sln).
+	/// </summary>
+	public static string RepoRoot
+	{
+		get
+		{
+			var dir = new DirectoryInfo(AppContext.BaseDirectory);
+			while (!File.Exists(Path.Combine(dir.FullName, "Game.sln")))
+			{
+				dir = dir.Parent;
+			}
+			return dir.FullName;
+		}
+	}
+
+	/// <summary>
+	/// The replies shipped with the stand-in (stubs/GameServer/data).
+	/// </summary>
+	public static string ShippedData
+	{
+		get { return Path.Combine(RepoRoot, "stubs", "GameServer", "data"); }
+	}
+
+	/// <summary>
+	/// A server answering from a new folder that holds only the given replies (api path, file text).
+	/// </summary>
+	public static GameServerFixture WithReplies(params (string path, string json)[] replies)
+	{
+		string data = Path.Combine(Path.GetTempPath(), "game-server-data-" + Guid.NewGuid().ToString("N"));
+		foreach (var reply in replies)
+		{
+			string file = Path.Combine(data, reply.path + ".json");
+			Directory.CreateDirectory(Path.GetDirectoryName(file));
+			File.WriteAllText(file, reply.json);
+		}
+		return new GameServerFixture(data, data);
+	}
+
+	public GameServerFixture(string dataPath) : this(dataPath, null)
+	{
+	}
+
+	private GameServerFixture(string dataPath, string ownDataPath)
+	{
+		_ownDataPath = ownDataPath;
+		port = FreePort();
+		_server = new Server(port, dataPath);
+		_server.Start();
+
+		_resourcesPath = Path.Combine(Path.GetTempPath(), "game-resources-" + Guid.NewGuid().ToString("N"));
+		CopyFolder(Path.Combine(RepoRoot, "src", "Resources"), _resourcesPath);
+		File.WriteAllText(Path.Combine(_resourcesPath, "ServerUrl.txt"), "http://127.0.0.1:" + port + "\n");
+		StandIn.resourcesPath = _resourcesPath;
+	}
+
+	public int port { get; private set; }
+
+	public Server server
+	{
+		get { return _server; }
+	}
+
+	/// <summary>
+	/// Stops answering; the port then refuses connections.
+	/// </summary>
+	public void Stop()
+	{
+		if (!_stopped)
+		{
+			_stopped = true;
+			_server.Stop();
+		}
+	}
+
+	public void Dispose()
+	{
+		Stop();
+		Directory.Delete(_resourcesPath, true);
+		if (_ownDataPath != null)
+		{
+			Directory.Delete(_ownDataPath, true);
+		}
+	}
+
+	private static int FreePort()
+	{
+		var listener = new TcpListener(IPAddress.Loopback, 0);
+		listener.Start();
+		int free = ((IPEndPoint)listener.LocalEndpoint).Port;
+		listener.Stop();
+		return free;
+	}
+
+	private static void CopyFolder(string from, string to)
+	{
+		Directory.CreateDirectory(to);
+		foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+		{
+			string target = Path.Combine(to, Path.GetRelativePath(from, file));
+			Directory.CreateDirectory(Path.GetDirectoryName(target));
+			File.Copy(file, target);
+		}
+	}
+}
