@@ -1,0 +1,48 @@
+// The start: does the Unity player's part and no more. It points the engine stand-in at the
+// game's resources, loads the first level and runs frames until the first screen has started.
+using System;
+using System.IO;
+using UnityEngine;
+
+public static class Program
+{
+	private const string FirstLevel = "TitleScene";
+	private const string FirstScreen = "TeamMemberWishListScene";
+	private const int DefaultMaxFrames = 3000;
+
+	public static int Main(string[] args)
+	{
+		int maxFrames = args.Length > 0 ? int.Parse(args[0]) : DefaultMaxFrames;
+
+		StandIn.resourcesPath = FindResources();
+		StandIn.LoadFirstLevel(FirstLevel);
+
+		bool started = StandIn.RunUntil(FirstScreenStarted, maxFrames);
+		Console.WriteLine(started ? FirstScreen + " started" : FirstScreen + " did not start within " + maxFrames + " frames");
+		return started ? 0 : 1;
+	}
+
+	private static bool FirstScreenStarted()
+	{
+		var manager = SceneManager.Instance;
+		return manager.currentMainScene != null && manager.currentMainScene.Name == FirstScreen && !manager.isChanging;
+	}
+
+	// src/Resources, looked for from the working folder and from the program's folder upwards.
+	private static string FindResources()
+	{
+		foreach (var start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+		{
+			for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+			{
+				var path = Path.Combine(dir.FullName, "src", "Resources");
+				if (Directory.Exists(path))
+				{
+					return path;
+				}
+			}
+		}
+
+		throw new DirectoryNotFoundException("src/Resources not found above " + Directory.GetCurrentDirectory());
+	}
+}

@@ -1,0 +1,48 @@
+using Cyvarix.Const;
+using Cyvarix.Logic;
+using Cyvarix.Models.Data;
+using Cyvarix.Service;
+using UnityEngine;
+
+/// <summary>
+/// The first level. It starts the scene system, which takes it up as the beginning scene, and
+/// then boots the game: logs in (the session is kept for every later call), loads the master
+/// data and the language file, and changes to the first screen. A failure on the way is shown
+/// as a system message.
+/// </summary>
+public class TitleScene : SceneRoot
+{
+	public override void Awake()
+	{
+		base.Awake();
+
+		// The first access creates the scene system, which finds this root as the loaded level.
+		var sceneManager = SceneManager.Instance;
+	}
+
+	public override void StartScene()
+	{
+		base.StartScene();
+		Login();
+	}
+
+	private void Login()
+	{
+		UserService.New().Login(OSType.Android, MyUserData.Instance.lang, (response) => LoadClientData(), OnFailure);
+	}
+
+	private void LoadClientData()
+	{
+		RootServiceGenerated.New().ClientDataJson(LoadLanguage, OnFailure);
+	}
+
+	private void LoadLanguage()
+	{
+		LocalizationLogic.ChangeLocalizationLanguageFile(() => SceneManager.Instance.ChangeScene<TeamMemberWishListScene>());
+	}
+
+	private void OnFailure(Metadata metadata)
+	{
+		SystemMessageManager.Instance.HandleError(metadata);
+	}
+}
