@@ -69,8 +69,13 @@ namespace UnityEngine
 			return (T)AddComponent(typeof(T));
 		}
 
+		/// <summary>Adds the component, after those its [RequireComponent] names that are missing.</summary>
 		public Component AddComponent(Type type)
 		{
+			foreach (RequireComponent r in type.GetCustomAttributes(typeof(RequireComponent), true))
+			{
+				if (GetComponent(r.m_Type0) == null) AddComponent(r.m_Type0);
+			}
 			Component c = (Component)Activator.CreateInstance(type, true);
 			c._gameObject = this;
 			_components.Add(c);

@@ -43,7 +43,7 @@ namespace UnityEngine
 		public static void Step()
 		{
 			Time._frameCount++;
-			Time._time += Time.deltaTime;
+			Time._time += Time.timeScale / 30.0;
 			RunStarts();
 			ForEachRunning("Update");
 			RunInvokes();
@@ -76,7 +76,7 @@ namespace UnityEngine
 			_coroutines.Clear();
 			_invocations.Clear();
 			_destroys.Clear();
-			Time._time = 0f;
+			Time._time = 0.0;
 			Time._frameCount = 0;
 			Time.timeScale = 1f;
 			Application._loadedLevelName = "";

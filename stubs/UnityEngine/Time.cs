@@ -3,7 +3,7 @@ namespace UnityEngine
 {
 	public static class Time
 	{
-		internal static float _time;
+		internal static double _time;
 		internal static int _frameCount;
 
 		public static float timeScale = 1f;
@@ -15,7 +15,7 @@ namespace UnityEngine
 
 		public static float time
 		{
-			get { return _time; }
+			get { return (float)_time; }
 		}
 
 		public static int frameCount
