@@ -76,9 +76,9 @@ public abstract class MainSceneBase : SceneRoot
         var currentSubScene = GetCurrentSubScene() as ISubScene;
         if (currentSubScene != null)
         {
-            // The whole scene is left only when the current sub-screen has at least one earlier
-            // sub-screen to return to. Otherwise the back press does nothing.
-            if (!currentSubScene.BackScene())
+            // A sub-screen with an earlier sub-screen to return to takes the back press;
+            // otherwise the whole scene is left.
+            if (currentSubScene.BackScene())
             {
                 return;
             }
