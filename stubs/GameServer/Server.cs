@@ -88,28 +88,46 @@ namespace GameServer
 			Console.WriteLine(request.method + " /" + request.path + " " + string.Join("&", request.parameters.Keys));
 
 			string file = Path.GetFullPath(Path.Combine(_dataPath, request.path + ".json"));
-			JsonObject reply;
+			string body;
 			if (request.path.Length > 0 && file.StartsWith(_dataPath + Path.DirectorySeparatorChar) && File.Exists(file))
 			{
-				reply = JsonNode.Parse(File.ReadAllText(file)).AsObject();
+				body = WithServerTime(File.ReadAllText(file));
 			}
 			else
 			{
 				context.Response.StatusCode = 404;
-				reply = new JsonObject
+				body = WithServerTime(new JsonObject
 				{
 					["error"] = new JsonObject { ["id"] = 404, ["name"] = "not_found", ["message"] = "no reply for /" + request.path },
-				};
+				}.ToJsonString());
 			}
-			if (!reply.ContainsKey("server_time"))
-			{
-				reply["server_time"] = DateTime.UtcNow.ToString(TIME_FORMAT);
-			}
-			byte[] body = Encoding.UTF8.GetBytes(reply.ToJsonString());
+			byte[] bytes = Encoding.UTF8.GetBytes(body);
 			context.Response.ContentType = "application/json; charset=utf-8";
-			context.Response.ContentLength64 = body.Length;
-			context.Response.OutputStream.Write(body, 0, body.Length);
+			context.Response.ContentLength64 = bytes.Length;
+			context.Response.OutputStream.Write(bytes, 0, bytes.Length);
 			context.Response.Close();
+		}
+
+		/// <summary>
+		/// Adds "server_time" to a reply object that has none; any other text is sent as it is.
+		/// </summary>
+		private static string WithServerTime(string reply)
+		{
+			JsonObject envelope;
+			try
+			{
+				envelope = JsonNode.Parse(reply) as JsonObject;
+			}
+			catch (System.Text.Json.JsonException)
+			{
+				return reply;
+			}
+			if (envelope == null || envelope.ContainsKey("server_time"))
+			{
+				return reply;
+			}
+			envelope["server_time"] = DateTime.UtcNow.ToString(TIME_FORMAT);
+			return envelope.ToJsonString();
 		}
 
 		private static void AddParameters(Dictionary<string, string> parameters, string encoded)

@@ -33,7 +33,6 @@ namespace Cyvarix.Service {
                 if (metadata.isSuccess) {
                     var response = metadata.backendResult.responseObject.GetContent<LoginResponse>();
                     PlayerPrefs.SetString(PlayerPrefsKey.SESSION, response.session);
-                    PlayerPrefs.Save();
                     MyUserData.Instance.lang = lang;
                     onSuccess();
                 } else {

@@ -8,7 +8,8 @@ using UnityEngine;
 /// <summary>
 /// Starts the game server's stand-in on a free port with a data folder, and points the game's
 /// server setting (src/Resources/ServerUrl.txt, read through Resources.Load) at it: the engine
-/// stand-in then reads a copy of src/Resources in which only that setting differs.
+/// stand-in then reads a copy of src/Resources in which only that setting differs. The game's saved
+/// data (PlayerPrefs, exported files) goes to a new empty folder while it lives.
 /// Create it after StandIn.Reset().
 /// </summary>
 public sealed class GameServerFixture : IDisposable
@@ -16,6 +17,8 @@ public sealed class GameServerFixture : IDisposable
 	private readonly Server _server;
 	private readonly string _resourcesPath;
 	private readonly string _ownDataPath;
+	private readonly string _gameDataPath;
+	private readonly string _gameDataPathBefore;
 	private bool _stopped;
 
 	/// <summary>
@@ -48,6 +51,7 @@ public sealed class GameServerFixture : IDisposable
 	public static GameServerFixture WithReplies(params (string path, string json)[] replies)
 	{
 		string data = Path.Combine(Path.GetTempPath(), "game-server-data-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(data);
 		foreach (var reply in replies)
 		{
 			string file = Path.Combine(data, reply.path + ".json");
@@ -72,6 +76,10 @@ public sealed class GameServerFixture : IDisposable
 		CopyFolder(Path.Combine(RepoRoot, "src", "Resources"), _resourcesPath);
 		File.WriteAllText(Path.Combine(_resourcesPath, "ServerUrl.txt"), "http://127.0.0.1:" + port + "\n");
 		StandIn.resourcesPath = _resourcesPath;
+
+		_gameDataPathBefore = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
+		_gameDataPath = Path.Combine(Path.GetTempPath(), "game-data-" + Guid.NewGuid().ToString("N"));
+		Environment.SetEnvironmentVariable("GAME_DATA_PATH", _gameDataPath);
 	}
 
 	public int port { get; private set; }
@@ -97,10 +105,27 @@ public sealed class GameServerFixture : IDisposable
 	{
 		Stop();
 		Directory.Delete(_resourcesPath, true);
+		Environment.SetEnvironmentVariable("GAME_DATA_PATH", _gameDataPathBefore);
+		if (Directory.Exists(_gameDataPath))
+		{
+			Directory.Delete(_gameDataPath, true);
+		}
 		if (_ownDataPath != null)
 		{
 			Directory.Delete(_ownDataPath, true);
 		}
+	}
+
+	/// <summary>
+	/// Runs frames until done holds, giving the replies real time to come (at most 10 s).
+	/// </summary>
+	public static bool RunUntil(Func<bool> done)
+	{
+		var waited = System.Diagnostics.Stopwatch.StartNew();
+		return StandIn.RunUntil(delegate {
+			System.Threading.Thread.Sleep(1);
+			return done() || waited.Elapsed.TotalSeconds > 10;
+		}, int.MaxValue) && done();
 	}
 
 	private static int FreePort()

@@ -1,0 +1,114 @@
+using System.Collections.Generic;
+using Cyvarix.Common;
+using Cyvarix.Models.Data;
+using Cyvarix.Service;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The game's calls to its server through the stand-in server: parameters and session out, the
+/// reply envelope back into onSuccess or onFailure.
+/// </summary>
+public class TransportTests
+{
+	private const string TROPHY_LIST = "team_trophy/list";
+
+	private List<TeamTrophyLargeData> _trophies;
+	private PagerData _pager;
+	private Metadata _failure;
+
+	private void ListTrophies(int? page, long teamId)
+	{
+		TeamTrophyServiceGenerated.New().List(page, teamId, (trophies, pager) => { _trophies = trophies; _pager = pager; }, metadata => _failure = metadata);
+		Assert.True(GameServerFixture.RunUntil(() => _pager != null || _failure != null));
+	}
+
+	[Fact]
+	public void TrophyListSendsSessionPageAndTeamAndHandsOnTheParsedList()
+	{
+		StandIn.Reset();
+		using (var server = new GameServerFixture(GameServerFixture.ShippedData))
+		{
+			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
+
+			ListTrophies(null, 3001);
+
+			Assert.Null(_failure);
+			var sent = Assert.Single(server.server.received);
+			Assert.Equal("GET", sent.method);
+			Assert.Equal(TROPHY_LIST, sent.path);
+			Assert.Equal(new Dictionary<string, string> { { "session", "kept-session" }, { "page", "1" }, { "team_id", "3001" } }, sent.parameters);
+			Assert.Equal(2, _pager.totalEntries);
+			Assert.Equal(new[] { 2001, 2003 }, _trophies.ConvertAll(t => t.trophyId));
+			Assert.Equal(new System.DateTime(2026, 5, 10, 9, 30, 0, System.DateTimeKind.Utc), _trophies[1].createdAt);
+		}
+	}
+
+	[Fact]
+	public void ErrorReplyReachesOnFailureWithTheServersError()
+	{
+		StandIn.Reset();
+		using (var server = GameServerFixture.WithReplies((TROPHY_LIST, "{\"error\":{\"id\":1,\"name\":\"user_friend_not_found_request\",\"message\":\"gone\"}}")))
+		{
+			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
+
+			ListTrophies(2, 3001);
+
+			Assert.Null(_pager);
+			Assert.Equal(ErrorData.ErrorId.UserFriendNotFoundRequest, _failure.error.errorId);
+			Assert.Equal("gone", _failure.error.message);
+		}
+	}
+
+	[Fact]
+	public void MissingReplyReachesOnFailureWithTheNotFoundError()
+	{
+		StandIn.Reset();
+		using (var server = GameServerFixture.WithReplies())
+		{
+			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
+
+			ListTrophies(1, 3001);
+
+			Assert.Null(_pager);
+			Assert.Equal(404, _failure.error.id);
+			Assert.Equal("no reply for /" + TROPHY_LIST, _failure.error.message);
+		}
+	}
+
+	[Theory]
+	[InlineData(true, null)]
+	[InlineData(false, "not json")]
+	[InlineData(false, "{\"server_time\":\"2026-01-01 00:00:00\"}")]
+	public void StoppedServerOrBadReplyReachesOnFailureAsClientTimeOut(bool stopped, string reply)
+	{
+		StandIn.Reset();
+		using (var server = stopped ? GameServerFixture.WithReplies() : GameServerFixture.WithReplies((TROPHY_LIST, reply)))
+		{
+			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
+			if (stopped)
+			{
+				server.Stop();
+			}
+
+			ListTrophies(1, 3001);
+
+			Assert.Null(_pager);
+			Assert.Equal(ErrorData.ErrorId.ClientTimeOut, _failure.error.errorId);
+		}
+	}
+
+	[Fact]
+	public void CallWithoutItsRequiredSessionFailsWithoutBeingSent()
+	{
+		StandIn.Reset();
+		using (var server = new GameServerFixture(GameServerFixture.ShippedData))
+		{
+			ListTrophies(1, 3001);
+
+			Assert.Null(_pager);
+			Assert.Contains("session", _failure.error.message);
+			Assert.Empty(server.server.received);
+		}
+	}
+}
