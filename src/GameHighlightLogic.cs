@@ -169,9 +169,9 @@ public static class GameHighlightLogic
 			var fi = i;
 			for(var bi = 0; bi < count; bi++)
 			{
-				// A result of -1 passed back into FindLastIndex would throw, so this relies on a
-				// highlighted top turn existing before i.
-				fi = turns.FindLastIndex(fi, m => m.isHighlightTopTurn && m.isHighlightTurn);
+				// Each pass after the first steps back one highlighted top turn, as the marking above
+				// does.
+				fi = turns.FindLastIndex(bi == 0 ? fi : Mathf.Max(0, fi - 1), m => m.isHighlightTopTurn && m.isHighlightTurn);
 			}
 			if (fi < 0)
 			{
