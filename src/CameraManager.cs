@@ -1,0 +1,30 @@
+using UnityEngine;
+
+/// <summary>
+/// カメラの表示範囲
+/// </summary>
+public static class CameraManager
+{
+	/// <summary>
+	/// 画面全体のビューポート
+	/// </summary>
+	private static readonly Rect _screenRect = new Rect(0.0f, 0.0f, 1.0f, 1.0f);
+
+	/// <summary>
+	/// 画面全体の表示範囲
+	/// </summary>
+	public static Rect GetCameraRect()
+	{
+		return _screenRect;
+	}
+
+	/// <summary>
+	/// 画面全体に対する割合で指定した表示範囲（例：幅0.5は画面の左半分）
+	/// </summary>
+	public static Rect GetCameraRect(Rect offsetRect)
+	{
+		Rect baseRect = GetCameraRect();
+		return new Rect(baseRect.x + offsetRect.x * baseRect.width, baseRect.y + offsetRect.y * baseRect.height,
+			offsetRect.width * baseRect.width, offsetRect.height * baseRect.height);
+	}
+}
