@@ -1,0 +1,12 @@
+using System;
+
+namespace Cyvarix.Models.Data.Response
+{
+	[Serializable]
+	public class GameResultResponse : GameResultResponseGenerated
+	{
+		public enum SnsShareIncentiveStatus
+		{
+		}
+	}
+}
