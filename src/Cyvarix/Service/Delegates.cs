@@ -357,9 +357,9 @@ namespace Cyvarix.Service
     public delegate void OnSuccessTeamTimelineServiceHistory();
     public delegate void OnSuccessTeamTimelineServiceRecent(List<Models.Data.TeamTimelineLargeData> teamTimelines);
     /// <summary>
-    /// Login keeps the session itself, so success carries nothing.
+    /// Login keeps the session itself before this is called.
     /// </summary>
-    public delegate void OnSuccessUserServiceLogin();
+    public delegate void OnSuccessUserServiceLogin(Models.Data.Response.LoginResponse response);
     public delegate void OnSuccessUserServiceUserInfo(Models.Data.Response.UserInfoResponse response);
 
     #endregion

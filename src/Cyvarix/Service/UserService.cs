@@ -34,7 +34,7 @@ namespace Cyvarix.Service {
                     var response = metadata.backendResult.responseObject.GetContent<LoginResponse>();
                     PlayerPrefs.SetString(PlayerPrefsKey.SESSION, response.session);
                     MyUserData.Instance.lang = lang;
-                    onSuccess();
+                    onSuccess(response);
                 } else {
                     onFailure(metadata);
                 }

@@ -24,20 +24,23 @@ public class TransportTests
 	}
 
 	[Fact]
-	public void TrophyListSendsSessionPageAndTeamAndHandsOnTheParsedList()
+	public void LoginKeepsTheSessionThatTheTrophyListSendsWithPageAndTeam()
 	{
 		StandIn.Reset();
 		using (var server = new GameServerFixture(GameServerFixture.ShippedData))
 		{
-			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
+			bool loggedIn = false;
+			UserServiceGenerated.New().Login(default(Cyvarix.Const.OSType), "en", response => loggedIn = true, metadata => _failure = metadata);
+			Assert.True(GameServerFixture.RunUntil(() => loggedIn || _failure != null));
+			Assert.True(loggedIn);
+			Assert.Equal("stand-in-session-0001", PlayerPrefs.GetString(PlayerPrefsKey.SESSION));
 
 			ListTrophies(null, 3001);
 
 			Assert.Null(_failure);
-			var sent = Assert.Single(server.server.received);
-			Assert.Equal("GET", sent.method);
-			Assert.Equal(TROPHY_LIST, sent.path);
-			Assert.Equal(new Dictionary<string, string> { { "session", "kept-session" }, { "page", "1" }, { "team_id", "3001" } }, sent.parameters);
+			var sent = server.server.received;
+			Assert.Equal(new[] { "POST user/login", "GET " + TROPHY_LIST }, sent.ConvertAll(r => r.method + " " + r.path));
+			Assert.Equal(new Dictionary<string, string> { { "session", "stand-in-session-0001" }, { "page", "1" }, { "team_id", "3001" } }, sent[1].parameters);
 			Assert.Equal(2, _pager.totalEntries);
 			Assert.Equal(new[] { 2001, 2003 }, _trophies.ConvertAll(t => t.trophyId));
 			Assert.Equal(new System.DateTime(2026, 5, 10, 9, 30, 0, System.DateTimeKind.Utc), _trophies[1].createdAt);
