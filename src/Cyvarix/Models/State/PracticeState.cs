@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Cyvarix.Const;
 using Cyvarix.Models.Data;
@@ -34,7 +33,7 @@ namespace Cyvarix.Models.State
 
 		public PracticeState()
 		{
-			foreach (AbilityType abilityType in Enum.GetValues(typeof(AbilityType)))
+			foreach (AbilityType abilityType in System.Enum.GetValues(typeof(AbilityType)))
 			{
 				abilityGaugeInfos[abilityType] = new AbilityGaugeInfo();
 			}
