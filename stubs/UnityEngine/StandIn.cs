@@ -320,7 +320,7 @@ namespace UnityEngine
 			if (w is WaitForSeconds s) return Time.time >= c._yieldTime + s._seconds;
 			if (w is Coroutine nested) return nested._done && !nested._stopped;
 			if (w is AsyncOperation op) return op.isDone;
-			if (w is WWW www) return www.isDone;
+			if (w is WWW www) return www.WaitForReply();
 			return Time.frameCount > c._yieldFrame;
 		}
 

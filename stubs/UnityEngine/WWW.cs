@@ -58,14 +58,28 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>
+		/// Waits for the reply, so that a coroutine that yields the request goes on in the next
+		/// frame however long the network takes, and runs repeat exactly.
+		/// </summary>
+		internal bool WaitForReply()
+		{
+			return _task.Wait(TimeSpan.FromSeconds(60));
+		}
+
 		public string url
 		{
 			get { return _url; }
 		}
 
+		/// <summary>
+		/// A check while the request is out waits up to one frame's time (1/30 s) for it, as a
+		/// frame of the engine would last, so that code polling once per frame gives the network
+		/// real time.
+		/// </summary>
 		public bool isDone
 		{
-			get { return _task.IsCompleted; }
+			get { return _task.IsCompleted || _task.Wait(TimeSpan.FromSeconds(1.0 / 30.0)); }
 		}
 
 		public float progress
