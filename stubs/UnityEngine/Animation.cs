@@ -29,20 +29,19 @@ namespace UnityEngine
 
 	public class Animation : Behaviour, IEnumerable<AnimationState>
 	{
-		readonly Dictionary<string, AnimationState> _states = new Dictionary<string, AnimationState>();
+		readonly List<AnimationState> _states = new List<AnimationState>();
 		AnimationState _playing;
 
-		public string clipName = "";
-
+		/// <summary>The clip's state; no clips are authored here, so a new name makes a new clip.</summary>
 		public AnimationState this[string name]
 		{
 			get
 			{
-				AnimationState state;
-				if (!_states.TryGetValue(name, out state))
+				AnimationState state = _states.Find(s => s.name == name);
+				if (state == null)
 				{
 					state = new AnimationState { name = name };
-					_states[name] = state;
+					_states.Add(state);
 				}
 				return state;
 			}
@@ -53,40 +52,46 @@ namespace UnityEngine
 			get { return _playing != null && _playing.enabled; }
 		}
 
+		/// <summary>Plays the first clip; false when there is none.</summary>
 		public bool Play()
 		{
-			return Play(clipName);
+			return _states.Count > 0 && Play(_states[0].name);
 		}
 
+		/// <summary>Plays the clip on from its time; Stop and the end of a clip rewind it.</summary>
 		public bool Play(string name)
 		{
+			if (_playing != null && _playing.name != name) Stop();
 			_playing = this[name];
-			_playing.time = 0f;
 			_playing.enabled = true;
 			return true;
 		}
 
+		/// <summary>With PlayNow, plays the clip at once from its start.</summary>
 		public AnimationState PlayQueued(string name, QueueMode queue)
 		{
 			Play(name);
+			_playing.time = 0f;
 			return _playing;
 		}
 
 		public void Stop()
 		{
-			if (_playing != null) _playing.enabled = false;
+			if (_playing == null) return;
+			_playing.enabled = false;
+			_playing.time = 0f;
 		}
 
 		void Update()
 		{
 			if (!isPlaying) return;
 			_playing.time += Time.deltaTime * _playing.speed;
-			if (_playing.wrapMode != WrapMode.Loop && _playing.time >= _playing.length) _playing.enabled = false;
+			if (_playing.wrapMode != WrapMode.Loop && _playing.time >= _playing.length) Stop();
 		}
 
 		public IEnumerator<AnimationState> GetEnumerator()
 		{
-			return _states.Values.GetEnumerator();
+			return _states.GetEnumerator();
 		}
 
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
