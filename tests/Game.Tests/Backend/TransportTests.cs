@@ -48,6 +48,27 @@ public class TransportTests
 	}
 
 	[Fact]
+	public void UserInfoFillsMyUserDataFromTheReply()
+	{
+		StandIn.Reset();
+		using (var server = new GameServerFixture(GameServerFixture.ShippedData))
+		{
+			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
+			bool received = false;
+			UserServiceGenerated.New().UserInfo(response => received = true, metadata => _failure = metadata);
+			Assert.True(GameServerFixture.RunUntil(() => received || _failure != null));
+
+			Assert.True(received);
+			var user = MyUserData.Instance;
+			Assert.Equal("AB12CD34", user.userCode);
+			Assert.Equal(1500, user.coin);
+			Assert.Equal("Riverside Club", user.team.name);
+			Assert.Equal(3, user.GetItemHavingAmount(1));
+			Assert.Equal(0, user.GetItemHavingAmount(2));
+		}
+	}
+
+	[Fact]
 	public void ErrorReplyReachesOnFailureWithTheServersError()
 	{
 		StandIn.Reset();
