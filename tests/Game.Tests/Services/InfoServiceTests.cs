@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using Cyvarix.Models.Data;
+using Cyvarix.Service;
+using Xunit;
+
+/// <summary>
+/// Gifts, mail, news, tutorial check points and error reports through their services.
+/// </summary>
+public class InfoServiceTests : ServiceTest
+{
+	[Fact]
+	public void MailListSendsTheDirectionAsItsNumberAndNoCursorWhenNoneIsGiven()
+	{
+		Start();
+		List<UserMailMinimumData> mails = null;
+
+		MailServiceGenerated.New().List((MailCategoryTypeExt.CategoryType)1, null, MailService.DirectionType.Older, (m, c) => mails = m, metadata => Assert.Fail(metadata.error.message));
+		Wait(() => mails != null);
+
+		Assert.Equal("Hello", Assert.Single(mails).subject);
+		Assert.Equal(new Dictionary<string, string> { { "category_type", "1" }, { "direction_type", "2" } }, Sent("GET", "mail/list"));
+	}
+
+	[Fact]
+	public void NewsDetailHandsOnTheBody()
+	{
+		Start();
+		NewsLargeData news = null;
+
+		NewsServiceGenerated.New().Detail(61, n => news = n);
+		Wait(() => news != null);
+
+		Assert.Equal("The new season starts today.", news.body);
+		Assert.Equal(new Dictionary<string, string> { { "news_id", "61" } }, Sent("GET", "news/detail"));
+	}
+
+	[Fact]
+	public void TutorialCheckPointOfTheUserSendsAdIdAndCheckPoint()
+	{
+		Start();
+		bool passed = false;
+
+		TutorialServiceGenerated.New().PassCheckPointUser("ad-1", 3, () => passed = true);
+		Wait(() => passed);
+
+		Assert.Equal(new Dictionary<string, string> { { "advertising_id", "ad-1" }, { "check_point", "3" } }, Sent("POST", "tutorial/pass_check_point_user"));
+	}
+
+	[Fact]
+	public void ErrorReportWithoutAUrlLeavesItOut()
+	{
+		Start();
+		bool reported = false;
+
+		ErrorServiceGenerated.New().Report("tapjoy", null, "no content", "", "", 1234, () => reported = true);
+		Wait(() => reported);
+
+		Assert.Equal(new Dictionary<string, string> { { "category", "tapjoy" }, { "message", "no content" }, { "stack_trace", "" }, { "scene_name", "" }, { "user_id", "1234" } },
+			Sent("POST", "error/report"));
+	}
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using Cyvarix.Common;
+using Cyvarix.Logic;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// Base of the service tests: the stand-in server (the shipped replies, or a test's own), the
+/// session kept as login leaves it, and waiting until a call has answered.
+/// </summary>
+public abstract class ServiceTest : IDisposable
+{
+	protected const string SESSION = "service-session";
+
+	private GameServerFixture _server;
+
+	protected void Start()
+	{
+		Start(() => new GameServerFixture(GameServerFixture.ShippedData));
+	}
+
+	protected void StartWith(params (string path, string json)[] replies)
+	{
+		Start(() => GameServerFixture.WithReplies(replies));
+	}
+
+	private void Start(Func<GameServerFixture> server)
+	{
+		StandIn.Reset();
+		StateManager.Instance.Clear();
+		_server = server();
+		PlayerPrefs.SetString(PlayerPrefsKey.SESSION, SESSION);
+	}
+
+	protected static void Wait(Func<bool> done)
+	{
+		Assert.True(GameServerFixture.RunUntil(done));
+	}
+
+	/// <summary>
+	/// The parameters of the one call that reached path, after checking its method and session.
+	/// </summary>
+	protected Dictionary<string, string> Sent(string method, string path)
+	{
+		var call = Assert.Single(_server.server.received.FindAll(r => r.path == path));
+		Assert.Equal(method, call.method);
+		Assert.Equal(SESSION, call.parameters["session"]);
+		call.parameters.Remove("session");
+		return call.parameters;
+	}
+
+	protected int CallCount
+	{
+		get { return _server.server.received.Count; }
+	}
+
+	public void Dispose()
+	{
+		_server.Dispose();
+	}
+}
