@@ -1,5 +1,6 @@
 using Cyvarix.Common;
 using Cyvarix.Logic;
+using Cyvarix.Models.Data;
 using Cyvarix.Models.Data.Request;
 using Cyvarix.Models.Data.Response;
 using Cyvarix.Models.State;
