@@ -1,5 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using Xunit;
+using Object = UnityEngine.Object;
 
 public class LayoutTests
 {
@@ -101,5 +105,59 @@ public class LayoutTests
 		Assert.Equal(new Vector3(3f, 4f, 0f), copy.localPosition);
 		Assert.Equal("OK", copy.GetComponent<UILabel>().text);
 		Assert.NotSame(prefab.GetComponent<UILabel>(), copy.GetComponent<UILabel>());
+	}
+
+	[Fact]
+	public void SpriteRendererNumberImageLaysOutItsDigitsCentredAndDropsSurplusOnes()
+	{
+		StandIn.Reset();
+		SpriteRendererNumberImage image = new GameObject("number").AddComponent<SpriteRendererNumberImage>();
+		List<SpriteRendererNumberImage.NumberImageSprite> sprites = new List<SpriteRendererNumberImage.NumberImageSprite>();
+		foreach (string c in new[] { "+", "1", "2", "3", "7" })
+		{
+			Sprite sprite = new Sprite { name = c, bounds = new Bounds(Vector3.zero, new Vector3(0.5f, 1f, 0f)) };
+			sprites.Add(new SpriteRendererNumberImage.NumberImageSprite { spriteName = c, renderer = sprite });
+		}
+		Prefab.Set(image, "_sprites", sprites);
+		image.signType = SpriteRendererNumberImage.SignType.Plus;
+
+		image.number = 123;
+		Transform digits = image.transform.GetChild(0);
+		Assert.Equal(4, digits.childCount);
+		Assert.Equal("+", digits.GetChild(0).GetComponent<SpriteRenderer>().sprite.name);
+		Assert.Equal(1.75f, digits.GetChild(3).localPosition.x, 3);
+		Assert.Equal(-1f, digits.localPosition.x, 3);
+
+		image.number = 7;
+		StandIn.Step();
+		Assert.Equal(2, digits.childCount);
+		Assert.Equal("7", digits.GetChild(1).GetComponent<SpriteRenderer>().sprite.name);
+		Assert.Equal(-0.5f, digits.localPosition.x, 3);
+	}
+
+	[Fact]
+	public void LocalTimeInfoShowsTheTimeInItsLocalizedFormat()
+	{
+		StandIn.Reset();
+		string folder = Path.Combine(Path.GetTempPath(), "components-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		File.WriteAllText(Path.Combine(folder, "language.txt"), "updated_at = Updated {0}\n\nother = x\n");
+		string resources = StandIn.resourcesPath;
+		try
+		{
+			StandIn.resourcesPath = folder;
+			Localization.instance.Load(Resources.Load<TextAsset>("language"));
+		}
+		finally
+		{
+			StandIn.resourcesPath = resources;
+			Directory.Delete(folder, true);
+		}
+		LocalTimeInfo info = StandIn.LoadFirstLevel("LocalTimeInfo").GetComponent<LocalTimeInfo>();
+		Prefab.Set(info, "_formatKey", "updated_at");
+		Prefab.Set(info, "_formatType", LocalTimeInfo.FormatType.Date);
+
+		info.SetUp(new DateTime(2026, 1, 15, 12, 0, 0, DateTimeKind.Utc));
+		Assert.Equal("Updated 2026/01/15", Prefab.Child(info, "_label").GetComponent<UILabel>().text);
 	}
 }
