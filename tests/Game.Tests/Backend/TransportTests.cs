@@ -40,6 +40,7 @@ public class TransportTests
 			Assert.Null(_failure);
 			var sent = server.server.received;
 			Assert.Equal(new[] { "POST user/login", "GET " + TROPHY_LIST }, sent.ConvertAll(r => r.method + " " + r.path));
+			Assert.Equal(new Dictionary<string, string> { { "os_type", "0" }, { "lang", "en" } }, sent[0].parameters);
 			Assert.Equal(new Dictionary<string, string> { { "session", "stand-in-session-0001" }, { "page", "1" }, { "team_id", "3001" } }, sent[1].parameters);
 			Assert.Equal(2, _pager.totalEntries);
 			Assert.Equal(new[] { 2001, 2003 }, _trophies.ConvertAll(t => t.trophyId));
