@@ -9,6 +9,34 @@ using Xunit;
 public class InfoServiceTests : ServiceTest
 {
 	[Fact]
+	public void GiftListWithoutAPageLeavesPageOutAndHandsOnGiftsAndPager()
+	{
+		Start();
+		List<UserGiftDetailData> gifts = null;
+		PagerData pager = null;
+
+		GiftServiceGenerated.New().List(null, (g, p) => { gifts = g; pager = p; });
+		Wait(() => pager != null);
+
+		Assert.Equal("Welcome gift", Assert.Single(gifts).explanation);
+		Assert.Equal(1, pager.totalEntries);
+		Assert.Empty(Sent("GET", "gift/list"));
+	}
+
+	[Fact]
+	public void ReceivedGiftsAreAppliedToTheUsersItemsBeforeTheCallback()
+	{
+		Start();
+		int heldInCallback = -1;
+
+		GiftServiceGenerated.New().ReceiveMulti(new List<long> { 501 }, gifts => heldInCallback = MyUserData.Instance.GetItemHavingAmount(34), metadata => Assert.Fail(metadata.error.message));
+		Wait(() => heldInCallback >= 0);
+
+		Assert.Equal(5, heldInCallback);
+		Assert.Equal(new Dictionary<string, string> { { "user_gift_ids[]", "501" } }, Sent("POST", "gift/receive_multi"));
+	}
+
+	[Fact]
 	public void MailListSendsTheDirectionAsItsNumberAndNoCursorWhenNoneIsGiven()
 	{
 		Start();

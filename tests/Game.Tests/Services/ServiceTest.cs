@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Cyvarix.Common;
 using Cyvarix.Logic;
 using UnityEngine;
@@ -48,6 +49,14 @@ public abstract class ServiceTest : IDisposable
 		Assert.Equal(SESSION, call.parameters["session"]);
 		call.parameters.Remove("session");
 		return call.parameters;
+	}
+
+	/// <summary>
+	/// The text of a reply shipped with the stand-in server.
+	/// </summary>
+	protected static string Shipped(string path)
+	{
+		return File.ReadAllText(Path.Combine(GameServerFixture.ShippedData, path + ".json"));
 	}
 
 	protected int CallCount
