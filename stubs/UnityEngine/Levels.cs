@@ -28,23 +28,45 @@ namespace UnityEngine
 			return root;
 		}
 
+		/// <summary>The script type of that name in the loaded assemblies or those they reference.</summary>
 		static Type FindType(string name)
 		{
-			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+			List<Assembly> assemblies = new List<Assembly>(AppDomain.CurrentDomain.GetAssemblies());
+			HashSet<string> seen = new HashSet<string>();
+			foreach (Assembly a in assemblies) seen.Add(a.GetName().Name);
+			for (int i = 0; i < assemblies.Count; i++)
 			{
-				Type[] types;
-				try
+				Type found = Find(assemblies[i], name);
+				if (found != null) return found;
+				foreach (AssemblyName reference in assemblies[i].GetReferencedAssemblies())
 				{
-					types = a.GetTypes();
+					if (reference.Name.StartsWith("System") || reference.Name.StartsWith("Microsoft") || !seen.Add(reference.Name)) continue;
+					try
+					{
+						assemblies.Add(Assembly.Load(reference));
+					}
+					catch (Exception)
+					{
+					}
 				}
-				catch (ReflectionTypeLoadException e)
-				{
-					types = e.Types;
-				}
-				foreach (Type t in types)
-				{
-					if (t != null && t.Name == name && typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract) return t;
-				}
+			}
+			return null;
+		}
+
+		static Type Find(Assembly assembly, string name)
+		{
+			Type[] types;
+			try
+			{
+				types = assembly.GetTypes();
+			}
+			catch (ReflectionTypeLoadException e)
+			{
+				types = e.Types;
+			}
+			foreach (Type t in types)
+			{
+				if (t != null && t.Name == name && typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract) return t;
 			}
 			return null;
 		}
