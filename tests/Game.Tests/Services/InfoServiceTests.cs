@@ -37,6 +37,21 @@ public class InfoServiceTests : ServiceTest
 	}
 
 	[Fact]
+	public void MyPageKeepsTheNewsInfoAppliesTheLoginBonusAndGivesTheServerTime()
+	{
+		Start();
+		System.DateTime? time = null;
+
+		MyPageServiceGenerated.New().MyPage((Cyvarix.Const.OSType)2, (content, serverTime) => time = serverTime);
+		Wait(() => time != null);
+
+		Assert.Equal(new System.DateTime(2026, 6, 1, 9, 0, 0, System.DateTimeKind.Utc), time);
+		Assert.Equal(new[] { 61, 62 }, MyUserData.Instance.newsReadData.currentNewsInfo.newsIds);
+		Assert.Equal(1, MyUserData.Instance.GetItemHavingAmount(37));
+		Assert.Equal(new Dictionary<string, string> { { "os_type", "2" } }, Sent("GET", "my_page/my_page"));
+	}
+
+	[Fact]
 	public void MailListSendsTheDirectionAsItsNumberAndNoCursorWhenNoneIsGiven()
 	{
 		Start();

@@ -64,6 +64,36 @@ public class PracticeServiceTests : ServiceTest
 	}
 
 	[Fact]
+	public void CampResultAnimatesEachCrossedRewardThenTheNextAndRanksByScoreTitle()
+	{
+		StartWith(("root/client_data_json", "{\"content\":{" +
+				"\"event_score_titles\":[{\"event_id\":1,\"score_title\":1,\"score_border\":0},{\"event_id\":1,\"score_title\":2,\"score_border\":100},{\"event_id\":1,\"score_title\":3,\"score_border\":500}]," +
+				"\"event_total_point_sections\":[{\"id\":21,\"event_id\":1,\"section_type\":1,\"point\":100},{\"id\":22,\"event_id\":1,\"section_type\":1,\"point\":200},{\"id\":23,\"event_id\":1,\"section_type\":1,\"point\":300}]," +
+				"\"event_total_point_incentives\":[{\"event_total_point_section_id\":21,\"amount\":1},{\"event_total_point_section_id\":22,\"amount\":5},{\"event_total_point_section_id\":23,\"amount\":30}]}}"),
+			("camp/prepare_start", Shipped("camp/prepare_start")), ("camp/start", Shipped("camp/start")),
+			(COMPLETE, "{\"content\":{\"camp_practice_result\":{\"user_event_points\":[{\"type\":0,\"point\":120}],\"user_event_total_points\":[{\"type\":0,\"point\":250}]," +
+				"\"user_incentives\":[{\"amount\":5}],\"user\":{\"id\":1001},\"player\":{\"id\":7}}}}"));
+		bool loaded = false;
+		RootServiceGenerated.New().ClientDataJson(() => loaded = true);
+		Wait(() => loaded);
+		var camp = CampServiceGenerated.New();
+		StartCampRound(camp);
+		CampService.TryResume();
+		CampResultPageData page = null;
+
+		camp.RequestMinigameResult(1, p => page = p, metadata => Assert.Fail(metadata.error.message));
+		Wait(() => page != null);
+
+		Assert.Equal(2, page.clearRank);
+		Assert.False(page.allRewardsCompleted);
+		Assert.Equal(2, page.rewardAnimations.Count);
+		var crossed = page.rewardAnimations[0];
+		Assert.Equal((true, 70, 0, 5), (crossed.received, crossed.nextBpStart, crossed.nextBpEnd, crossed.reward.amount));
+		var next = page.rewardAnimations[1];
+		Assert.Equal((false, 100, 50, 30), (next.received, next.nextBpStart, next.nextBpEnd, next.reward.amount));
+	}
+
+	[Fact]
 	public void PracticeCardIsTakenWithoutASuccessHandlerAndTheRoundIsSaved()
 	{
 		Start();

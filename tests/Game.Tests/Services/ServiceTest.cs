@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using Cyvarix.Common;
 using Cyvarix.Logic;
+using Cyvarix.Models.Data.Response;
 using UnityEngine;
 using Xunit;
 
@@ -30,6 +31,8 @@ public abstract class ServiceTest : IDisposable
 	{
 		StandIn.Reset();
 		StateManager.Instance.Clear();
+		MasterDataManager.SetClientData(new ClientDataJsonResponse());
+		MasterDataManager.SetStartupData(new StartupJsonResponse());
 		_server = server();
 		PlayerPrefs.SetString(PlayerPrefsKey.SESSION, SESSION);
 	}
