@@ -1,7 +1,9 @@
 // The start: does the Unity player's part and no more. It points the engine stand-in at the
-// game's resources, loads the first level and runs frames until the first screen has started.
+// game's resources (and the asset bundles shipped among them), loads the first level and runs
+// frames until the first screen has started, a system message stops the boot, or a frame limit.
 using System;
 using System.IO;
+using Beltelio.Assets;
 using UnityEngine;
 
 public static class Program
@@ -14,12 +16,29 @@ public static class Program
 	{
 		int maxFrames = args.Length > 0 ? int.Parse(args[0]) : DefaultMaxFrames;
 
-		StandIn.resourcesPath = FindResources();
+		string resources = FindResources();
+		StandIn.resourcesPath = resources;
+		AssetBundleManager.localPath = Path.Combine(resources, "AssetBundles");
 		StandIn.LoadFirstLevel(FirstLevel);
 
-		bool started = StandIn.RunUntil(FirstScreenStarted, maxFrames);
-		Console.WriteLine(started ? FirstScreen + " started" : FirstScreen + " did not start within " + maxFrames + " frames");
-		return started ? 0 : 1;
+		// Replies come from another process, so frames are paced a little to give them time.
+		StandIn.RunUntil(() =>
+		{
+			System.Threading.Thread.Sleep(1);
+			return FirstScreenStarted() || SystemMessageManager.Instance.currentDialog != null;
+		}, maxFrames);
+
+		if (FirstScreenStarted())
+		{
+			Console.WriteLine(FirstScreen + " started");
+			return 0;
+		}
+
+		var dialog = SystemMessageManager.Instance.currentDialog;
+		Console.WriteLine(dialog != null
+			? "stopped at a system message: " + dialog.title + ": " + dialog.message
+			: FirstScreen + " did not start within " + maxFrames + " frames");
+		return 1;
 	}
 
 	private static bool FirstScreenStarted()

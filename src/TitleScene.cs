@@ -12,6 +12,11 @@ using UnityEngine;
 /// </summary>
 public class TitleScene : SceneRoot
 {
+	/// <summary>
+	/// The first screen this version holds; named, so that the title builds without it.
+	/// </summary>
+	private const string FirstScreen = "TeamMemberWishListScene";
+
 	public override void Awake()
 	{
 		base.Awake();
@@ -28,17 +33,30 @@ public class TitleScene : SceneRoot
 
 	private void Login()
 	{
-		UserService.New().Login(OSType.Android, MyUserData.Instance.lang, (response) => LoadClientData(), OnFailure);
+		// OSType names no platform yet, so its first value is sent.
+		UserServiceGenerated.New().Login(default(OSType), MyUserData.Instance.lang, (response) =>
+		{
+			Debug.Log("logged in");
+			LoadClientData();
+		}, OnFailure);
 	}
 
 	private void LoadClientData()
 	{
-		RootServiceGenerated.New().ClientDataJson(LoadLanguage, OnFailure);
+		RootServiceGenerated.New().ClientDataJson(() =>
+		{
+			Debug.Log("master data loaded");
+			LoadLanguage();
+		}, OnFailure);
 	}
 
 	private void LoadLanguage()
 	{
-		LocalizationLogic.ChangeLocalizationLanguageFile(() => SceneManager.Instance.ChangeScene<TeamMemberWishListScene>());
+		LocalizationLogic.ChangeLocalizationLanguageFile(() =>
+		{
+			Debug.Log("language " + MyUserData.Instance.lang + " loaded");
+			SceneManager.Instance.ChangeScene(FirstScreen);
+		});
 	}
 
 	private void OnFailure(Metadata metadata)
