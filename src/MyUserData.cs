@@ -18,6 +18,8 @@ public class MyUserData
 
 	private static MyUserData _instance;
 
+	private string _lang = DEFAULT_LANG;
+
 	private List<PlayerLargeData> _players = new List<PlayerLargeData>();
 	private List<UserItemLargeData> _userItems = new List<UserItemLargeData>();
 	private List<UserGameItemLargeData> _userGameItems = new List<UserGameItemLargeData>();
@@ -57,12 +59,12 @@ public class MyUserData
 	public UserTutorialPhaseLargeData userTutorialPhase { get; set; }
 
 	/// <summary>
-	/// The player's language; kept on the device (PlayerPrefsKey.CURRENT_LANG).
+	/// The player's language, sent at login; names the language text to load.
 	/// </summary>
 	public string lang
 	{
-		get { return PlayerPrefs.GetString(PlayerPrefsKey.CURRENT_LANG, DEFAULT_LANG); }
-		set { PlayerPrefs.SetString(PlayerPrefsKey.CURRENT_LANG, value); }
+		get { return _lang; }
+		set { _lang = value; }
 	}
 
 	public List<UserGameItemLargeData> userGameItems
