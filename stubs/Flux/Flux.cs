@@ -21,12 +21,6 @@ namespace Flux
 			set { _length = value; }
 		}
 
-		public int FrameRate
-		{
-			get { return _frameRate; }
-			set { _frameRate = value; }
-		}
-
 		public bool Loop
 		{
 			get { return _loop; }
@@ -45,7 +39,7 @@ namespace Flux
 
 		public int GetCurrentFrame()
 		{
-			return Mathf.Min(Mathf.FloorToInt(_time * _frameRate), _length);
+			return Mathf.Min((int)System.Math.Floor(_time * _frameRate), _length);
 		}
 
 		public void Play()
@@ -91,11 +85,6 @@ namespace Flux
 	public class FTimeline : MonoBehaviour
 	{
 		Transform _owner;
-
-		public Transform Owner
-		{
-			get { return _owner; }
-		}
 
 		/// <summary>The object that this timeline's tracks drive from now on.</summary>
 		public void SetOwner(Transform owner)

@@ -12,8 +12,6 @@ public class UIRoot : MonoBehaviour
 
 public class UITable : MonoBehaviour
 {
-	public int columns;
-
 	/// <summary>Would place the children in a grid; nothing is laid out here.</summary>
 	public void Reposition()
 	{
@@ -38,7 +36,7 @@ public class UISlider : MonoBehaviour
 	public float value
 	{
 		get { return mValue; }
-		set { mValue = Mathf.Clamp01(value); }
+		set { mValue = System.Math.Max(0f, System.Math.Min(1f, value)); }
 	}
 }
 
@@ -60,7 +58,7 @@ public class EventDelegate
 		return d;
 	}
 
-	public static void Execute(List<EventDelegate> list)
+	internal static void Execute(List<EventDelegate> list)
 	{
 		foreach (EventDelegate d in list.ToArray())
 		{
@@ -71,13 +69,11 @@ public class EventDelegate
 
 public class UIToggle : MonoBehaviour
 {
-	public static UIToggle current;
-
 	[SerializeField] bool mValue;
 
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 
-	/// <summary>Setting a new value tells onChange, with UIToggle.current set to this toggle.</summary>
+	/// <summary>Setting a new value tells onChange.</summary>
 	public bool value
 	{
 		get { return mValue; }
@@ -85,10 +81,7 @@ public class UIToggle : MonoBehaviour
 		{
 			if (mValue == value) return;
 			mValue = value;
-			UIToggle previous = current;
-			current = this;
 			EventDelegate.Execute(onChange);
-			current = previous;
 		}
 	}
 }

@@ -98,7 +98,6 @@ public class UILabel : UIWidget
 
 	public int fontSize = 16;
 	public int spacingX;
-	public int spacingY;
 	public Effect effectStyle = Effect.None;
 	public Color effectColor = Color.black;
 	public Overflow overflowMethod = Overflow.ShrinkContent;
@@ -171,6 +170,6 @@ public class UIPanel : UIRect
 	public override float alpha
 	{
 		get { return mAlpha; }
-		set { mAlpha = Mathf.Clamp01(value); }
+		set { mAlpha = System.Math.Max(0f, System.Math.Min(1f, value)); }
 	}
 }

@@ -10,13 +10,6 @@ namespace UnityEngine
 		PlayNow = 2,
 	}
 
-	public enum WrapMode
-	{
-		Default = 0,
-		Once = 1,
-		Loop = 2,
-	}
-
 	public class AnimationState
 	{
 		public string name;
@@ -24,10 +17,9 @@ namespace UnityEngine
 		public float time;
 		public float length;
 		public bool enabled;
-		public WrapMode wrapMode;
 	}
 
-	public class Animation : Behaviour, IEnumerable<AnimationState>
+	public class Animation : Behaviour
 	{
 		readonly List<AnimationState> _states = new List<AnimationState>();
 		AnimationState _playing;
@@ -86,17 +78,7 @@ namespace UnityEngine
 		{
 			if (!isPlaying) return;
 			_playing.time += Time.deltaTime * _playing.speed;
-			if (_playing.wrapMode != WrapMode.Loop && _playing.time >= _playing.length) Stop();
-		}
-
-		public IEnumerator<AnimationState> GetEnumerator()
-		{
-			return _states.GetEnumerator();
-		}
-
-		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
+			if (_playing.time >= _playing.length) Stop();
 		}
 	}
 

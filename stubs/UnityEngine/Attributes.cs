@@ -15,11 +15,11 @@ namespace UnityEngine
 	[AttributeUsage(AttributeTargets.Field)]
 	public sealed class HeaderAttribute : Attribute
 	{
-		public readonly string header;
+		readonly string _header;
 
 		public HeaderAttribute(string header)
 		{
-			this.header = header;
+			_header = header;
 		}
 	}
 
@@ -31,7 +31,7 @@ namespace UnityEngine
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class RequireComponent : Attribute
 	{
-		public Type m_Type0;
+		internal readonly Type m_Type0;
 
 		public RequireComponent(Type requiredComponent)
 		{
@@ -42,11 +42,11 @@ namespace UnityEngine
 	[AttributeUsage(AttributeTargets.Method)]
 	public sealed class ContextMenu : Attribute
 	{
-		public readonly string menuItem;
+		readonly string _menuItem;
 
 		public ContextMenu(string name)
 		{
-			menuItem = name;
+			_menuItem = name;
 		}
 	}
 

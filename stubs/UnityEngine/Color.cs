@@ -1,4 +1,6 @@
 // Stand-in for the Unity engine's Color (floats 0..1) and Color32 (bytes 0..255).
+using System;
+
 namespace UnityEngine
 {
 	public struct Color
@@ -23,13 +25,6 @@ namespace UnityEngine
 		public static Color white { get { return new Color(1f, 1f, 1f, 1f); } }
 		public static Color black { get { return new Color(0f, 0f, 0f, 1f); } }
 		public static Color gray { get { return new Color(0.5f, 0.5f, 0.5f, 1f); } }
-		public static Color clear { get { return new Color(0f, 0f, 0f, 0f); } }
-
-		public static Color Lerp(Color a, Color b, float t)
-		{
-			t = Mathf.Clamp01(t);
-			return new Color(a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t);
-		}
 
 		public static Color operator *(Color a, float d) { return new Color(a.r * d, a.g * d, a.b * d, a.a * d); }
 		public static Color operator *(Color a, Color b) { return new Color(a.r * b.r, a.g * b.g, a.b * b.b, a.a * b.a); }
@@ -70,7 +65,7 @@ namespace UnityEngine
 
 		static byte ToByte(float f)
 		{
-			return (byte)Mathf.Clamp(Mathf.RoundToInt(f * 255f), 0, 255);
+			return (byte)Math.Max(0, Math.Min(255, (int)Math.Round(f * 255f)));
 		}
 
 		public override string ToString() { return string.Format("RGBA({0}, {1}, {2}, {3})", r, g, b, a); }

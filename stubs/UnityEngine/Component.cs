@@ -48,59 +48,9 @@ namespace UnityEngine
 			return _gameObject.GetComponent<T>();
 		}
 
-		public Component GetComponent(Type type)
-		{
-			return _gameObject.GetComponent(type);
-		}
-
-		public T[] GetComponents<T>()
-		{
-			return _gameObject.GetComponents<T>();
-		}
-
-		public T GetComponentInChildren<T>()
-		{
-			return _gameObject.GetComponentInChildren<T>();
-		}
-
-		public T[] GetComponentsInChildren<T>()
-		{
-			return _gameObject.GetComponentsInChildren<T>(false);
-		}
-
 		public T[] GetComponentsInChildren<T>(bool includeInactive)
 		{
 			return _gameObject.GetComponentsInChildren<T>(includeInactive);
-		}
-
-		public T GetComponentInParent<T>()
-		{
-			return _gameObject.GetComponentInParent<T>();
-		}
-
-		public T[] GetComponentsInParent<T>(bool includeInactive = false)
-		{
-			return _gameObject.GetComponentsInParent<T>(includeInactive);
-		}
-
-		public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			_gameObject.SendMessage(methodName, value, options);
-		}
-
-		public void SendMessage(string methodName, SendMessageOptions options)
-		{
-			_gameObject.SendMessage(methodName, null, options);
-		}
-
-		public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			_gameObject.BroadcastMessage(methodName, parameter, options);
-		}
-
-		public void BroadcastMessage(string methodName, SendMessageOptions options)
-		{
-			_gameObject.BroadcastMessage(methodName, null, options);
 		}
 
 		internal override void DestroyNow()

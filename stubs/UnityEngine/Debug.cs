@@ -35,7 +35,7 @@ namespace UnityEngine
 			LogError(message);
 		}
 
-		public static void LogException(Exception exception)
+		internal static void LogException(Exception exception)
 		{
 			Console.Error.WriteLine(exception);
 		}

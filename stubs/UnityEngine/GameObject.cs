@@ -31,11 +31,6 @@ namespace UnityEngine
 			StandIn.Register(this);
 		}
 
-		public GameObject(string name, params Type[] components) : this(name)
-		{
-			foreach (Type t in components) AddComponent(t);
-		}
-
 		public Transform transform
 		{
 			get { return _transform; }
@@ -88,7 +83,7 @@ namespace UnityEngine
 			return (T)(object)GetComponent(typeof(T));
 		}
 
-		public Component GetComponent(Type type)
+		internal Component GetComponent(Type type)
 		{
 			foreach (Component c in _components)
 			{
@@ -97,37 +92,12 @@ namespace UnityEngine
 			return null;
 		}
 
-		public Component GetComponent(string type)
-		{
-			foreach (Component c in _components)
-			{
-				if (c.GetType().Name == type) return c;
-			}
-			return null;
-		}
-
-		public T[] GetComponents<T>()
-		{
-			List<T> found = new List<T>();
-			foreach (Component c in _components)
-			{
-				if (c is T) found.Add((T)(object)c);
-			}
-			return found.ToArray();
-		}
-
-		public T GetComponentInChildren<T>()
-		{
-			T[] found = GetComponentsInChildren<T>(false);
-			return found.Length > 0 ? found[0] : default(T);
-		}
-
 		public T[] GetComponentsInChildren<T>()
 		{
 			return GetComponentsInChildren<T>(false);
 		}
 
-		public T[] GetComponentsInChildren<T>(bool includeInactive)
+		internal T[] GetComponentsInChildren<T>(bool includeInactive)
 		{
 			List<T> found = new List<T>();
 			CollectInChildren(found, includeInactive);
@@ -145,38 +115,6 @@ namespace UnityEngine
 			{
 				child._gameObject.CollectInChildren(found, includeInactive);
 			}
-		}
-
-		public T GetComponentInParent<T>()
-		{
-			for (Transform t = _transform; !ReferenceEquals(t, null); t = t._parent)
-			{
-				if (!t._gameObject.activeInHierarchy) continue;
-				T c = t._gameObject.GetComponent<T>();
-				if (c != null) return c;
-			}
-			return default(T);
-		}
-
-		public T[] GetComponentsInParent<T>(bool includeInactive = false)
-		{
-			List<T> found = new List<T>();
-			for (Transform t = _transform; !ReferenceEquals(t, null); t = t._parent)
-			{
-				if (!includeInactive && !t._gameObject.activeInHierarchy) continue;
-				found.AddRange(t._gameObject.GetComponents<T>());
-			}
-			return found.ToArray();
-		}
-
-		public void SendMessage(string methodName)
-		{
-			SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
-		}
-
-		public void SendMessage(string methodName, object value)
-		{
-			SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
 		}
 
 		public void SendMessage(string methodName, SendMessageOptions options)
@@ -197,22 +135,12 @@ namespace UnityEngine
 			}
 		}
 
-		public void BroadcastMessage(string methodName)
-		{
-			BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver);
-		}
-
-		public void BroadcastMessage(string methodName, object parameter)
-		{
-			BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver);
-		}
-
 		public void BroadcastMessage(string methodName, SendMessageOptions options)
 		{
 			BroadcastMessage(methodName, null, options);
 		}
 
-		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
+		void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
 		{
 			bool received = false;
 			foreach (MonoBehaviour mb in GetComponentsInChildren<MonoBehaviour>(false))

@@ -15,11 +15,6 @@ namespace UnityEngine
 			this.width = width;
 			this.height = height;
 		}
-
-		public float xMin { get { return x; } }
-		public float yMin { get { return y; } }
-		public float xMax { get { return x + width; } }
-		public float yMax { get { return y + height; } }
 	}
 
 	public struct Bounds
@@ -32,9 +27,5 @@ namespace UnityEngine
 			this.center = center;
 			this.size = size;
 		}
-
-		public Vector3 extents { get { return size * 0.5f; } }
-		public Vector3 min { get { return center - extents; } }
-		public Vector3 max { get { return center + extents; } }
 	}
 }

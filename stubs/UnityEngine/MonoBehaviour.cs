@@ -16,12 +16,7 @@ namespace UnityEngine
 
 		public Coroutine StartCoroutine(string methodName)
 		{
-			return StartCoroutine(methodName, null);
-		}
-
-		public Coroutine StartCoroutine(string methodName, object value)
-		{
-			IEnumerator routine = Messages.Invoke(this, methodName, value, true) as IEnumerator;
+			IEnumerator routine = Messages.Invoke(this, methodName, null, true) as IEnumerator;
 			if (routine == null)
 			{
 				Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
@@ -33,11 +28,6 @@ namespace UnityEngine
 		public void StopCoroutine(Coroutine routine)
 		{
 			StandIn.StopCoroutines(this, c => c == routine);
-		}
-
-		public void StopCoroutine(IEnumerator routine)
-		{
-			StandIn.StopCoroutines(this, c => c._routine == routine);
 		}
 
 		public void StopCoroutine(string methodName)
@@ -58,11 +48,6 @@ namespace UnityEngine
 		public void InvokeRepeating(string methodName, float time, float repeatRate)
 		{
 			StandIn.AddInvoke(this, methodName, time, repeatRate);
-		}
-
-		public void CancelInvoke()
-		{
-			StandIn.CancelInvokes(this, null);
 		}
 
 		public void CancelInvoke(string methodName)
@@ -106,17 +91,10 @@ namespace UnityEngine
 	public class AsyncOperation : YieldInstruction
 	{
 		internal bool _isDone;
-		public int priority;
-		public bool allowSceneActivation = true;
 
 		public bool isDone
 		{
 			get { return _isDone; }
-		}
-
-		public float progress
-		{
-			get { return _isDone ? 1f : 0f; }
 		}
 	}
 }

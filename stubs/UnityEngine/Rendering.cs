@@ -61,23 +61,14 @@ namespace UnityEngine
 
 	public class Material : Object
 	{
-		public Shader shader;
+		Shader _shader;
+
 		public Texture mainTexture;
-		public Color color = Color.white;
 		public int renderQueue = 2000;
 
 		public Material(Shader shader)
 		{
-			this.shader = shader;
-		}
-
-		public Material(Material source)
-		{
-			shader = source.shader;
-			mainTexture = source.mainTexture;
-			color = source.color;
-			renderQueue = source.renderQueue;
-			name = source.name;
+			_shader = shader;
 		}
 	}
 
@@ -88,10 +79,6 @@ namespace UnityEngine
 		public float depth;
 		public float aspect = 1f;
 		public Color backgroundColor;
-
-		public void Render()
-		{
-		}
 
 		/// <summary>No projection is drawn: a screen point maps to itself.</summary>
 		public Vector3 ScreenToWorldPoint(Vector3 position)
@@ -110,12 +97,6 @@ namespace UnityEngine
 		{
 			get { return _materials.Length > 0 ? _materials[0] : null; }
 			set { _materials = new Material[] { value }; }
-		}
-
-		public Material[] sharedMaterials
-		{
-			get { return _materials; }
-			set { _materials = value; }
 		}
 
 		public Material material
@@ -150,8 +131,8 @@ namespace UnityEngine
 	public class LineRenderer : Renderer
 	{
 		Vector3[] _positions = new Vector3[0];
-		public float startWidth;
-		public float endWidth;
+		float _startWidth;
+		float _endWidth;
 
 		public void SetVertexCount(int count)
 		{
@@ -165,8 +146,8 @@ namespace UnityEngine
 
 		public void SetWidth(float start, float end)
 		{
-			startWidth = start;
-			endWidth = end;
+			_startWidth = start;
+			_endWidth = end;
 		}
 	}
 

@@ -58,22 +58,15 @@ namespace UnityEngine
 	public class TextAsset : Object
 	{
 		string _text;
-		byte[] _bytes;
 
 		public string text
 		{
 			get { return _text; }
 		}
 
-		public byte[] bytes
-		{
-			get { return _bytes; }
-		}
-
 		internal static TextAsset FromFile(string file, string name)
 		{
-			byte[] bytes = File.ReadAllBytes(file);
-			return new TextAsset { name = name, _bytes = bytes, _text = System.Text.Encoding.UTF8.GetString(bytes) };
+			return new TextAsset { name = name, _text = File.ReadAllText(file) };
 		}
 	}
 }

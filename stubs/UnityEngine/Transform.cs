@@ -91,7 +91,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>From this transform's local space to world space.</summary>
-		public Vector3 TransformPoint(Vector3 p)
+		internal Vector3 TransformPoint(Vector3 p)
 		{
 			Vector3 inParent = _localPosition + _localRotation * Vector3.Scale(_localScale, p);
 			return ReferenceEquals(_parent, null) ? inParent : _parent.TransformPoint(inParent);

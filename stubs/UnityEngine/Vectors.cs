@@ -14,12 +14,10 @@ namespace UnityEngine
 			this.y = y;
 		}
 
-		public static Vector2 zero { get { return new Vector2(0f, 0f); } }
-		public static Vector2 one { get { return new Vector2(1f, 1f); } }
 		public static Vector2 up { get { return new Vector2(0f, 1f); } }
 		public static Vector2 right { get { return new Vector2(1f, 0f); } }
 
-		public float magnitude { get { return (float)Math.Sqrt(x * x + y * y); } }
+		internal float magnitude { get { return (float)Math.Sqrt(x * x + y * y); } }
 
 		public static Vector2 operator +(Vector2 a, Vector2 b) { return new Vector2(a.x + b.x, a.y + b.y); }
 		public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
@@ -65,15 +63,15 @@ namespace UnityEngine
 		public static Vector3 right { get { return new Vector3(1f, 0f, 0f); } }
 		public static Vector3 forward { get { return new Vector3(0f, 0f, 1f); } }
 
-		public float magnitude { get { return (float)Math.Sqrt(x * x + y * y + z * z); } }
+		internal float magnitude { get { return (float)Math.Sqrt(x * x + y * y + z * z); } }
 
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
 		{
-			t = Mathf.Clamp01(t);
+			t = Math.Max(0f, Math.Min(1f, t));
 			return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
 		}
 
-		public static Vector3 Scale(Vector3 a, Vector3 b)
+		internal static Vector3 Scale(Vector3 a, Vector3 b)
 		{
 			return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
 		}
@@ -137,17 +135,17 @@ namespace UnityEngine
 		}
 
 		/// <summary>Rotation by z, then x, then y degrees, as the engine composes Euler angles.</summary>
-		public static Quaternion Euler(Vector3 euler)
+		internal static Quaternion Euler(Vector3 euler)
 		{
 			return AngleAxis(euler.y, Vector3.up) * AngleAxis(euler.x, Vector3.right) * AngleAxis(euler.z, Vector3.forward);
 		}
 
-		public static Quaternion Inverse(Quaternion q)
+		internal static Quaternion Inverse(Quaternion q)
 		{
 			return new Quaternion(-q.x, -q.y, -q.z, q.w);
 		}
 
-		public Vector3 eulerAngles
+		internal Vector3 eulerAngles
 		{
 			get
 			{

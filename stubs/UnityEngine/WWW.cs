@@ -11,7 +11,6 @@ namespace UnityEngine
 	{
 		static readonly HttpClient _client = new HttpClient();
 
-		readonly string _url;
 		readonly Task _task;
 		byte[] _bytes;
 		string _error;
@@ -22,25 +21,8 @@ namespace UnityEngine
 
 		public WWW(string url, WWWForm form)
 		{
-			_url = url;
 			HttpContent content = form != null ? new FormUrlEncodedContent(form._fields) : null;
 			_task = Send(content == null ? _client.GetAsync(url) : _client.PostAsync(url, content));
-		}
-
-		public WWW(string url, byte[] postData, Dictionary<string, string> headers)
-		{
-			_url = url;
-			HttpRequestMessage request = new HttpRequestMessage(postData == null ? HttpMethod.Get : HttpMethod.Post, url);
-			if (postData != null) request.Content = new ByteArrayContent(postData);
-			foreach (KeyValuePair<string, string> h in headers ?? new Dictionary<string, string>())
-			{
-				if (!request.Headers.TryAddWithoutValidation(h.Key, h.Value) && request.Content != null)
-				{
-					request.Content.Headers.Remove(h.Key);
-					request.Content.Headers.TryAddWithoutValidation(h.Key, h.Value);
-				}
-			}
-			_task = Send(_client.SendAsync(request));
 		}
 
 		async Task Send(Task<HttpResponseMessage> request)
@@ -67,11 +49,6 @@ namespace UnityEngine
 			return _task.Wait(TimeSpan.FromSeconds(60));
 		}
 
-		public string url
-		{
-			get { return _url; }
-		}
-
 		/// <summary>
 		/// A check while the request is out waits up to one frame's time (1/30 s) for it, as a
 		/// frame of the engine would last, so that code polling once per frame gives the network
@@ -80,11 +57,6 @@ namespace UnityEngine
 		public bool isDone
 		{
 			get { return _task.IsCompleted || _task.Wait(TimeSpan.FromSeconds(1.0 / 30.0)); }
-		}
-
-		public float progress
-		{
-			get { return isDone ? 1f : 0f; }
 		}
 
 		public string error
@@ -125,11 +97,6 @@ namespace UnityEngine
 		public void AddField(string fieldName, string value)
 		{
 			_fields.Add(new KeyValuePair<string, string>(fieldName, value));
-		}
-
-		public void AddField(string fieldName, int i)
-		{
-			AddField(fieldName, i.ToString());
 		}
 	}
 }
