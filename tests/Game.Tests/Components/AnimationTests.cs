@@ -101,4 +101,33 @@ public class AnimationTests
 		StandIn.Step();
 		Assert.Equal(new Vector3(10f, 5f, 0f), slider.foregroundWidget.transform.localPosition);
 	}
+
+	[Fact]
+	public void AnimationSequenceControllerReportsTheEndOfItsFluxSequenceAndResumesWherePaused()
+	{
+		StandIn.Reset();
+		AnimationSequenceController controller = new GameObject("controller").AddComponent<AnimationSequenceController>();
+		AnimationSequence sequence = new GameObject("sequence").AddComponent<AnimationSequence>();
+		sequence.sequence = sequence.gameObject.AddComponent<Flux.FSequence>();
+		sequence.sequence.Length = 60;
+		Prefab.Set(controller, "_sequence", sequence);
+		int completed = 0;
+		controller.onPlayComplete = () => completed++;
+
+		// 60 frames of the sequence at its 60 per second: one second.
+		Assert.True(controller.PlaySequence());
+		StandIn.RunUntil(() => false, 12);
+		controller.Pause();
+		int paused = sequence.sequence.GetCurrentFrame();
+		StandIn.RunUntil(() => false, 30);
+		Assert.Equal(0, completed);
+		Assert.Equal(paused, sequence.sequence.GetCurrentFrame());
+
+		controller.Resume();
+		Assert.True(StandIn.RunUntil(() => completed == 1, 30));
+		Assert.InRange(Time.frameCount, 42 + 17, 42 + 19);
+		Assert.False(sequence.sequence.IsPlaying);
+		StandIn.RunUntil(() => false, 40);
+		Assert.Equal(1, completed);
+	}
 }

@@ -160,4 +160,39 @@ public class LayoutTests
 		info.SetUp(new DateTime(2026, 1, 15, 12, 0, 0, DateTimeKind.Utc));
 		Assert.Equal("Updated 2026/01/15", Prefab.Child(info, "_label").GetComponent<UILabel>().text);
 	}
+
+	[Fact]
+	public void RadarChartBuildsAFanMeshFromItsScores()
+	{
+		StandIn.Reset();
+		RadarChart chart = new GameObject("chart").AddComponent<RadarChart>();
+		Assert.Equal(6, chart.GetComponent<MeshFilter>().mesh.vertices.Length);
+
+		chart.Render(new List<float> { 1f, 0.5f, 1f });
+		Mesh mesh = chart.GetComponent<MeshFilter>().mesh;
+		Assert.True(mesh.vertices[1] == new Vector3(0f, 0.5f, 0f));
+		Assert.True(mesh.vertices[2] == new Vector3(0.2165064f, -0.125f, 0f));
+		Assert.Equal(new[] { 0, 1, 2, 0, 2, 3, 0, 3, 1 }, mesh.triangles);
+		Assert.True(mesh.uv[1] == new Vector2(0.5f, 0.75f));
+	}
+
+	[Fact]
+	public void GachaTouchReceiverReportsDragsAndTheReleaseInWorldAndLocalSpace()
+	{
+		StandIn.Reset();
+		GachaTouchReceiver receiver = new GameObject("receiver").AddComponent<GachaTouchReceiver>();
+		receiver.transform.localPosition = new Vector3(100f, 0f, 0f);
+		UICamera.currentTouch = new UICamera.MouseOrTouch { pos = new Vector2(150f, 50f), pressedCam = new GameObject("camera").AddComponent<Camera>() };
+		Vector3[] touched = null;
+		Vector3[] released = null;
+		receiver.onTouch += (w, l, wo, lo) => touched = new[] { w, l, wo, lo };
+		receiver.onRelease += (w, l, wo, lo) => released = new[] { w, l, wo, lo };
+
+		receiver.gameObject.SendMessage("OnDrag", new Vector2(10f, 0f), SendMessageOptions.DontRequireReceiver);
+		Assert.Equal(new[] { new Vector3(150f, 50f, 0f), new Vector3(50f, 50f, 0f), new Vector3(10f, 0f, 0f), new Vector3(10f, 0f, 0f) }, touched);
+
+		receiver.gameObject.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+		Assert.Equal(Vector3.zero, released[2]);
+		Assert.Equal(new Vector3(50f, 50f, 0f), released[1]);
+	}
 }
