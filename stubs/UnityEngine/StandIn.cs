@@ -39,7 +39,7 @@ namespace UnityEngine
 			return Levels.Build(levelName, true);
 		}
 
-		/// <summary>Runs one frame: Start, Update, invokes, coroutines, LateUpdate, end of frame, destroys.</summary>
+		/// <summary>Runs one frame: Start, Update, invokes, coroutines, LateUpdate, OnPreRender, end of frame, destroys.</summary>
 		public static void Step()
 		{
 			Time._frameCount++;
@@ -49,6 +49,7 @@ namespace UnityEngine
 			RunInvokes();
 			RunCoroutines(false);
 			ForEachRunning("LateUpdate");
+			PreRender();
 			RunCoroutines(true);
 			RunDestroys();
 		}
@@ -163,6 +164,20 @@ namespace UnityEngine
 					continue;
 				}
 				Messages.Send(mb, message, null);
+			}
+		}
+
+		/// <summary>Before each enabled camera would draw: OnPreRender to the scripts on its object.</summary>
+		static void PreRender()
+		{
+			foreach (GameObject go in _gameObjects.ToArray())
+			{
+				Camera camera = go.GetComponent<Camera>();
+				if (camera == null || !camera.enabled || !go.activeInHierarchy) continue;
+				foreach (Component c in go._components.ToArray())
+				{
+					if (c is MonoBehaviour mb && Running(mb)) Messages.Send(mb, "OnPreRender", null);
+				}
 			}
 		}
 

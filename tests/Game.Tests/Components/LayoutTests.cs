@@ -195,4 +195,32 @@ public class LayoutTests
 		Assert.Equal(Vector3.zero, released[2]);
 		Assert.Equal(new Vector3(50f, 50f, 0f), released[1]);
 	}
+
+	[Fact]
+	public void RenderQueueAdjusterGivesItsRenderersTheWidgetsQueueBeforeTheCameraDraws()
+	{
+		StandIn.Reset();
+		RenderQueueAdjusterManager.Instance.gameObject.AddComponent<Camera>();
+		RenderQueueAdjuster adjuster = Prefab.Inactive<RenderQueueAdjuster>("avatar");
+		adjuster.targetWidget = new GameObject("widget").AddComponent<UITexture>();
+		adjuster.targetWidget.drawCall = new UIDrawCall { finalRenderQueue = 3105 };
+		adjuster.applyAllChildren = true;
+		Material own = new Material(null);
+		adjuster.gameObject.AddComponent<MeshRenderer>().materials = new[] { own };
+		GameObject child = new GameObject("child");
+		child.transform.parent = adjuster.transform;
+		Material childs = new Material(null);
+		child.AddComponent<MeshRenderer>().materials = new[] { childs };
+		adjuster.gameObject.SetActive(true);
+
+		StandIn.Step();
+		Assert.Equal(3105, own.renderQueue);
+		Assert.Equal(3105, childs.renderQueue);
+
+		// Once formatted, the adjuster is no longer told before drawing.
+		adjuster.Format();
+		adjuster.targetWidget.drawCall.finalRenderQueue = 3200;
+		StandIn.Step();
+		Assert.Equal(3105, own.renderQueue);
+	}
 }

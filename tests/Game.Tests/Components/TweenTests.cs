@@ -127,4 +127,26 @@ public class TweenTests
 		Assert.True(StandIn.RunUntil(() => done, 20));
 		Assert.Equal(300f, mark.localPosition.x, 3);
 	}
+
+	[Fact]
+	public void StartLodingAnimationFadesInShowsProgressAndHidesAfterFadingOut()
+	{
+		StandIn.Reset();
+		StartLodingAnimation loading = StandIn.LoadFirstLevel("StartLodingAnimation").GetComponent<StartLodingAnimation>();
+		ColorObject description = Prefab.Child(loading, "_description").GetComponent<ColorObject>();
+		Assert.False(description.gameObject.activeSelf);
+
+		loading.Show();
+		Assert.True(description.gameObject.activeSelf);
+		Assert.Equal(0f, description.alpha);
+		StandIn.RunUntil(() => false, 10);
+		Assert.Equal(1f, description.alpha);
+
+		loading.progress = 0.425f;
+		Assert.Equal("42.50/100%", Prefab.Child(loading, "_progressLabel").GetComponent<UILabel>().text);
+
+		loading.Hide();
+		Assert.True(StandIn.RunUntil(() => !description.gameObject.activeSelf, 12));
+		Assert.Equal(0f, description.alpha);
+	}
 }
