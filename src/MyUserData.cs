@@ -108,6 +108,14 @@ public class MyUserData
 	}
 
 	/// <summary>
+	/// The user info reply carries a tutorial phase only while the first tutorial is not finished.
+	/// </summary>
+	public bool IsInFirstTutorial()
+	{
+		return userTutorialPhase != null;
+	}
+
+	/// <summary>
 	/// Keeps the token that identifies this device's user at login.
 	/// </summary>
 	public void SaveToken(string token)
