@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -92,5 +93,36 @@ public class SpriteAnimationTests
 		int held = Time.frameCount;
 		Assert.True(StandIn.RunUntil(() => sprite.spriteName == "fx_2", 60));
 		Assert.InRange(Time.frameCount - held, 31, 36);
+	}
+
+	[Fact]
+	public void LineEffectObjectKeepsItsLinesHiddenUntilPlayedAndGivesThemItsDepth()
+	{
+		StandIn.Reset();
+		LineEffectObject effect = Prefab.Inactive<LineEffectObject>("lines");
+		List<SpriteAnimationObject> lines = new List<SpriteAnimationObject>();
+		for (int i = 0; i < 2; i++)
+		{
+			SpriteAnimationObject line = Prefab.Inactive<SpriteAnimationObject>("line" + i);
+			Prefab.Set(line, "_sprite", Prefab.Sprite(line.gameObject, "line_1", "line_2"));
+			Prefab.Set(line, "_fps", 10);
+			line.transform.parent = effect.transform;
+			line.gameObject.SetActive(true);
+			lines.Add(line);
+		}
+		Prefab.Set(effect, "_lines", lines.ToArray());
+		effect.gameObject.SetActive(true);
+		Assert.False(lines[0].gameObject.activeSelf);
+
+		effect.depth = 7;
+		effect.Play();
+		Assert.True(lines[1].gameObject.activeSelf);
+		UISprite sprite = lines[1].GetComponent<UISprite>();
+		Assert.Equal(7, sprite.depth);
+		Assert.True(sprite.enabled);
+		Assert.True(StandIn.RunUntil(() => sprite.spriteName == "line_2", 10));
+
+		effect.Stop();
+		Assert.False(lines[0].gameObject.activeSelf);
 	}
 }
