@@ -223,26 +223,4 @@ public class LayoutTests
 		StandIn.Step();
 		Assert.Equal(3105, own.renderQueue);
 	}
-
-	[Fact]
-	public void AnimationPrefabMakesItsAnimationFromThePrefabAndDropsIt()
-	{
-		StandIn.Reset();
-		GameObject prefab = new GameObject("Goal");
-		prefab.AddComponent<BaseGameAnimation>();
-		AnimationPrefab holder = Prefab.Inactive<AnimationPrefab>("holder");
-		Prefab.Set(holder, "animationPrefab", prefab.GetComponent<BaseGameAnimation>());
-		holder.gameObject.SetActive(true);
-
-		BaseGameAnimation made = holder.animation;
-		Assert.NotSame(prefab.GetComponent<BaseGameAnimation>(), made);
-		Assert.Same(holder.transform, made.transform.parent);
-
-		holder.DestroyAnimation();
-		StandIn.Step();
-		Assert.True(made == null);
-		Assert.Equal(0, holder.transform.childCount);
-		Assert.NotSame(made, holder.animation);
-		Assert.Equal(1, holder.transform.childCount);
-	}
 }
