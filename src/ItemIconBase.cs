@@ -1,4 +1,3 @@
-using Cyvarix.Common;
 using Cyvarix.Models.Data;
 using UnityEngine;
 
@@ -56,7 +55,7 @@ public abstract class ItemIconBase : IconBase
 	private int _itemId;
 
 	/// <summary>
-	/// Setting an id shows that item's icon, or the error icon for an id without an item.
+	/// Setting an id shows that item's image. Only the id is known here, not the item's kind.
 	/// </summary>
 	public int itemId
 	{
@@ -67,9 +66,7 @@ public abstract class ItemIconBase : IconBase
 		set
 		{
 			_itemId = value;
-			if (!SetUpItem(MasterDataManager.GetItem(value))) {
-				ShowError();
-			}
+			SetIconSprite(string.Format(ITEM_SPRITE_NAME_FORMAT, value));
 		}
 	}
 
