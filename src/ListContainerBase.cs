@@ -18,10 +18,11 @@ public class ListContainerBase : Beltelio.Scene.BaseScript
 	protected UITable _table;
 
 	/// <summary>
-	/// Scroll views that move together with this list; their drag starts with an entry's press.
+	/// Drag areas of scroll views that move together with this list; an entry's press starts their
+	/// drag too.
 	/// </summary>
 	[SerializeField]
-	protected List<UIScrollView> _linkedScrollViews = new List<UIScrollView>();
+	protected List<UIDragScrollView> _linkedDragScrollViews = new List<UIDragScrollView>();
 
 	private List<ListItemBase> _listItems = new List<ListItemBase>();
 
@@ -83,14 +84,13 @@ public class ListContainerBase : Beltelio.Scene.BaseScript
 	}
 
 	/// <summary>
-	/// An entry was pressed: the linked scroll views start their drag with it.
+	/// An entry was pressed: the linked drag areas take the press as well, so their scroll views
+	/// start dragging with this one.
 	/// </summary>
 	public void DragWillStart()
 	{
-		foreach (UIScrollView scrollView in _linkedScrollViews) {
-			if (scrollView != null) {
-				scrollView.Press(true);
-			}
+		foreach (UIDragScrollView dragScrollView in _linkedDragScrollViews) {
+			dragScrollView.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
 		}
 	}
 
