@@ -39,16 +39,17 @@ namespace UnityEngine
 			return Levels.Build(levelName, true);
 		}
 
-		/// <summary>Runs one frame: Start, Update, invokes, coroutines, LateUpdate, end of frame, destroys.</summary>
+		/// <summary>Runs one frame: Start, Update, invokes, coroutines, LateUpdate, OnPreRender, end of frame, destroys.</summary>
 		public static void Step()
 		{
 			Time._frameCount++;
-			Time._time += Time.deltaTime;
+			Time._time += Time.timeScale / 30.0;
 			RunStarts();
 			ForEachRunning("Update");
 			RunInvokes();
 			RunCoroutines(false);
 			ForEachRunning("LateUpdate");
+			PreRender();
 			RunCoroutines(true);
 			RunDestroys();
 		}
@@ -76,7 +77,7 @@ namespace UnityEngine
 			_coroutines.Clear();
 			_invocations.Clear();
 			_destroys.Clear();
-			Time._time = 0f;
+			Time._time = 0.0;
 			Time._frameCount = 0;
 			Time.timeScale = 1f;
 			Application._loadedLevelName = "";
@@ -163,6 +164,20 @@ namespace UnityEngine
 					continue;
 				}
 				Messages.Send(mb, message, null);
+			}
+		}
+
+		/// <summary>Before each enabled camera would draw: OnPreRender to the scripts on its object.</summary>
+		static void PreRender()
+		{
+			foreach (GameObject go in _gameObjects.ToArray())
+			{
+				Camera camera = go.GetComponent<Camera>();
+				if (camera == null || !camera.enabled || !go.activeInHierarchy) continue;
+				foreach (Component c in go._components.ToArray())
+				{
+					if (c is MonoBehaviour mb && Running(mb)) Messages.Send(mb, "OnPreRender", null);
+				}
 			}
 		}
 
@@ -320,7 +335,7 @@ namespace UnityEngine
 			if (w is WaitForSeconds s) return Time.time >= c._yieldTime + s._seconds;
 			if (w is Coroutine nested) return nested._done && !nested._stopped;
 			if (w is AsyncOperation op) return op.isDone;
-			if (w is WWW www) return www.isDone;
+			if (w is WWW www) return www.WaitForReply();
 			return Time.frameCount > c._yieldFrame;
 		}
 

@@ -1,20 +1,23 @@
-using System;
+using System.Globalization;
 using UnityEngine;
 
 namespace Beltelio.Util
 {
+	/// <summary>
+	/// Colours from the "rrggbb" hex codes that the design sheets give.
+	/// </summary>
 	public static class ColorUtil
 	{
 		/// <summary>
-		/// Reads "rrggbb" or "rrggbbaa"; characters past the eighth are ignored, and without alpha
-		/// digits the colour is opaque. "808080" gives grey, "ff000080" half-transparent red.
+		/// "ffee00" gives an opaque yellow. Two more digits give the alpha, so "ff000080" is a
+		/// half-transparent red; digits past the eighth are ignored.
 		/// </summary>
 		public static Color HexToColor(string hex)
 		{
-			byte r = Convert.ToByte(hex.Substring(0, 2), 16);
-			byte g = Convert.ToByte(hex.Substring(2, 2), 16);
-			byte b = Convert.ToByte(hex.Substring(4, 2), 16);
-			byte a = hex.Length >= 8 ? Convert.ToByte(hex.Substring(6, 2), 16) : (byte)255;
+			byte r = byte.Parse(hex.Substring(0, 2), NumberStyles.HexNumber);
+			byte g = byte.Parse(hex.Substring(2, 2), NumberStyles.HexNumber);
+			byte b = byte.Parse(hex.Substring(4, 2), NumberStyles.HexNumber);
+			byte a = hex.Length >= 8 ? byte.Parse(hex.Substring(6, 2), NumberStyles.HexNumber) : (byte)255;
 			return new Color32(r, g, b, a);
 		}
 
