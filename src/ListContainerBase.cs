@@ -90,7 +90,7 @@ public class ListContainerBase : Beltelio.Scene.BaseScript
 	public void DragWillStart()
 	{
 		foreach (UIDragScrollView dragScrollView in _linkedDragScrollViews) {
-			dragScrollView.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+			dragScrollView.gameObject.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
 		}
 	}
 

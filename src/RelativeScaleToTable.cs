@@ -12,7 +12,8 @@ public class RelativeScaleToTable : MonoBehaviour
 	void LateUpdate()
 	{
 		if (targetTable != null) {
-			transform.localScale = Vector3.Scale(targetTable.transform.localScale, relativeScale);
+			Vector3 tableScale = targetTable.transform.localScale;
+			transform.localScale = new Vector3(tableScale.x * relativeScale.x, tableScale.y * relativeScale.y, tableScale.z * relativeScale.z);
 		}
 	}
 }

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// A row of TabItems under this object, of which one is current: the current item's TabItemBase
-/// parts show it selected, the others' show them not selected.
+/// A row of TabItems under this object, of which one is current: the TabItemBase parts of the
+/// current item and its children show it selected, the others' show them not selected.
 /// </summary>
 public class Tab : MonoBehaviour
 {
@@ -17,8 +17,8 @@ public class Tab : MonoBehaviour
 		set
 		{
 			_currentItem = value;
-			foreach (TabItem item in GetComponentsInChildren<TabItem>()) {
-				foreach (TabItemBase part in item.GetComponents<TabItemBase>()) {
+			foreach (TabItem item in GetComponentsInChildren<TabItem>(true)) {
+				foreach (TabItemBase part in item.GetComponentsInChildren<TabItemBase>(true)) {
 					part.Select(item == value);
 				}
 			}
@@ -27,7 +27,7 @@ public class Tab : MonoBehaviour
 
 	void Awake()
 	{
-		foreach (TabItem item in GetComponentsInChildren<TabItem>()) {
+		foreach (TabItem item in GetComponentsInChildren<TabItem>(true)) {
 			item.tab = this;
 		}
 	}
