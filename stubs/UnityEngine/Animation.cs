@@ -74,10 +74,10 @@ namespace UnityEngine
 			_playing.time = 0f;
 		}
 
-		void Update()
+		internal void Advance(float seconds)
 		{
 			if (!isPlaying) return;
-			_playing.time += Time.deltaTime * _playing.speed;
+			_playing.time += seconds * _playing.speed;
 			if (_playing.time >= _playing.length) Stop();
 		}
 	}

@@ -46,6 +46,7 @@ namespace UnityEngine
 			Time._time += Time.timeScale / 30.0;
 			RunStarts();
 			ForEachRunning("Update");
+			Animate();
 			RunInvokes();
 			RunCoroutines(false);
 			ForEachRunning("LateUpdate");
@@ -164,6 +165,19 @@ namespace UnityEngine
 					continue;
 				}
 				Messages.Send(mb, message, null);
+			}
+		}
+
+		/// <summary>The engine's own animation components move on by the frame's time.</summary>
+		static void Animate()
+		{
+			foreach (GameObject go in _gameObjects.ToArray())
+			{
+				if (!go.activeInHierarchy) continue;
+				foreach (Component c in go._components.ToArray())
+				{
+					if (c is Animation a && a.enabled && !a._destroyed) a.Advance(Time.deltaTime);
+				}
 			}
 		}
 

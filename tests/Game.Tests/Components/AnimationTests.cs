@@ -130,4 +130,29 @@ public class AnimationTests
 		StandIn.RunUntil(() => false, 40);
 		Assert.Equal(1, completed);
 	}
+
+	[Fact]
+	public void SpeedScaleAnimationPlaysTheClipAtTheGameSpeedThenCallsBack()
+	{
+		StandIn.Reset();
+		SpeedScaleAnimation kick = Prefab.Inactive<SpeedScaleAnimation>("kick");
+		Animation animation = kick.gameObject.AddComponent<Animation>();
+		animation["kick"].length = 1f;
+		Prefab.Set(kick, "_animation", animation);
+		kick.gameObject.SetActive(true);
+		bool done = false;
+		SpeedScaleAnimation.timeScale = 2f;
+		try
+		{
+			kick.StartCoroutine(kick.CoPlayAnimation(() => done = true, "kick"));
+			Assert.True(animation.isPlaying);
+			Assert.True(StandIn.RunUntil(() => done, 30));
+			Assert.InRange(Time.frameCount, 15, 17);
+			Assert.False(animation.isPlaying);
+		}
+		finally
+		{
+			SpeedScaleAnimation.timeScale = 1f;
+		}
+	}
 }
