@@ -8,6 +8,19 @@ using UnityEngine;
 public class ScoutItemListController : ListContainer
 {
 	/// <summary>
+	/// The row that the list's rows are copies of; it stays hidden itself.
+	/// </summary>
+	[SerializeField]
+	private ScoutProfileListItem _listItemTemplate;
+
+	public override void Awake()
+	{
+		base.Awake();
+		listItemPrefabs.Add(_listItemTemplate.gameObject);
+		_listItemTemplate.gameObject.SetActive(false);
+	}
+
+	/// <summary>
 	/// Removes every row.
 	/// </summary>
 	public void Clear()
