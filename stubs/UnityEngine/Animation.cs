@@ -89,22 +89,19 @@ namespace UnityEngine
 		public float floatParameter;
 		public int intParameter;
 		public string stringParameter;
-		public Object objectReferenceParameter;
 	}
 
 	public struct AnimatorStateInfo
 	{
-		internal float _length;
-
+		/// <summary>No controller clips are authored here, so a state lasts no time.</summary>
 		public float length
 		{
-			get { return _length; }
+			get { return 0f; }
 		}
 	}
 
 	public class Animator : Behaviour
 	{
-		readonly Dictionary<int, float> _lengths = new Dictionary<int, float>();
 		int _state;
 
 		public static int StringToHash(string name)
@@ -119,16 +116,9 @@ namespace UnityEngine
 			_state = id;
 		}
 
-		public void SetTrigger(string name)
-		{
-			SetTrigger(StringToHash(name));
-		}
-
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
 		{
-			float length;
-			_lengths.TryGetValue(_state, out length);
-			return new AnimatorStateInfo { _length = length };
+			return new AnimatorStateInfo();
 		}
 	}
 }
