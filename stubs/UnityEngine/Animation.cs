@@ -84,8 +84,6 @@ namespace UnityEngine
 
 	public class AnimationEvent
 	{
-		public string functionName;
-		public float time;
 		public float floatParameter;
 		public int intParameter;
 		public string stringParameter;
