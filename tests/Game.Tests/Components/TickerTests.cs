@@ -79,4 +79,31 @@ public class TickerTests
 		StandIn.Step();
 		Assert.Equal(15f, slide.transform.localPosition.x, 3);
 	}
+
+	[Fact]
+	public void LoopTickerRunsTheMessageAcrossThePanelAndStartsAgainAfterItsWait()
+	{
+		StandIn.Reset();
+		LoopTicker ticker = StandIn.LoadFirstLevel("LoopTicker").GetComponent<LoopTicker>();
+		Prefab.Child(ticker, "_panel").GetComponent<UIPanel>().clipRange = new Vector4(0f, 0f, 200f, 40f);
+		UILabel label = Prefab.Child(ticker, "_label").GetComponent<UILabel>();
+		label.width = 50;
+		ticker.direction = LoopTicker.Direction.Left;
+		ticker.speed = 300f;
+		ticker.loopEndWaitDuration = 0.5f;
+
+		ticker.Play("Transfer news");
+		Assert.Equal("Transfer news", label.text);
+		Assert.Equal(UIWidget.Pivot.Left, label.pivot);
+		Assert.Equal(100f, label.transform.localPosition.x);
+		StandIn.Step();
+		Assert.Equal(90f, label.transform.localPosition.x, 3);
+
+		// Out once its right end passes the panel's left edge, at x -150.
+		Assert.True(StandIn.RunUntil(() => label.transform.localPosition.x <= -150f, 30));
+		Assert.InRange(Time.frameCount, 25, 26);
+		StandIn.RunUntil(() => false, 10);
+		Assert.Equal(-150f, label.transform.localPosition.x, 3);
+		Assert.True(StandIn.RunUntil(() => label.transform.localPosition.x == 100f, 10));
+	}
 }
