@@ -13,10 +13,18 @@ namespace Game.Tests.Screens
 	/// </summary>
 	public static class ScreenTest
 	{
-		public static SceneManager Boot()
+		/// <summary>
+		/// Loads the test screen as the first level, with the levels named, which are then at hand
+		/// but not shown, as if the first level's scene file held them.
+		/// </summary>
+		public static SceneManager Boot(params string[] levels)
 		{
 			StandIn.Reset();
 			StandIn.LoadFirstLevel("ScreensTestTitle");
+			foreach (string level in levels)
+			{
+				Application.LoadLevelAdditiveAsync(level);
+			}
 			var manager = SceneManager.Instance;
 			Assert.True(StandIn.RunUntil(() => manager.currentMainScene == typeof(ScreensTestTitle) && !manager.isLoading, 10));
 			return manager;
