@@ -39,8 +39,7 @@ public abstract class IntroductionNewspaperViewControllerBase : IntroductionView
                     // missing image does not stall the intro.
                     if (operation.Success)
                     {
-                        // The bundle image goes to _background, not to _newspaperTexture.
-                        _background.mainTexture = operation.Result;
+                        _newspaperTexture.mainTexture = operation.Result;
                     }
                     callbacks.onFinish(Metadata.CreateSuccess());
                 });
@@ -52,8 +51,7 @@ public abstract class IntroductionNewspaperViewControllerBase : IntroductionView
                 {
                     if (operation.Success)
                     {
-                        // The fixed background asset goes to _newspaperTexture.
-                        _newspaperTexture.mainTexture = operation.Result;
+                        _background.mainTexture = operation.Result;
                     }
                     callbacks.onFinish(Metadata.CreateSuccess());
                 });
