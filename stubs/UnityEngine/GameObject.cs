@@ -31,6 +31,11 @@ namespace UnityEngine
 			StandIn.Register(this);
 		}
 
+		public GameObject gameObject
+		{
+			get { return this; }
+		}
+
 		public Transform transform
 		{
 			get { return _transform; }

@@ -38,6 +38,22 @@ namespace UnityEngine
 		{
 			Dictionary<string, string> all = Read();
 			all[key] = value;
+			Write(all);
+		}
+
+		public static void DeleteKey(string key)
+		{
+			Dictionary<string, string> all = Read();
+			if (all.Remove(key)) Write(all);
+		}
+
+		/// <summary>Every change is written to the file at once, so there is nothing left to write.</summary>
+		public static void Save()
+		{
+		}
+
+		static void Write(Dictionary<string, string> all)
+		{
 			File.WriteAllText(FilePath, JsonSerializer.Serialize(all));
 		}
 	}

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -71,5 +72,34 @@ public class TweenTests
 		Assert.InRange(sprite.alpha, 0.01f, 0.99f);
 		StandIn.RunUntil(() => false, 6);
 		Assert.Equal(0f, sprite.alpha);
+	}
+
+	[Fact]
+	public void ChildEffectGameAnimationFadesItsEffectRootsInAndOutOnAnimationEvents()
+	{
+		StandIn.Reset();
+		ChildEffectGameAnimation effect = new GameObject("effect").AddComponent<ChildEffectGameAnimation>();
+		GameObject glow = new GameObject("glow");
+		UIPanel panel = glow.AddComponent<UIPanel>();
+		GameObject spark = new GameObject("spark");
+		Prefab.Set(effect, "_childEffectRoot", new List<GameObject> { glow, spark });
+		effect.SetUp();
+		Assert.False(glow.activeSelf);
+		Assert.False(spark.activeSelf);
+
+		effect.gameObject.SendMessage("OnChildEffectAnimationEvent", new AnimationEvent { intParameter = 0, stringParameter = "glowActive", floatParameter = 0.2f }, SendMessageOptions.RequireReceiver);
+		effect.gameObject.SendMessage("OnChildEffectAnimationEvent", new AnimationEvent { intParameter = 1, stringParameter = "Active" }, SendMessageOptions.RequireReceiver);
+		Assert.True(glow.activeSelf);
+		Assert.True(spark.activeSelf);
+		Assert.Equal(0f, panel.alpha);
+		StandIn.RunUntil(() => false, 3);
+		Assert.InRange(panel.alpha, 0.1f, 0.9f);
+		StandIn.RunUntil(() => false, 4);
+		Assert.Equal(1f, panel.alpha);
+
+		effect.gameObject.SendMessage("OnChildEffectAnimationEvent", new AnimationEvent { intParameter = 0, stringParameter = "Hide", floatParameter = 0.2f }, SendMessageOptions.RequireReceiver);
+		Assert.True(glow.activeSelf);
+		Assert.True(StandIn.RunUntil(() => !glow.activeSelf, 8));
+		Assert.Equal(0f, panel.alpha);
 	}
 }
