@@ -19,6 +19,9 @@ public class TweenTests
 		bool opened = false;
 		cutin.Open(() => opened = true);
 		Assert.True(frameTop.gameObject.activeSelf);
+		// Eased out: past the halfway point early, 0.91 of the way at 0.56 of the time.
+		StandIn.RunUntil(() => false, 5);
+		Assert.InRange(frameTop.localPosition.y, 180f, 185f);
 		Assert.True(StandIn.RunUntil(() => opened, 20));
 		Assert.InRange(Time.frameCount, 9, 11);
 		Assert.Equal(new Vector3(0f, 200f, 0f), frameTop.localPosition);
