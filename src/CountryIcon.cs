@@ -20,10 +20,8 @@ public class CountryIcon : IconBase
 		}
 		set
 		{
-			if (_countryId != value) {
-				_countryId = value;
-				updateIconImage = true;
-			}
+			_countryId = value;
+			updateIconImage = true;
 		}
 	}
 

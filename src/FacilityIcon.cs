@@ -20,10 +20,8 @@ public class FacilityIcon : IconBase
 		}
 		set
 		{
-			if (_imageNumber != value) {
-				_imageNumber = value;
-				updateIconImage = true;
-			}
+			_imageNumber = value;
+			updateIconImage = true;
 		}
 	}
 

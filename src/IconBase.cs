@@ -22,10 +22,8 @@ public class IconBase : Beltelio.Scene.BaseScript
 		get { return _depth; }
 		set
 		{
-			if (_depth != value) {
-				_depth = value;
-				updateIconImage = true;
-			}
+			_depth = value;
+			updateIconImage = true;
 		}
 	}
 

@@ -71,4 +71,19 @@ public class IconTests
 		Assert.Equal(12, Prefab.Child(icon, "_iconSprite").GetComponent<UISprite>().depth);
 		Assert.Equal(13, Prefab.Child(icon, "_extensionCountLabel").GetComponent<UILabel>().depth);
 	}
+
+	[Fact]
+	public void FacilityIconRedrawsOnceAtTheEndOfTheFrame()
+	{
+		StandIn.Reset();
+		FacilityIcon icon = StandIn.LoadFirstLevel("FacilityIcon").GetComponent<FacilityIcon>();
+		UISprite sprite = Prefab.Child(icon, "_iconSprite").GetComponent<UISprite>();
+
+		icon.depth = 30;
+		icon.imageNumber = 0;
+		Assert.Equal("", sprite.spriteName ?? "");
+		StandIn.Step();
+		Assert.Equal("facility_icon_00", sprite.spriteName);
+		Assert.Equal(30, sprite.depth);
+	}
 }
