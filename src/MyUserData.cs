@@ -228,6 +228,19 @@ public class MyUserData
 		}
 	}
 
+	/// <summary>
+	/// The game items the avatar wears: the held ones marked equipped, as of the last UpdateAvatar.
+	/// </summary>
+	public List<UserGameItemLargeData> avatarGameItems { get; private set; }
+
+	/// <summary>
+	/// Dresses the avatar again from the equipped state of the held game items.
+	/// </summary>
+	public void UpdateAvatar()
+	{
+		avatarGameItems = _userGameItems.FindAll(userGameItem => userGameItem.isEquipped);
+	}
+
 	public int GetAvatarPartHavingAmount(int avatarPartId)
 	{
 		return _userAvatarParts.FindAll(userAvatarPart => userAvatarPart.avatarPartId == avatarPartId).Count;
