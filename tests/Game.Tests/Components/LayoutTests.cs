@@ -223,4 +223,35 @@ public class LayoutTests
 		StandIn.Step();
 		Assert.Equal(3105, own.renderQueue);
 	}
+
+	[Fact]
+	public void TableContainerMakesACellPerValueFromItsPrefabAndDropsTheRest()
+	{
+		StandIn.Reset();
+		GameObject prefab = new GameObject("Cell");
+		TableCell prefabCell = prefab.AddComponent<TableCell>();
+		RelativeScaleToTable prefabScale = prefab.AddComponent<RelativeScaleToTable>();
+		Prefab.Set(prefabCell, "relativeScaleObj", prefabScale);
+		TableContainer container = Prefab.Inactive<TableContainer>("table");
+		Prefab.Set(container, "cellPrefab", prefab);
+		container.gameObject.SetActive(true);
+		UITable table = container.GetComponent<UITable>();
+
+		container.Set<TableCell, string>(new List<string> { "a", "b", "c" });
+		Assert.Equal(3, table.transform.childCount);
+		Transform second = table.transform.GetChild(1);
+		Assert.Equal("Cell_001", second.name);
+		Assert.Same(table, second.GetComponent<RelativeScaleToTable>().targetTable);
+		Assert.Null(prefabScale.targetTable);
+
+		// The cells keep the table's scale.
+		table.transform.localScale = new Vector3(2f, 2f, 1f);
+		StandIn.Step();
+		Assert.Equal(new Vector3(2f, 2f, 1f), second.localScale);
+
+		container.Set<TableCell, string>(new List<string> { "x" });
+		StandIn.Step();
+		Assert.Equal(1, table.transform.childCount);
+		Assert.Equal("Cell_000", table.transform.GetChild(0).name);
+	}
 }
