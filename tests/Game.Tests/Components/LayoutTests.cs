@@ -254,4 +254,27 @@ public class LayoutTests
 		Assert.Equal(1, table.transform.childCount);
 		Assert.Equal("Cell_000", table.transform.GetChild(0).name);
 	}
+
+	[Fact]
+	public void SpacingLabelShrinksAWideTextAndSpreadsANarrowOneOverItsWidth()
+	{
+		StandIn.Reset();
+		SpacingLabel spacing = Prefab.Inactive<SpacingLabel>("title");
+		UILabel label = spacing.GetComponent<UILabel>();
+		label.fontSize = 20;
+		Prefab.Set(spacing, "_scale", new Vector2(200f, 0f));
+		spacing.gameObject.SetActive(true);
+
+		label.width = 300;
+		spacing.text = "ABCD";
+		Assert.Equal("ABCD", label.text);
+		Assert.Equal(UILabel.Overflow.ResizeFreely, label.overflowMethod);
+		Assert.Equal(200f / 300f, label.transform.localScale.x, 4);
+		Assert.Equal(48, label.spacingX);
+
+		label.width = 100;
+		spacing.text = "ABCD";
+		Assert.Equal(1f, label.transform.localScale.x);
+		Assert.Equal(40, label.spacingX);
+	}
 }
