@@ -16,6 +16,7 @@ public class PracticeServiceTests : ServiceTest
 	private void StartCampRound(CampService camp)
 	{
 		camp.Clear();
+		MyUserData.Instance.physical = 0;
 		bool started = false;
 		camp.StartMinigame(7, 3, "top", () => started = true, metadata => Assert.Fail(metadata.error.message));
 		Wait(() => started && MyUserData.Instance.physical == 25);
