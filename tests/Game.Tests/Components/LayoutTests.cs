@@ -223,4 +223,58 @@ public class LayoutTests
 		StandIn.Step();
 		Assert.Equal(3105, own.renderQueue);
 	}
+
+	[Fact]
+	public void TableContainerMakesACellPerValueFromItsPrefabAndDropsTheRest()
+	{
+		StandIn.Reset();
+		GameObject prefab = new GameObject("Cell");
+		TableCell prefabCell = prefab.AddComponent<TableCell>();
+		RelativeScaleToTable prefabScale = prefab.AddComponent<RelativeScaleToTable>();
+		Prefab.Set(prefabCell, "relativeScaleObj", prefabScale);
+		TableContainer container = Prefab.Inactive<TableContainer>("table");
+		Prefab.Set(container, "cellPrefab", prefab);
+		container.gameObject.SetActive(true);
+		UITable table = container.GetComponent<UITable>();
+
+		container.Set<TableCell, string>(new List<string> { "a", "b", "c" });
+		Assert.Equal(3, table.transform.childCount);
+		Transform second = table.transform.GetChild(1);
+		Assert.Equal("Cell_001", second.name);
+		Assert.Same(table, second.GetComponent<RelativeScaleToTable>().targetTable);
+		Assert.Null(prefabScale.targetTable);
+
+		// The cells keep the table's scale.
+		table.transform.localScale = new Vector3(2f, 2f, 1f);
+		StandIn.Step();
+		Assert.Equal(new Vector3(2f, 2f, 1f), second.localScale);
+
+		container.Set<TableCell, string>(new List<string> { "x" });
+		StandIn.Step();
+		Assert.Equal(1, table.transform.childCount);
+		Assert.Equal("Cell_000", table.transform.GetChild(0).name);
+	}
+
+	[Fact]
+	public void SpacingLabelShrinksAWideTextAndSpreadsANarrowOneOverItsWidth()
+	{
+		StandIn.Reset();
+		SpacingLabel spacing = Prefab.Inactive<SpacingLabel>("title");
+		UILabel label = spacing.GetComponent<UILabel>();
+		label.fontSize = 20;
+		Prefab.Set(spacing, "_scale", new Vector2(200f, 0f));
+		spacing.gameObject.SetActive(true);
+
+		label.width = 300;
+		spacing.text = "ABCD";
+		Assert.Equal("ABCD", label.text);
+		Assert.Equal(UILabel.Overflow.ResizeFreely, label.overflowMethod);
+		Assert.Equal(200f / 300f, label.transform.localScale.x, 4);
+		Assert.Equal(48, label.spacingX);
+
+		label.width = 100;
+		spacing.text = "ABCD";
+		Assert.Equal(1f, label.transform.localScale.x);
+		Assert.Equal(40, label.spacingX);
+	}
 }
