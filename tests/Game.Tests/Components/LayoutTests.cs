@@ -277,4 +277,30 @@ public class LayoutTests
 		Assert.Equal(1f, label.transform.localScale.x);
 		Assert.Equal(40, label.spacingX);
 	}
+
+	[Fact]
+	public void TransformTemporaryParentMovesAChildAwayAndBackKeepingItsPlaceInTheWorld()
+	{
+		StandIn.Reset();
+		Transform home = new GameObject("home").transform;
+		home.localPosition = new Vector3(10f, 0f, 0f);
+		Transform overlay = new GameObject("overlay").transform;
+		overlay.localPosition = new Vector3(0f, 50f, 0f);
+		overlay.localScale = new Vector3(2f, 2f, 1f);
+		Transform icon = new GameObject("icon").transform;
+		icon.parent = home;
+		icon.localPosition = new Vector3(4f, 0f, 0f);
+		TransformTemporaryParent temporary = new TransformTemporaryParent(icon);
+
+		temporary.ChangeParent(overlay);
+		Assert.Same(overlay, icon.parent);
+		Assert.Equal(new Vector3(14f, 0f, 0f), icon.position);
+		Assert.Equal(new Vector3(7f, -25f, 0f), icon.localPosition);
+		Assert.Equal(new Vector3(0.5f, 0.5f, 1f), icon.localScale);
+
+		temporary.Format();
+		Assert.Same(home, icon.parent);
+		Assert.Equal(new Vector3(4f, 0f, 0f), icon.localPosition);
+		Assert.Equal(Vector3.one, icon.localScale);
+	}
 }
