@@ -10,13 +10,6 @@ namespace UnityEngine
 		PlayNow = 2,
 	}
 
-	public enum WrapMode
-	{
-		Default = 0,
-		Once = 1,
-		Loop = 2,
-	}
-
 	public class AnimationState
 	{
 		public string name;
@@ -24,10 +17,9 @@ namespace UnityEngine
 		public float time;
 		public float length;
 		public bool enabled;
-		public WrapMode wrapMode;
 	}
 
-	public class Animation : Behaviour, IEnumerable<AnimationState>
+	public class Animation : Behaviour
 	{
 		readonly List<AnimationState> _states = new List<AnimationState>();
 		AnimationState _playing;
@@ -82,47 +74,32 @@ namespace UnityEngine
 			_playing.time = 0f;
 		}
 
-		void Update()
+		internal void Advance(float seconds)
 		{
 			if (!isPlaying) return;
-			_playing.time += Time.deltaTime * _playing.speed;
-			if (_playing.wrapMode != WrapMode.Loop && _playing.time >= _playing.length) Stop();
-		}
-
-		public IEnumerator<AnimationState> GetEnumerator()
-		{
-			return _states.GetEnumerator();
-		}
-
-		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
+			_playing.time += seconds * _playing.speed;
+			if (_playing.time >= _playing.length) Stop();
 		}
 	}
 
 	public class AnimationEvent
 	{
-		public string functionName;
-		public float time;
 		public float floatParameter;
 		public int intParameter;
 		public string stringParameter;
-		public Object objectReferenceParameter;
 	}
 
 	public struct AnimatorStateInfo
 	{
-		internal float _length;
-
+		/// <summary>No controller clips are authored here, so a state lasts no time.</summary>
 		public float length
 		{
-			get { return _length; }
+			get { return 0f; }
 		}
 	}
 
 	public class Animator : Behaviour
 	{
-		readonly Dictionary<int, float> _lengths = new Dictionary<int, float>();
 		int _state;
 
 		public static int StringToHash(string name)
@@ -137,16 +114,9 @@ namespace UnityEngine
 			_state = id;
 		}
 
-		public void SetTrigger(string name)
-		{
-			SetTrigger(StringToHash(name));
-		}
-
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
 		{
-			float length;
-			_lengths.TryGetValue(_state, out length);
-			return new AnimatorStateInfo { _length = length };
+			return new AnimatorStateInfo();
 		}
 	}
 }

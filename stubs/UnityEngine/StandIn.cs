@@ -39,16 +39,18 @@ namespace UnityEngine
 			return Levels.Build(levelName, true);
 		}
 
-		/// <summary>Runs one frame: Start, Update, invokes, coroutines, LateUpdate, end of frame, destroys.</summary>
+		/// <summary>Runs one frame: Start, Update, invokes, coroutines, LateUpdate, OnPreRender, end of frame, destroys.</summary>
 		public static void Step()
 		{
 			Time._frameCount++;
 			Time._time += Time.timeScale / 30.0;
 			RunStarts();
 			ForEachRunning("Update");
+			Animate();
 			RunInvokes();
 			RunCoroutines(false);
 			ForEachRunning("LateUpdate");
+			PreRender();
 			RunCoroutines(true);
 			RunDestroys();
 		}
@@ -163,6 +165,33 @@ namespace UnityEngine
 					continue;
 				}
 				Messages.Send(mb, message, null);
+			}
+		}
+
+		/// <summary>The engine's own animation components move on by the frame's time.</summary>
+		static void Animate()
+		{
+			foreach (GameObject go in _gameObjects.ToArray())
+			{
+				if (!go.activeInHierarchy) continue;
+				foreach (Component c in go._components.ToArray())
+				{
+					if (c is Animation a && a.enabled && !a._destroyed) a.Advance(Time.deltaTime);
+				}
+			}
+		}
+
+		/// <summary>Before each enabled camera would draw: OnPreRender to the scripts on its object.</summary>
+		static void PreRender()
+		{
+			foreach (GameObject go in _gameObjects.ToArray())
+			{
+				Camera camera = go.GetComponent<Camera>();
+				if (camera == null || !camera.enabled || !go.activeInHierarchy) continue;
+				foreach (Component c in go._components.ToArray())
+				{
+					if (c is MonoBehaviour mb && Running(mb)) Messages.Send(mb, "OnPreRender", null);
+				}
 			}
 		}
 
