@@ -12,11 +12,6 @@ using UnityEngine;
 /// </summary>
 public class TitleScene : SceneRoot
 {
-	/// <summary>
-	/// The first screen this version holds; named, so that the title builds without it.
-	/// </summary>
-	private const string FirstScreen = "TeamMemberWishListScene";
-
 	public override void Awake()
 	{
 		base.Awake();
@@ -55,7 +50,7 @@ public class TitleScene : SceneRoot
 		LocalizationLogic.ChangeLocalizationLanguageFile(() =>
 		{
 			Debug.Log("language " + MyUserData.Instance.lang + " loaded");
-			SceneManager.Instance.ChangeScene(FirstScreen);
+			SceneManager.Instance.ChangeScene<TeamMemberWishListScene>();
 		});
 	}
 

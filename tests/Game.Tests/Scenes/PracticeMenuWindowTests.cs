@@ -17,7 +17,7 @@ namespace Game.Tests.Scenes
 			Assert.True(StandIn.RunUntil(() => manager.GetActiveScene<PracticeMenuWindow>() != null && !manager.isLoading, 100));
 			var window = manager.GetScene<PracticeMenuWindow>();
 
-			window.SendMessage("OnGiveUpButtonClick");
+			window.gameObject.SendMessage("OnGiveUpButtonClick", SendMessageOptions.RequireReceiver);
 			Assert.Equal("give up", chosen);
 			Assert.False(window.gameObject.activeSelf);
 

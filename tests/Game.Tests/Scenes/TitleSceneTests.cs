@@ -1,3 +1,6 @@
+using System.IO;
+using Beltelio.Assets;
+using Cyvarix.Common;
 using UnityEngine;
 using Xunit;
 
@@ -5,6 +8,28 @@ namespace Game.Tests.Scenes
 {
 	public class TitleSceneTests
 	{
+		[Fact]
+		public void TheTitleLogsInLoadsTheDataAndOpensTheFirstScreen()
+		{
+			StandIn.Reset();
+			string localPathBefore = AssetBundleManager.localPath;
+			using (var server = new GameServerFixture(GameServerFixture.ShippedData))
+			{
+				AssetBundleManager.localPath = Path.Combine(StandIn.resourcesPath, "AssetBundles");
+				StandIn.LoadFirstLevel("TitleScene");
+				var manager = SceneManager.Instance;
+
+				Assert.True(GameServerFixture.RunUntil(() => manager.currentMainScene == typeof(TeamMemberWishListScene) && !manager.isChanging));
+
+				Assert.True(manager.GetActiveScene<TeamMemberWishListScene>() != null);
+				Assert.True(manager.GetScene<TitleScene>() == null);
+				Assert.Equal("stand-in-session-0001", PlayerPrefs.GetString(PlayerPrefsKey.SESSION));
+				Assert.NotEqual("team_member_wish_list_title", Localization.instance.Get("team_member_wish_list_title"));
+				Assert.Null(SystemMessageManager.Instance.currentDialog);
+			}
+			AssetBundleManager.localPath = localPathBefore;
+		}
+
 		[Fact]
 		public void FailedLoginShowsTheErrorAndTheTitleStays()
 		{
