@@ -10,4 +10,12 @@ public class SoundManager : Beltelio.Singleton<SoundManager>
 	{
 		Debug.Log("SE " + seId);
 	}
+
+	/// <summary>
+	/// The effect by its number, as components set in the editor hold it.
+	/// </summary>
+	public void PlaySE(int seId)
+	{
+		PlaySE((SeId)seId);
+	}
 }
