@@ -96,6 +96,60 @@ namespace Cyvarix.Common
 			return (_clientData.collectionItems ?? new List<CollectionItemData>()).FindAll(c => c.itemId == itemId);
 		}
 
+		public static ItemData GetItem(int itemId)
+		{
+			return (_clientData.items ?? new List<ItemData>()).Find(i => i.id == itemId);
+		}
+
+		public static GameItemData GetGameItem(int gameItemId)
+		{
+			return (_clientData.gameItems ?? new List<GameItemData>()).Find(g => g.id == gameItemId);
+		}
+
+		public static AvatarData GetAvatar(int avatarId)
+		{
+			return (_clientData.avatars ?? new List<AvatarData>()).Find(a => a.id == avatarId);
+		}
+
+		public static SkillData GetSkill(int skillId)
+		{
+			return (_clientData.skills ?? new List<SkillData>()).Find(s => s.id == skillId);
+		}
+
+		/// <summary>
+		/// What a skill acts on: its entries in the skill targets.
+		/// </summary>
+		public static List<SkillTargetData> GetSkillTargets(int skillId)
+		{
+			return (_clientData.skillTargets ?? new List<SkillTargetData>()).FindAll(t => t.skillId == skillId);
+		}
+
+		public static AwokenSkillData GetAwokenSkill(int awokenSkillId)
+		{
+			return (_clientData.awokenSkills ?? new List<AwokenSkillData>()).Find(s => s.id == awokenSkillId);
+		}
+
+		/// <summary>
+		/// What an awoken skill acts on: its entries in the awoken skill targets.
+		/// </summary>
+		public static List<AwokenSkillTargetData> GetAwokenSkillTargets(int awokenSkillId)
+		{
+			return (_clientData.awokenSkillTargets ?? new List<AwokenSkillTargetData>()).FindAll(t => t.awokenSkillId == awokenSkillId);
+		}
+
+		public static CollectionGroupData GetCollectionGroup(int collectionGroupId)
+		{
+			return (_clientData.collectionGroups ?? new List<CollectionGroupData>()).Find(g => g.id == collectionGroupId);
+		}
+
+		/// <summary>
+		/// The items one collection asks for.
+		/// </summary>
+		public static List<CollectionItemData> GetCollectionItemList(int collectionId)
+		{
+			return (_clientData.collectionItems ?? new List<CollectionItemData>()).FindAll(c => c.collectionId == collectionId);
+		}
+
 		public static StampLargeData GetStampData(int stampId)
 		{
 			return (_clientData.stamps ?? new List<StampLargeData>()).Find(s => s.id == stampId);
