@@ -98,9 +98,15 @@ namespace UnityEngine
 		}
 	}
 
+	public class RuntimeAnimatorController : Object
+	{
+	}
+
 	public class Animator : Behaviour
 	{
 		int _state;
+
+		public RuntimeAnimatorController runtimeAnimatorController;
 
 		public static int StringToHash(string name)
 		{
