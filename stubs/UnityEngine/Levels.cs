@@ -1,8 +1,10 @@
 // Part of the Unity engine stand-in: builds a level where the engine would load a scene file.
-// A level is a root GameObject named after it, carrying the script type of that name; its empty
-// serialized fields get what a scene file would give them (see "Levels" in the design notes).
+// A level is a root GameObject named after it, carrying the script type of that name. Its empty
+// serialized fields get what a scene file would give them: a concrete component field a child
+// object (named after the field) carrying that component, a GameObject field an empty child, an
+// array or list an empty one; this goes on into the made components, never twice into one type
+// on a path, at most 8 deep.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
