@@ -2,13 +2,11 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// A list entry that shows one line of text.
+/// A list entry that shows one line of text: the entry is itself the label.
 /// </summary>
+[RequireComponent(typeof(UILabel))]
 public class TextListItem : ListItemBase
 {
-	[SerializeField]
-	private UILabel _label;
-
 	public class TextListItemParam : ListItemParam
 	{
 		public string text;
@@ -23,6 +21,6 @@ public class TextListItem : ListItemBase
 	public override void SetUp(ListItemParam listItemParam)
 	{
 		base.SetUp(listItemParam);
-		_label.text = ((TextListItemParam)listItemParam).text;
+		GetComponent<UILabel>().text = ((TextListItemParam)listItemParam).text;
 	}
 }

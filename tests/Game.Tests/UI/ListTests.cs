@@ -4,13 +4,11 @@ using Xunit;
 
 public class ListTests
 {
-	/// <summary>A text entry prefab: an inactive object whose label is a child.</summary>
+	/// <summary>A text entry prefab: an inactive labelled object.</summary>
 	static GameObject TextRowPrefab()
 	{
 		TextListItem row = Prefab.Inactive<TextListItem>("row");
-		GameObject label = new GameObject("_label");
-		label.transform.parent = row.transform;
-		Prefab.Set(row, "_label", label.AddComponent<UILabel>());
+		row.GetComponent<UILabel>().fontSize = 24;
 		return row.gameObject;
 	}
 
@@ -23,7 +21,7 @@ public class ListTests
 
 	static string LabelOf(TextListItem item)
 	{
-		return item.GetComponentsInChildren<UILabel>(true)[0].text;
+		return item.GetComponent<UILabel>().text;
 	}
 
 	[Fact]
@@ -38,6 +36,7 @@ public class ListTests
 		StandIn.Step();
 		Assert.Equal(new[] { "a", "b", "c" }, items.ConvertAll(LabelOf));
 		Assert.All(items, i => Assert.Same(list.transform, i.transform.parent));
+		Assert.All(items, i => Assert.Equal(24, i.GetComponent<UILabel>().fontSize));
 		Assert.False(list.noItemRoot.activeSelf);
 
 		// Entries are reused in order; the surplus is destroyed.
@@ -102,7 +101,6 @@ public class ListTests
 	{
 		StandIn.Reset();
 		TextListContainer list = new GameObject("list").AddComponent<TextListContainer>();
-		list.listItemPrefabs.Add(TextRowPrefab());
 		object tapped = null;
 		list.Set(new List<TextListItem.TextListItemParam>
 		{
