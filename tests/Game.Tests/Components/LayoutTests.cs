@@ -223,4 +223,84 @@ public class LayoutTests
 		StandIn.Step();
 		Assert.Equal(3105, own.renderQueue);
 	}
+
+	[Fact]
+	public void TableContainerMakesACellPerValueFromItsPrefabAndDropsTheRest()
+	{
+		StandIn.Reset();
+		GameObject prefab = new GameObject("Cell");
+		TableCell prefabCell = prefab.AddComponent<TableCell>();
+		RelativeScaleToTable prefabScale = prefab.AddComponent<RelativeScaleToTable>();
+		Prefab.Set(prefabCell, "relativeScaleObj", prefabScale);
+		TableContainer container = Prefab.Inactive<TableContainer>("table");
+		Prefab.Set(container, "cellPrefab", prefab);
+		container.gameObject.SetActive(true);
+		UITable table = container.GetComponent<UITable>();
+
+		container.Set<TableCell, string>(new List<string> { "a", "b", "c" });
+		Assert.Equal(3, table.transform.childCount);
+		Transform second = table.transform.GetChild(1);
+		Assert.Equal("Cell_001", second.name);
+		Assert.Same(table, second.GetComponent<RelativeScaleToTable>().targetTable);
+		Assert.Null(prefabScale.targetTable);
+
+		// The cells keep the table's scale.
+		table.transform.localScale = new Vector3(2f, 2f, 1f);
+		StandIn.Step();
+		Assert.Equal(new Vector3(2f, 2f, 1f), second.localScale);
+
+		container.Set<TableCell, string>(new List<string> { "x" });
+		StandIn.Step();
+		Assert.Equal(1, table.transform.childCount);
+		Assert.Equal("Cell_000", table.transform.GetChild(0).name);
+	}
+
+	[Fact]
+	public void SpacingLabelShrinksAWideTextAndSpreadsANarrowOneOverItsWidth()
+	{
+		StandIn.Reset();
+		SpacingLabel spacing = Prefab.Inactive<SpacingLabel>("title");
+		UILabel label = spacing.GetComponent<UILabel>();
+		label.fontSize = 20;
+		Prefab.Set(spacing, "_scale", new Vector2(200f, 0f));
+		spacing.gameObject.SetActive(true);
+
+		label.width = 300;
+		spacing.text = "ABCD";
+		Assert.Equal("ABCD", label.text);
+		Assert.Equal(UILabel.Overflow.ResizeFreely, label.overflowMethod);
+		Assert.Equal(200f / 300f, label.transform.localScale.x, 4);
+		Assert.Equal(48, label.spacingX);
+
+		label.width = 100;
+		spacing.text = "ABCD";
+		Assert.Equal(1f, label.transform.localScale.x);
+		Assert.Equal(40, label.spacingX);
+	}
+
+	[Fact]
+	public void TransformTemporaryParentMovesAChildAwayAndBackKeepingItsPlaceInTheWorld()
+	{
+		StandIn.Reset();
+		Transform home = new GameObject("home").transform;
+		home.localPosition = new Vector3(10f, 0f, 0f);
+		Transform overlay = new GameObject("overlay").transform;
+		overlay.localPosition = new Vector3(0f, 50f, 0f);
+		overlay.localScale = new Vector3(2f, 2f, 1f);
+		Transform icon = new GameObject("icon").transform;
+		icon.parent = home;
+		icon.localPosition = new Vector3(4f, 0f, 0f);
+		TransformTemporaryParent temporary = new TransformTemporaryParent(icon);
+
+		temporary.ChangeParent(overlay);
+		Assert.Same(overlay, icon.parent);
+		Assert.Equal(new Vector3(14f, 0f, 0f), icon.position);
+		Assert.Equal(new Vector3(7f, -25f, 0f), icon.localPosition);
+		Assert.Equal(new Vector3(0.5f, 0.5f, 1f), icon.localScale);
+
+		temporary.Format();
+		Assert.Same(home, icon.parent);
+		Assert.Equal(new Vector3(4f, 0f, 0f), icon.localPosition);
+		Assert.Equal(Vector3.one, icon.localScale);
+	}
 }

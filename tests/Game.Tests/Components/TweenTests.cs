@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -18,6 +19,9 @@ public class TweenTests
 		bool opened = false;
 		cutin.Open(() => opened = true);
 		Assert.True(frameTop.gameObject.activeSelf);
+		// Eased out: past the halfway point early, 0.91 of the way at 0.56 of the time.
+		StandIn.RunUntil(() => false, 5);
+		Assert.InRange(frameTop.localPosition.y, 180f, 185f);
 		Assert.True(StandIn.RunUntil(() => opened, 20));
 		Assert.InRange(Time.frameCount, 9, 11);
 		Assert.Equal(new Vector3(0f, 200f, 0f), frameTop.localPosition);
@@ -71,5 +75,34 @@ public class TweenTests
 		Assert.InRange(sprite.alpha, 0.01f, 0.99f);
 		StandIn.RunUntil(() => false, 6);
 		Assert.Equal(0f, sprite.alpha);
+	}
+
+	[Fact]
+	public void ChildEffectGameAnimationFadesItsEffectRootsInAndOutOnAnimationEvents()
+	{
+		StandIn.Reset();
+		ChildEffectGameAnimation effect = new GameObject("effect").AddComponent<ChildEffectGameAnimation>();
+		GameObject glow = new GameObject("glow");
+		UIPanel panel = glow.AddComponent<UIPanel>();
+		GameObject spark = new GameObject("spark");
+		Prefab.Set(effect, "_childEffectRoot", new List<GameObject> { glow, spark });
+		effect.SetUp();
+		Assert.False(glow.activeSelf);
+		Assert.False(spark.activeSelf);
+
+		effect.gameObject.SendMessage("OnChildEffectAnimationEvent", new AnimationEvent { intParameter = 0, stringParameter = "glowActive", floatParameter = 0.2f }, SendMessageOptions.RequireReceiver);
+		effect.gameObject.SendMessage("OnChildEffectAnimationEvent", new AnimationEvent { intParameter = 1, stringParameter = "Active" }, SendMessageOptions.RequireReceiver);
+		Assert.True(glow.activeSelf);
+		Assert.True(spark.activeSelf);
+		Assert.Equal(0f, panel.alpha);
+		StandIn.RunUntil(() => false, 3);
+		Assert.InRange(panel.alpha, 0.1f, 0.9f);
+		StandIn.RunUntil(() => false, 4);
+		Assert.Equal(1f, panel.alpha);
+
+		effect.gameObject.SendMessage("OnChildEffectAnimationEvent", new AnimationEvent { intParameter = 0, stringParameter = "Hide", floatParameter = 0.2f }, SendMessageOptions.RequireReceiver);
+		Assert.True(glow.activeSelf);
+		Assert.True(StandIn.RunUntil(() => !glow.activeSelf, 8));
+		Assert.Equal(0f, panel.alpha);
 	}
 }
