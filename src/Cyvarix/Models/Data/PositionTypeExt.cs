@@ -2,7 +2,7 @@ namespace Cyvarix.Models.Data
 {
 	/// <summary>
 	/// The kinds of positions and what can be told from one. The server sends a position type as its
-	/// number; the values between None and NonPosition's names are the field positions.
+	/// number: None and NonPosition (the bench) are named, every other number is a field position.
 	/// </summary>
 	public static class PositionTypeExt
 	{
