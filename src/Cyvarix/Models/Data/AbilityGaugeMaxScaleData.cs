@@ -5,8 +5,7 @@ using Newtonsoft.Json;
 namespace Cyvarix.Models.Data
 {
 	/// <summary>
-	/// The six abilities appear in the same order (shot, pass, dribble, defense, mental, stamina)
-	/// across these interfaces and SortItemDataEntity; add new members in step.
+	/// The max scales of each ability's gauge, one list per ability.
 	/// </summary>
 	[Serializable]
 	public class AbilityGaugeMaxScaleData : AbstractEntity, AbilityGaugeMaxScaleDataEntity

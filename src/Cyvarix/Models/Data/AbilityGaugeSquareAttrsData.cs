@@ -5,8 +5,7 @@ using Newtonsoft.Json;
 namespace Cyvarix.Models.Data
 {
 	/// <summary>
-	/// The six abilities appear in the same order (shot, pass, dribble, defense, mental, stamina)
-	/// across these interfaces and SortItemDataEntity; add new members in step.
+	/// Square that adds to one ability's gauge; its gauges are the amounts it can add.
 	/// </summary>
 	[Serializable]
 	public class AbilityGaugeSquareAttrsData : SquareAttrsBase, AbilityGaugeSquareAttrsDataEntity

@@ -4,8 +4,7 @@ using Newtonsoft.Json;
 namespace Cyvarix.Models.Data
 {
 	/// <summary>
-	/// The six abilities appear in the same order (shot, pass, dribble, defense, mental, stamina)
-	/// across these interfaces and SortItemDataEntity; add new members in step.
+	/// Pairs a raw ability value with its AbilityLevel.
 	/// </summary>
 	[Serializable]
 	public class AbilityLevelData : AbstractEntity, AbilityLevelDataEntity
