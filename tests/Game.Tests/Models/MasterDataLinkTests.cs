@@ -26,7 +26,10 @@ public class MasterDataLinkTests : IDisposable
 				{""id"": 10, ""position_id"": 1, ""formation_id"": 3},
 				{""id"": 11, ""position_id"": 2, ""formation_id"": 3, ""field_x"": 4, ""field_y"": 1}],
 			""event_total_point_sections"": [{""id"": 7, ""point"": 500}, {""id"": 8, ""point"": 900}],
-			""event_total_point_incentives"": [{""event_total_point_section_id"": 8, ""amount"": 2}]
+			""event_total_point_incentives"": [{""event_total_point_section_id"": 8, ""amount"": 2}],
+			""items"": [{""id"": 30, ""name"": ""Ball""}],
+			""collection_groups"": [{""id"": 6}],
+			""collection_items"": [{""collection_id"": 5, ""item_id"": 30, ""amount"": 2}, {""collection_id"": 9, ""item_id"": 30}]
 		}"));
 	}
 
@@ -49,6 +52,18 @@ public class MasterDataLinkTests : IDisposable
 		LoadMasterData();
 
 		Assert.Equal(900, MasterDataManager.eventTotalPointIncentives[0].eventTotalPointSection.point);
+	}
+
+	[Fact]
+	public void CollectionFindsItsItemsAndGroupAndUserItemItsItem()
+	{
+		LoadMasterData();
+		var collection = JsonConvert.DeserializeObject<CollectionData>(@"{""id"": 5, ""collection_group_id"": 6}");
+		var userItem = JsonConvert.DeserializeObject<UserItemLargeData>(@"{""item_id"": 30}");
+
+		Assert.Equal(2, Assert.Single(collection.GetCollectionItemList()).amount);
+		Assert.Equal(6, collection.GetCollectionGroupData().id);
+		Assert.Equal("Ball", userItem.item.name);
 	}
 
 	[Fact]

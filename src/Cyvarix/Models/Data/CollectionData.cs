@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Cyvarix.Common;
 using Newtonsoft.Json;
 
 namespace Cyvarix.Models.Data
@@ -24,6 +26,19 @@ namespace Cyvarix.Models.Data
 		{
 			get { return _collectionGroupId; }
 			set { _collectionGroupId = value; }
+		}
+
+		/// <summary>
+		/// The items the collection asks for, with their amounts.
+		/// </summary>
+		public List<CollectionItemData> GetCollectionItemList()
+		{
+			return MasterDataManager.GetCollectionItemList(id);
+		}
+
+		public CollectionGroupData GetCollectionGroupData()
+		{
+			return MasterDataManager.GetCollectionGroup(collectionGroupId);
 		}
 	}
 }
