@@ -33,6 +33,31 @@ public class PoolingManager : Singleton<PoolingManager>
 	}
 
 	/// <summary>
+	/// Lends out a pooled NPC avatar under parent, set to the NPC of npcId.
+	/// </summary>
+	public NpcAvatar3D GetNpcAvatar(Transform parent, int npcId)
+	{
+		var avatar = GetPoolingObject<NpcAvatar3D>();
+		avatar.npcId = npcId;
+		avatar.transform.parent = parent;
+		return avatar;
+	}
+
+	public void ReleaseNpcAvatar(NpcAvatar3D avatar)
+	{
+		ReleasePoolingObject(avatar);
+	}
+
+	/// <summary>
+	/// Hands an avatar back to the pool of its own type.
+	/// </summary>
+	public void ReleasePoolingAvatar(RenderingAvatar3DBase avatar)
+	{
+		avatar.Format();
+		_containers[avatar.GetType()].SetPoolingObject(avatar.gameObject);
+	}
+
+	/// <summary>
 	/// A type with no prefab is pooled as a bare object carrying only the component.
 	/// </summary>
 	private PoolingContainer GetContainer<T>() where T : Component

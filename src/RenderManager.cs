@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Beltelio;
+using Util = Beltelio.Util;
 using UnityEngine;
 using Cyvarix;
 using Beltelio.Avatar;

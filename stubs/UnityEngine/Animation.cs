@@ -120,6 +120,11 @@ namespace UnityEngine
 			_state = id;
 		}
 
+		public void Play(int stateNameHash, int layer, float normalizedTime)
+		{
+			_state = stateNameHash;
+		}
+
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
 		{
 			return new AnimatorStateInfo();

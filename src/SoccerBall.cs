@@ -1,0 +1,6 @@
+/// <summary>
+/// アバターに持たせるサッカーボール（プールして使いまわす）
+/// </summary>
+public class SoccerBall : Beltelio.Scene.BaseScript
+{
+}
