@@ -6,11 +6,11 @@ namespace TapjoyUnity
 {
 	public static class Tapjoy
 	{
-		public static string userId { get; private set; }
+		private static string _userId;
 
 		public static void SetUserID(string userId)
 		{
-			Tapjoy.userId = userId;
+			_userId = userId;
 		}
 	}
 
