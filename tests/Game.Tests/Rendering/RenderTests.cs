@@ -1,0 +1,121 @@
+using System.Collections.Generic;
+using Beltelio;
+using UnityEngine;
+using Xunit;
+
+public class RenderTests
+{
+	/// <summary>Player avatars taken from the pool, as a team's avatar data would give them.</summary>
+	class PlayerData : RenderingAvatar3DData
+	{
+		public override RenderingAvatar3DBase GetFormattedAvatar(Transform parent)
+		{
+			PlayerAvatar3D avatar = Singleton<PoolingManager>.Instance.GetPoolingObject<PlayerAvatar3D>();
+			avatar.transform.parent = parent;
+			return avatar;
+		}
+	}
+
+	static RenderContainer Container<T>(Transform parent, string prefix) where T : RenderBase
+	{
+		RenderContainer container = Prefab.Inactive<RenderContainer>(prefix);
+		container.transform.parent = parent;
+		T worker = new GameObject(prefix + "Worker").AddComponent<T>();
+		Prefab.Set(worker, "_parent", container);
+		PoolingContainer pool = container.gameObject.AddComponent<PoolingContainer>();
+		pool.prefab = worker.gameObject;
+		Prefab.Set(container, "_container", pool);
+		Prefab.Set(container, "_prefixName", prefix);
+		return container;
+	}
+
+	static T Child<T>(Component parent, string name) where T : Component
+	{
+		GameObject go = new GameObject(name);
+		go.transform.parent = parent.transform;
+		return go.GetComponent<T>() ?? go.AddComponent<T>();
+	}
+
+	static T Avatar<T>() where T : Avatar3DBase
+	{
+		GameObject go = new GameObject(typeof(T).Name);
+		go.AddComponent<Animator>();
+		return go.AddComponent<T>();
+	}
+
+	/// <summary>The render manager as its scene holds it: one render structure, a worker pool per kind.</summary>
+	static RenderManager Manager()
+	{
+		StandIn.Reset();
+		PoolingManager pooling = Singleton<PoolingManager>.Instance;
+		pooling.poolingPrefabs.Add(Avatar<PlayerAvatar3D>().gameObject);
+		pooling.poolingPrefabs.Add(Avatar<NpcAvatar3D>().gameObject);
+
+		RenderStructure structure = new GameObject("RenderStructure").AddComponent<RenderStructure>();
+		Prefab.Set(structure, "_renderCamera", Child<Camera>(structure, "camera"));
+		Prefab.Set(structure, "_uiRoot", Child<UIRoot>(structure, "uiRoot"));
+		structure.uiTextureRoot = Child<Transform>(structure, "uiTextures");
+		Prefab.Set(structure, "_tranRenderRoot", Child<Transform>(structure, "renderRoot"));
+
+		RenderManager manager = Prefab.Inactive<RenderManager>("RenderManager");
+		Prefab.Set(manager, "_uiTexturePrefab", new GameObject("uiTexture").AddComponent<UITexture>());
+		Prefab.Set(manager, "_renderStructureRoot", new GameObject("structures").transform);
+		Prefab.Set(manager, "_renderStructurePrefab", structure);
+		Prefab.Set(manager, "_renderAtlasContainer", Container<RenderAtlas>(manager.transform, "atlas"));
+		Prefab.Set(manager, "_renderAvatarIconContainer", Container<RenderAvatarIcon>(manager.transform, "icon"));
+		Prefab.Set(manager, "_renderAvatarPartsContainer", Container<RenderAvatarParts>(manager.transform, "parts"));
+		manager.gameObject.SetActive(true);
+		foreach (RenderContainer c in manager.GetComponentsInChildren<RenderContainer>(true))
+		{
+			c.gameObject.SetActive(true);
+		}
+		return manager;
+	}
+
+	[Fact]
+	public void AnAvatarIconOfAnNpcIsRenderedAndTheAvatarGoesBackToItsPool()
+	{
+		RenderManager manager = Manager();
+		RenderTexture icon = null;
+		var setting = new RenderAvatarIcon.Setting { width = 64, height = 80, angle = 90f };
+
+		manager.RenderForAvatarIcon(texture => icon = texture, 7, setting);
+		StandIn.RunUntil(() => icon != null, 30);
+
+		Assert.NotNull(icon);
+		Assert.Equal(64, icon.width);
+		Assert.Equal(80, icon.height);
+		Assert.Equal(16, icon.depth);
+		// The NPC avatar and the worker wait, inactive, in their pools again.
+		Transform npcPool = Prefab.Child(Singleton<PoolingManager>.Instance, "NpcAvatar3DPool");
+		Assert.Equal(1, npcPool.childCount);
+		Assert.False(npcPool.GetChild(0).gameObject.activeSelf);
+		Assert.Equal(1, Prefab.Child(manager, "icon").GetComponent<PoolingContainer>().canUseCount);
+	}
+
+	[Fact]
+	public void AnAtlasOfSeveralIconsIsPackedAndCallsBackWithTheirPlaces()
+	{
+		RenderManager manager = Manager();
+		RenderTexture atlas = null;
+		List<UISpriteData> sprites = null;
+		var players = new Dictionary<long, RenderingAvatar3DData> { { 1, new PlayerData() }, { 2, new PlayerData() } };
+
+		manager.RenderForAvatarIconAtlas((texture, list) => { atlas = texture; sprites = list; }, dictPlayerAvatarData: players, npcIds: new List<int> { 5 });
+		StandIn.RunUntil(() => atlas != null, 100);
+
+		// Three 100 x 100 icons with 2 of padding: 2 columns of 2 in a 256 x 256 atlas, filled column by column.
+		Assert.NotNull(atlas);
+		Assert.Equal(256, atlas.width);
+		Assert.Equal(256, atlas.height);
+		Assert.Equal(new[] { "player_1", "player_2", "npc_5" }, sprites.ConvertAll(s => s.name));
+		Assert.Equal(new[] { 0, 0, 102 }, sprites.ConvertAll(s => s.x));
+		Assert.Equal(new[] { 0, 102, 0 }, sprites.ConvertAll(s => s.y));
+		Assert.Equal(100, sprites[2].width);
+		// One player avatar served both icons, one after the other, and is back in its pool; so is the atlas worker.
+		Transform playerPool = Prefab.Child(Singleton<PoolingManager>.Instance, "PlayerAvatar3DPool");
+		Assert.Equal(1, playerPool.childCount);
+		Assert.False(playerPool.GetChild(0).gameObject.activeSelf);
+		Assert.Equal(1, Prefab.Child(manager, "atlas").GetComponent<PoolingContainer>().canUseCount);
+	}
+}
