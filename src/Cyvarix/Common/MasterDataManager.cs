@@ -165,6 +165,21 @@ namespace Cyvarix.Common
 			return (_startupData.banners ?? new List<BannerData>()).Find(b => b.id == bannerId);
 		}
 
+		public static FacilityData GetFacility(int facilityId)
+		{
+			return (_clientData.facilities ?? new List<FacilityData>()).Find(f => f.id == facilityId);
+		}
+
+		/// <summary>
+		/// The levels of a facility effect type, lowest first.
+		/// </summary>
+		public static List<FacilityEffectData> GetFacilityEffects(int effectType)
+		{
+			var effects = (_clientData.facilityEffects ?? new List<FacilityEffectData>()).FindAll(e => e.type == effectType);
+			effects.Sort((a, b) => a.level.CompareTo(b.level));
+			return effects;
+		}
+
 		private static List<PositionData> Positions()
 		{
 			return _clientData.positions ?? new List<PositionData>();
