@@ -98,9 +98,15 @@ namespace UnityEngine
 		}
 	}
 
+	public class RuntimeAnimatorController : Object
+	{
+	}
+
 	public class Animator : Behaviour
 	{
 		int _state;
+
+		public RuntimeAnimatorController runtimeAnimatorController;
 
 		public static int StringToHash(string name)
 		{
@@ -112,6 +118,11 @@ namespace UnityEngine
 		public void SetTrigger(int id)
 		{
 			_state = id;
+		}
+
+		public void Play(int stateNameHash, int layer, float normalizedTime)
+		{
+			_state = stateNameHash;
 		}
 
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
