@@ -118,4 +118,26 @@ public class RenderTests
 		Assert.False(playerPool.GetChild(0).gameObject.activeSelf);
 		Assert.Equal(1, Prefab.Child(manager, "atlas").GetComponent<PoolingContainer>().canUseCount);
 	}
+
+	[Fact]
+	public void ARenderAbortedByAPauseIsRenderedAgainOnResume()
+	{
+		RenderManager manager = Manager();
+		int calls = 0;
+		manager.RenderForAvatarIcon(texture => calls++, 7);
+		// Until the NPC avatar stands under the render root, so the camera is capturing it.
+		System.Func<bool> capturing = () => System.Array.Exists(Resources.FindObjectsOfTypeAll(typeof(NpcAvatar3D)),
+			o => ((NpcAvatar3D)o).transform.parent != null && ((NpcAvatar3D)o).transform.parent.name == "renderRoot");
+		StandIn.RunUntil(capturing, 30);
+		Assert.True(capturing());
+
+		// No frame runs while the application is paused.
+		ApplicationManager.Instance.gameObject.SendMessage("OnApplicationPause", true, SendMessageOptions.RequireReceiver);
+		ApplicationManager.Instance.gameObject.SendMessage("OnApplicationPause", false, SendMessageOptions.RequireReceiver);
+		StandIn.RunUntil(() => calls > 0, 30);
+		StandIn.RunUntil(() => false, 10);
+
+		Assert.Equal(1, calls);
+		Assert.Equal(1, Prefab.Child(manager, "icon").GetComponent<PoolingContainer>().canUseCount);
+	}
 }
