@@ -53,7 +53,6 @@ public class PoolingManager : Singleton<PoolingManager>
 	/// </summary>
 	public void ReleasePoolingAvatar(RenderingAvatar3DBase avatar)
 	{
-		avatar.Format();
 		_containers[avatar.GetType()].SetPoolingObject(avatar.gameObject);
 	}
 

@@ -6,22 +6,10 @@ public class RenderingAvatar3DBase : Avatar3DBase
 	public delegate void OnCompleteSetUpDelegate();
 
 	/// <summary>
-	/// 組み立てに使ったデータ
-	/// </summary>
-	public RenderingAvatar3DData data { get; private set; }
-
-	/// <summary>
 	/// データでアバターを組み立て、終わったらcallbackを呼ぶ
 	/// </summary>
 	public virtual void SetUp(RenderingAvatar3DData data, OnCompleteSetUpDelegate callback)
 	{
-		this.data = data;
 		callback();
-	}
-
-	public override void Format()
-	{
-		base.Format();
-		data = null;
 	}
 }

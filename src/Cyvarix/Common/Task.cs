@@ -22,7 +22,6 @@ namespace Cyvarix.Common
 
 		private List<TaskDelegate> _steps = new List<TaskDelegate>();
 		private List<Action> _onFinish = new List<Action>();
-		private T _lastResult;
 
 		public void Add(TaskDelegate step)
 		{
@@ -51,7 +50,7 @@ namespace Cyvarix.Common
 			}
 			var callbacks = new Callbacks();
 			callbacks.onFinish = metadata => RunStep(index + 1);
-			_steps[index](callbacks, _lastResult);
+			_steps[index](callbacks, default(T));
 		}
 	}
 }
