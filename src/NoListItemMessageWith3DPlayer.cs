@@ -1,3 +1,4 @@
+using Beltelio;
 using UnityEngine;
 
 /// <summary>
@@ -14,18 +15,28 @@ public class NoListItemMessageWith3DPlayer : Beltelio.Scene.BaseScript
 	[SerializeField]
 	private Transform _playerRoot;
 
+	private PlayerAvatar3D _player;
+
 	/// <summary>
-	/// Makes ready the player that ShowWithMessage shows.
+	/// Takes the player that ShowWithMessage shows from the pool.
 	/// </summary>
 	public void SetUp()
 	{
+		_player = Singleton<PoolingManager>.Instance.GetPoolingObject<PlayerAvatar3D>();
+		_player.transform.parent = _playerRoot;
+		_player.transform.localPosition = Vector3.zero;
 	}
 
 	/// <summary>
-	/// Lets go of the player that SetUp made ready.
+	/// Hands the player that SetUp took back to the pool.
 	/// </summary>
 	public void Release()
 	{
+		if (_player != null)
+		{
+			Singleton<PoolingManager>.Instance.ReleasePoolingAvatar(_player);
+			_player = null;
+		}
 	}
 
 	public void ShowWithMessage(string message)
