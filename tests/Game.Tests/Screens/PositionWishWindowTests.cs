@@ -84,6 +84,8 @@ namespace Game.Tests.Screens
 			var manager = ScreenTest.Boot("PositionWishWindow");
 			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "screens-session");
 			SetMasterData();
+			// A user past the first tutorial.
+			MyUserData.Instance.userTutorialPhase = null;
 			AvatarPrefab<HeadCoachAvatar3D>();
 			AvatarPrefab<PlayerAvatar3D>();
 			var view = Lay((PositionWishWindow)manager.GetScene(typeof(PositionWishWindow)));
