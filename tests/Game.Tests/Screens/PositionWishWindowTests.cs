@@ -33,7 +33,14 @@ namespace Game.Tests.Screens
 					{""id"": 11, ""formation_id"": 1, ""position_id"": 2, ""sort_order"": 1, ""field_x"": 2, ""field_y"": 0},
 					{""id"": 12, ""formation_id"": 1, ""position_id"": 3, ""sort_order"": 2, ""field_x"": 1, ""field_y"": 1},
 					{""id"": 13, ""formation_id"": 1, ""position_id"": 4, ""sort_order"": 3, ""field_x"": 3, ""field_y"": 1},
-					{""id"": 14, ""formation_id"": 1, ""position_id"": 5, ""sort_order"": 4, ""field_x"": 2, ""field_y"": 2}]}"));
+					{""id"": 14, ""formation_id"": 1, ""position_id"": 5, ""sort_order"": 4, ""field_x"": 2, ""field_y"": 2},
+					{""id"": 21, ""formation_id"": 2, ""position_id"": 2, ""sort_order"": 1},
+					{""id"": 22, ""formation_id"": 2, ""position_id"": 3, ""sort_order"": 2},
+					{""id"": 23, ""formation_id"": 2, ""position_id"": 3, ""sort_order"": 3},
+					{""id"": 24, ""formation_id"": 2, ""position_id"": 4, ""sort_order"": 4},
+					{""id"": 25, ""formation_id"": 2, ""position_id"": 4, ""sort_order"": 5},
+					{""id"": 26, ""formation_id"": 2, ""position_id"": 5, ""sort_order"": 6},
+					{""id"": 27, ""formation_id"": 2, ""position_id"": 3, ""sort_order"": 7}]}"));
 		}
 
 		private static T Field<T>(object owner, string name)
@@ -43,12 +50,12 @@ namespace Game.Tests.Screens
 
 		// What the window's scene file holds: an icon per place of the formation (copies of the
 		// bench icon) and the formation's lines.
-		private static PositionWishFieldFormationView Lay(PositionWishWindow window)
+		private static PositionWishFieldFormationView Lay(PositionWishWindow window, int iconCount = 4)
 		{
 			var view = Field<PositionWishFieldFormationView>(window, "_fieldFormationView");
 			var bench = Field<PositionWishIcon>(view, "_benchPositionIcon");
 			var icons = Field<List<PositionWishIcon>>(view, "_positionWishIcons");
-			for (int i = 0; i < 4; i++)
+			for (int i = 0; i < iconCount; i++)
 			{
 				var icon = ((GameObject)UnityEngine.Object.Instantiate(bench.gameObject)).GetComponent<PositionWishIcon>();
 				icon.transform.parent = view.transform;
@@ -142,8 +149,43 @@ namespace Game.Tests.Screens
 			Assert.Equal(0, Calls("game/game_position_wish_submit"));
 		}
 
+		[Fact]
+		public void FirstTutorialStartsOnTheBenchWaitsForTheSpotAndClosesWithoutTheServer()
+		{
+			StandIn.Reset();
+			_server = GameServerFixture.WithReplies();
+			var manager = ScreenTest.Boot("PositionWishWindow");
+			SetMasterData();
+			MyUserData.Instance.userTutorialPhase = new Cyvarix.Models.Data.UserTutorialPhaseLargeData();
+			AvatarPrefab<NpcAvatar3D>();
+			AvatarPrefab<PlayerAvatar3D>();
+			var window = (PositionWishWindow)manager.GetScene(typeof(PositionWishWindow));
+			var view = Lay(window, 7);
+			manager.AddScene<TutorialScene>();
+			ScreenTest.Settle(manager);
+			var spotlight = TutorialScene.instance.spotlight;
+			var okButton = Field<DefaultButton>(window, "_okButton");
+
+			PositionWishWindow.Open(GAME_ID, 2, 4, () => ++_closed);
+			var spot = Field<Transform>(spotlight, "_spot");
+			Assert.True(GameServerFixture.RunUntil(() => spot.localScale == Vector3.one * 100f));
+			Assert.Equal(1, view.currSelectedIcon.positionDataId);
+			Assert.False(okButton.isEnabled);
+
+			spotlight.OnTapSpot();
+			Assert.True(GameServerFixture.RunUntil(() => okButton.isEnabled && okButton.gameObject.layer == 30));
+			Assert.Same(Field<List<PositionWishIcon>>(view, "_positionWishIcons")[6], view.currSelectedIcon);
+
+			window.OnClickOkButton();
+			Assert.True(GameServerFixture.RunUntil(() => _closed == 1));
+			Assert.Equal(0, okButton.gameObject.layer);
+			Assert.False(Field<GameObject>(spotlight, "_spotlightRoot").activeSelf);
+			Assert.Empty(_server.server.received);
+		}
+
 		public void Dispose()
 		{
+			MyUserData.Instance.userTutorialPhase = null;
 			if (_server != null)
 			{
 				_server.Dispose();

@@ -136,6 +136,7 @@ namespace Game.Tests.Screens
 			Assert.Equal("1", _server.server.received.Single(r => r.path == "team_member/reject_request").parameters["user_id"]);
 			Assert.Equal(3, Calls("team_member/list_received_request"));
 			Assert.Equal(Localization.instance.Get("team_member_wish_list_no_item_message"), NoItemMessage(scene));
+			Assert.Single(Part<NoListItemMessageWith3DPlayer>(scene).GetComponentsInChildren<PlayerAvatar3D>(true));
 		}
 
 		[Fact]
