@@ -140,4 +140,26 @@ public class RenderTests
 		Assert.Equal(1, calls);
 		Assert.Equal(1, Prefab.Child(manager, "icon").GetComponent<PoolingContainer>().canUseCount);
 	}
+
+	[Fact]
+	public void AnAvatarOfTheSceneIsRenderedWithABallThatGoesBackToItsPool()
+	{
+		RenderManager manager = Manager();
+		PlayerAvatar3D avatar = Avatar<PlayerAvatar3D>();
+		Prefab.Set(avatar, "_ballRoot", Child<Transform>(avatar, "ballRoot"));
+		avatar.gameObject.layer = 3;
+		Transform ballAtRender = null;
+		var setting = new RenderAvatarIcon.Setting { hasSoccerBall = true };
+
+		manager.RenderForAvatarIcon(texture => ballAtRender = Prefab.Child(avatar, "ballRoot").childCount == 1 ? Prefab.Child(avatar, "ballRoot").GetChild(0) : null, avatar, setting);
+		StandIn.RunUntil(() => ballAtRender != null, 30);
+
+		// The ball was at the avatar's feet while rendering; afterwards it waits in its pool, and the
+		// avatar has its own layer back and moves again.
+		Assert.NotNull(ballAtRender.GetComponent<SoccerBall>());
+		Assert.Same(Prefab.Child(Singleton<PoolingManager>.Instance, "SoccerBallPool"), ballAtRender.parent);
+		Assert.False(ballAtRender.gameObject.activeSelf);
+		Assert.Equal(3, avatar.gameObject.layer);
+		Assert.True(avatar.GetComponent<Animator>().enabled);
+	}
 }
