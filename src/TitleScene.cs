@@ -28,8 +28,7 @@ public class TitleScene : SceneRoot
 
 	private void Login()
 	{
-		// OSType names no platform yet, so its first value is sent.
-		UserServiceGenerated.New().Login(default(OSType), MyUserData.Instance.lang, (response) =>
+		UserServiceGenerated.New().Login(OSType.Android, MyUserData.Instance.lang, (response) =>
 		{
 			Debug.Log("logged in");
 			LoadClientData();
