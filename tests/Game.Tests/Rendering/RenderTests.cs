@@ -162,4 +162,22 @@ public class RenderTests
 		Assert.Equal(3, avatar.gameObject.layer);
 		Assert.True(avatar.GetComponent<Animator>().enabled);
 	}
+
+	[Fact]
+	public void ACancelledRequestNeverCallsBackWhetherQueuedOrRunning()
+	{
+		RenderManager manager = Manager();
+		var done = new List<int>();
+		string running = manager.RenderForAvatarIcon(texture => done.Add(1), 1);
+		string queued = manager.RenderForAvatarIcon(texture => done.Add(2), 2);
+		manager.RenderForAvatarIcon(texture => done.Add(3), 3);
+
+		manager.CancelRender(queued);
+		manager.CancelRender(running);
+		StandIn.RunUntil(() => done.Count > 0, 60);
+		StandIn.RunUntil(() => false, 20);
+
+		Assert.Equal(new[] { 3 }, done);
+		Assert.Equal(1, Prefab.Child(manager, "icon").GetComponent<PoolingContainer>().canUseCount);
+	}
 }
