@@ -43,6 +43,9 @@ public class PoolingManager : Singleton<PoolingManager>
 		return avatar;
 	}
 
+	/// <summary>
+	/// Hands an NPC avatar back to its pool.
+	/// </summary>
 	public void ReleaseNpcAvatar(NpcAvatar3D avatar)
 	{
 		ReleasePoolingObject(avatar);
