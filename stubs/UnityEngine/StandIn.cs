@@ -336,7 +336,8 @@ namespace UnityEngine
 				}
 				return;
 			}
-			c._waitingFor = c._routine.Current;
+			// A yielded IEnumerator runs as a nested coroutine, as a Coroutine would.
+			c._waitingFor = c._routine.Current is IEnumerator nested ? StartCoroutine(c._owner, nested, null) : c._routine.Current;
 			c._yieldFrame = Time.frameCount;
 			c._yieldTime = Time.time;
 		}

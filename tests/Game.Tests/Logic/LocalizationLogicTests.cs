@@ -10,6 +10,7 @@ public class LocalizationLogicTests : IDisposable
 {
 	private readonly string _bundles = Path.Combine(Path.GetTempPath(), "game-bundles-" + Guid.NewGuid().ToString("N"));
 	private readonly string _localPathBefore = AssetBundleManager.localPath;
+	private readonly string _langBefore = MyUserData.Instance.lang;
 
 	public LocalizationLogicTests()
 	{
@@ -28,6 +29,7 @@ public class LocalizationLogicTests : IDisposable
 	public void Dispose()
 	{
 		AssetBundleManager.localPath = _localPathBefore;
+		MyUserData.Instance.lang = _langBefore;
 		Directory.Delete(_bundles, true);
 	}
 
