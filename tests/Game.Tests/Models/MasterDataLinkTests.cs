@@ -27,6 +27,12 @@ public class MasterDataLinkTests : IDisposable
 				{""id"": 11, ""position_id"": 2, ""formation_id"": 3, ""field_x"": 4, ""field_y"": 1}],
 			""event_total_point_sections"": [{""id"": 7, ""point"": 500}, {""id"": 8, ""point"": 900}],
 			""event_total_point_incentives"": [{""event_total_point_section_id"": 8, ""amount"": 2}],
+			""facilities"": [{""id"": 4, ""effect_type"": 2}],
+			""facility_effects"": [
+				{""type"": 2, ""level"": 1, ""necessary_experience_point"": 0, ""ability_gauges"": [3]},
+				{""type"": 2, ""level"": 2, ""necessary_experience_point"": 100, ""ability_gauges"": [6]},
+				{""type"": 2, ""level"": 3, ""necessary_experience_point"": 300, ""ability_gauges"": [9]},
+				{""type"": 1, ""level"": 9, ""necessary_experience_point"": 0}],
 			""items"": [{""id"": 30, ""name"": ""Ball""}],
 			""collection_groups"": [{""id"": 6}],
 			""collection_items"": [{""collection_id"": 5, ""item_id"": 30, ""amount"": 2}, {""collection_id"": 9, ""item_id"": 30}]
@@ -52,6 +58,24 @@ public class MasterDataLinkTests : IDisposable
 		LoadMasterData();
 
 		Assert.Equal(900, MasterDataManager.eventTotalPointIncentives[0].eventTotalPointSection.point);
+	}
+
+	[Fact]
+	public void FacilityLevelFollowsItsExperienceAndTheExperienceGot()
+	{
+		LoadMasterData();
+		var square = JsonConvert.DeserializeObject<FacilitySquareAttrsData>(@"{""user_facility"": {""facility_id"": 4, ""experience_point"": 150}}");
+		UserFacilityLargeData facility = square.userFacility;
+
+		Assert.Equal(2, facility.level);
+		Assert.Equal(0.25f, facility.currentExperienceGauge);
+		Assert.Equal(6, square.GetAbilityUp());
+
+		facility.gotExperiencePoint += 150;
+
+		Assert.Equal(3, facility.level);
+		Assert.Equal(0f, facility.currentExperienceGauge);
+		Assert.Equal(9, square.GetAbilityUp());
 	}
 
 	[Fact]

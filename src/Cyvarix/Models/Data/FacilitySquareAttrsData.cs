@@ -6,7 +6,8 @@ namespace Cyvarix.Models.Data
 	public class FacilitySquareAttrsData : FacilitySquareAttrsDataGenerated
 	{
 		/// <summary>
-		/// The ability gauge the square gives: one of the amounts of its facility's current level.
+		/// The gauge the facility adds to its ability: one of its current level's gauges, drawn at
+		/// random.
 		/// </summary>
 		public int GetAbilityUp()
 		{

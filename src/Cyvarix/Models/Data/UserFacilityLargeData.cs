@@ -4,13 +4,51 @@ using Cyvarix.Common;
 
 namespace Cyvarix.Models.Data
 {
+	/// <summary>
+	/// A user's facility. Its level is the highest level of its facility's effects whose needed
+	/// experience it has reached, counting the experience got since the record was read.
+	/// </summary>
 	[Serializable]
 	public class UserFacilityLargeData : UserFacilityLargeDataGenerated
 	{
+		private int _gotExperiencePoint;
+
 		/// <summary>
-		/// Experience got in the running practice round, on top of experiencePoint.
+		/// Experience got on the client since the record was read.
 		/// </summary>
-		public int gotExperiencePoint { get; set; }
+		public int gotExperiencePoint
+		{
+			get { return _gotExperiencePoint; }
+			set { _gotExperiencePoint = value; }
+		}
+
+		public int level
+		{
+			get
+			{
+				FacilityEffectData effect = GetFacilityEffect();
+				return effect != null ? effect.level : 0;
+			}
+		}
+
+		/// <summary>
+		/// How far the facility is from its level to the next, from 0 (just reached) towards 1; 0 at
+		/// the top level.
+		/// </summary>
+		public float currentExperienceGauge
+		{
+			get
+			{
+				FacilityEffectData current = GetFacilityEffect();
+				FacilityEffectData next = GetEffects().Find(e => e.level == level + 1);
+				if (current == null || next == null)
+				{
+					return 0f;
+				}
+				return (float)(experiencePoint + gotExperiencePoint - current.necessaryExperiencePoint)
+					/ (next.necessaryExperiencePoint - current.necessaryExperiencePoint);
+			}
+		}
 
 		public FacilityData GetFacility()
 		{
@@ -18,61 +56,25 @@ namespace Cyvarix.Models.Data
 		}
 
 		/// <summary>
-		/// The highest level whose needed experience the facility has, or 0 below the first.
-		/// </summary>
-		public int level
-		{
-			get
-			{
-				FacilityEffectData effect = GetFacilityEffect();
-				return effect == null ? 0 : effect.level;
-			}
-		}
-
-		/// <summary>
-		/// How far the experience has gone from this level towards the next, from 0 to 1; 1 at the
-		/// highest level.
-		/// </summary>
-		public float currentExperienceGauge
-		{
-			get
-			{
-				List<FacilityEffectData> effects = Effects();
-				int experience = experiencePoint + gotExperiencePoint;
-				int from = 0;
-				foreach (FacilityEffectData effect in effects)
-				{
-					if (effect.necessaryExperiencePoint > experience)
-					{
-						return (float)(experience - from) / (effect.necessaryExperiencePoint - from);
-					}
-					from = effect.necessaryExperiencePoint;
-				}
-				return 1f;
-			}
-		}
-
-		/// <summary>
-		/// The effect of the facility's current level.
+		/// The effect of the facility's current level, or null before its first level.
 		/// </summary>
 		public FacilityEffectData GetFacilityEffect()
 		{
 			int experience = experiencePoint + gotExperiencePoint;
-			FacilityEffectData current = null;
-			foreach (FacilityEffectData effect in Effects())
+			FacilityEffectData reached = null;
+			foreach (FacilityEffectData effect in GetEffects())
 			{
-				if (effect.necessaryExperiencePoint <= experience)
+				if (effect.necessaryExperiencePoint <= experience && (reached == null || reached.level < effect.level))
 				{
-					current = effect;
+					reached = effect;
 				}
 			}
-			return current;
+			return reached;
 		}
 
-		private List<FacilityEffectData> Effects()
+		private List<FacilityEffectData> GetEffects()
 		{
-			FacilityData facility = GetFacility();
-			return facility == null ? new List<FacilityEffectData>() : MasterDataManager.GetFacilityEffects(facility.effectType);
+			return MasterDataManager.GetFacilityEffects(GetFacility().effectType);
 		}
 	}
 }
