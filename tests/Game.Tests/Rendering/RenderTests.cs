@@ -118,4 +118,48 @@ public class RenderTests
 		Assert.False(playerPool.GetChild(0).gameObject.activeSelf);
 		Assert.Equal(1, Prefab.Child(manager, "atlas").GetComponent<PoolingContainer>().canUseCount);
 	}
+
+	[Fact]
+	public void ARenderAbortedByAPauseIsRenderedAgainOnResume()
+	{
+		RenderManager manager = Manager();
+		int calls = 0;
+		manager.RenderForAvatarIcon(texture => calls++, 7);
+		// Until the NPC avatar stands under the render root, so the camera is capturing it.
+		System.Func<bool> capturing = () => System.Array.Exists(Resources.FindObjectsOfTypeAll(typeof(NpcAvatar3D)),
+			o => ((NpcAvatar3D)o).transform.parent != null && ((NpcAvatar3D)o).transform.parent.name == "renderRoot");
+		StandIn.RunUntil(capturing, 30);
+		Assert.True(capturing());
+
+		// No frame runs while the application is paused.
+		ApplicationManager.Instance.gameObject.SendMessage("OnApplicationPause", true, SendMessageOptions.RequireReceiver);
+		ApplicationManager.Instance.gameObject.SendMessage("OnApplicationPause", false, SendMessageOptions.RequireReceiver);
+		StandIn.RunUntil(() => calls > 0, 30);
+		StandIn.RunUntil(() => false, 10);
+
+		Assert.Equal(1, calls);
+		Assert.Equal(1, Prefab.Child(manager, "icon").GetComponent<PoolingContainer>().canUseCount);
+	}
+
+	[Fact]
+	public void AnAvatarOfTheSceneIsRenderedWithABallThatGoesBackToItsPool()
+	{
+		RenderManager manager = Manager();
+		PlayerAvatar3D avatar = Avatar<PlayerAvatar3D>();
+		Prefab.Set(avatar, "_ballRoot", Child<Transform>(avatar, "ballRoot"));
+		avatar.gameObject.layer = 3;
+		Transform ballAtRender = null;
+		var setting = new RenderAvatarIcon.Setting { hasSoccerBall = true };
+
+		manager.RenderForAvatarIcon(texture => ballAtRender = Prefab.Child(avatar, "ballRoot").childCount == 1 ? Prefab.Child(avatar, "ballRoot").GetChild(0) : null, avatar, setting);
+		StandIn.RunUntil(() => ballAtRender != null, 30);
+
+		// The ball was at the avatar's feet while rendering; afterwards it waits in its pool, and the
+		// avatar has its own layer back and moves again.
+		Assert.NotNull(ballAtRender.GetComponent<SoccerBall>());
+		Assert.Same(Prefab.Child(Singleton<PoolingManager>.Instance, "SoccerBallPool"), ballAtRender.parent);
+		Assert.False(ballAtRender.gameObject.activeSelf);
+		Assert.Equal(3, avatar.gameObject.layer);
+		Assert.True(avatar.GetComponent<Animator>().enabled);
+	}
 }
