@@ -150,6 +150,16 @@ namespace Cyvarix.Common
 			return (_clientData.collectionItems ?? new List<CollectionItemData>()).FindAll(c => c.collectionId == collectionId);
 		}
 
+		public static CoachData GetCoach(int coachId)
+		{
+			return (_clientData.coaches ?? new List<CoachData>()).Find(c => c.id == coachId);
+		}
+
+		public static LeagueMinimumData GetLeague(int leagueId)
+		{
+			return (_clientData.leagues ?? new List<LeagueMinimumData>()).Find(l => l.id == leagueId);
+		}
+
 		public static StampLargeData GetStampData(int stampId)
 		{
 			return (_clientData.stamps ?? new List<StampLargeData>()).Find(s => s.id == stampId);

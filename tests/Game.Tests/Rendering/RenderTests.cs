@@ -43,10 +43,15 @@ public class RenderTests
 		return go.AddComponent<T>();
 	}
 
-	/// <summary>The render manager as its scene holds it: one render structure, a worker pool per kind.</summary>
 	static RenderManager Manager()
 	{
 		StandIn.Reset();
+		return Lay();
+	}
+
+	/// <summary>The render manager as its scene holds it: one render structure, a worker pool per kind.</summary>
+	internal static RenderManager Lay()
+	{
 		PoolingManager pooling = Singleton<PoolingManager>.Instance;
 		pooling.poolingPrefabs.Add(Avatar<PlayerAvatar3D>().gameObject);
 		pooling.poolingPrefabs.Add(Avatar<NpcAvatar3D>().gameObject);
