@@ -56,6 +56,14 @@ public class MyUserData
 	public DateTime physicalUpdatedAt { get; set; }
 	public TeamLargeData team { get; set; }
 	public NewsReadData newsReadData { get; private set; }
+
+	/// <summary>
+	/// The rank of the league the user's team plays in.
+	/// </summary>
+	public RankMinimumData rank
+	{
+		get { return MasterDataManager.GetRank(MasterDataManager.GetLeague(team.leagueId).rankId); }
+	}
 	public UserTutorialPhaseLargeData userTutorialPhase { get; set; }
 
 	/// <summary>

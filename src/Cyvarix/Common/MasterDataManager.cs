@@ -155,6 +155,11 @@ namespace Cyvarix.Common
 			return (_clientData.coaches ?? new List<CoachData>()).Find(c => c.id == coachId);
 		}
 
+		public static RankMinimumData GetRank(int rankId)
+		{
+			return (_clientData.ranks ?? new List<RankMinimumData>()).Find(r => r.id == rankId);
+		}
+
 		public static LeagueMinimumData GetLeague(int leagueId)
 		{
 			return (_clientData.leagues ?? new List<LeagueMinimumData>()).Find(l => l.id == leagueId);
