@@ -1,3 +1,5 @@
+using Cyvarix.Common;
+using Cyvarix.Const;
 using Cyvarix.Models.Data;
 using UnityEngine;
 
@@ -98,6 +100,39 @@ public abstract class ItemIconBase : IconBase
 			_extensionCountLabel.depth = depth++;
 		}
 		return depth;
+	}
+
+	/// <summary>
+	/// Shows what the product hands out, or the error icon when it can't be shown.
+	/// </summary>
+	public void SetProduct(ProductEntity product)
+	{
+		if (!SetUpProduct(product.productType, product.productNumber)) {
+			ShowError();
+		}
+	}
+
+	private bool SetUpProduct(ProductType productType, int productNumber)
+	{
+		switch (productType) {
+		case ProductType.Item:
+			return SetUpItem(MasterDataManager.GetItem(productNumber));
+		case ProductType.GameItem:
+			return SetUpGameItem(MasterDataManager.GetGameItem(productNumber));
+		case ProductType.Coin:
+			return SetUpCoin(null);
+		case ProductType.Gold:
+			return SetUpGold(null);
+		case ProductType.GachaPoint:
+			return SetUpGachaPoint();
+		case ProductType.Chip:
+			return SetUpChip();
+		case ProductType.AvatarPart:
+			return SetUpAvatarPart(MasterDataManager.GetAvatarPart(productNumber));
+		case ProductType.Avatar:
+			return SetUpAvatar(MasterDataManager.GetAvatar(productNumber));
+		}
+		return false;
 	}
 
 	protected virtual bool SetUpItem(ItemData itemData)

@@ -16,9 +16,11 @@ namespace UnityEngine
 			return Load(path, typeof(Object));
 		}
 
-		/// <summary>A text file as a TextAsset; an image as a blank texture; null if there is no file.</summary>
+		/// <summary>A laid prefab; a text file as a TextAsset; an image as a blank texture; null if there is no file.</summary>
 		public static Object Load(string path, Type type)
 		{
+			GameObject prefab;
+			if (StandIn.prefabs.TryGetValue(path, out prefab) && type.IsInstanceOfType(prefab)) return prefab;
 			string file = Find(Path.Combine(StandIn.resourcesPath, path));
 			if (file == null) return null;
 			if (type.IsAssignableFrom(typeof(TextAsset)) && !IsImage(file)) return TextAsset.FromFile(file, Path.GetFileName(path));

@@ -31,6 +31,9 @@ namespace UnityEngine
 		/// <summary>The folder that Resources.Load reads.</summary>
 		public static string resourcesPath = "Resources";
 
+		/// <summary>Prefabs that Resources.Load gives by path, where the project's prefab files would be.</summary>
+		public static readonly Dictionary<string, GameObject> prefabs = new Dictionary<string, GameObject>();
+
 		/// <summary>Builds the first level, active, and names it Application.loadedLevelName.</summary>
 		public static GameObject LoadFirstLevel(string levelName)
 		{
@@ -77,6 +80,7 @@ namespace UnityEngine
 			_coroutines.Clear();
 			_invocations.Clear();
 			_destroys.Clear();
+			prefabs.Clear();
 			Time._time = 0.0;
 			Time._frameCount = 0;
 			Time.timeScale = 1f;

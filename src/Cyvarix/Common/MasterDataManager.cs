@@ -111,6 +111,11 @@ namespace Cyvarix.Common
 			return (_clientData.avatars ?? new List<AvatarData>()).Find(a => a.id == avatarId);
 		}
 
+		public static AvatarPartData GetAvatarPart(int avatarPartId)
+		{
+			return (_clientData.avatarParts ?? new List<AvatarPartData>()).Find(a => a.id == avatarPartId);
+		}
+
 		public static SkillData GetSkill(int skillId)
 		{
 			return (_clientData.skills ?? new List<SkillData>()).Find(s => s.id == skillId);

@@ -1,9 +1,6 @@
 using System;
-using System.IO;
-using Beltelio.Assets;
 using Beltelio.Util;
 using Cyvarix.Common;
-using Cyvarix.Logic;
 using Cyvarix.Models.Data;
 using Cyvarix.Models.Data.Response;
 using Newtonsoft.Json;
@@ -12,23 +9,18 @@ using Xunit;
 
 public class SourceReplacerTests : IDisposable
 {
-	private readonly string _localPathBefore = AssetBundleManager.localPath;
-	private readonly string _langBefore = MyUserData.Instance.lang;
+	private readonly ShippedLanguage _language = new ShippedLanguage();
 	private readonly TeamLargeData _teamBefore = MyUserData.Instance.team;
 
 	public void Dispose()
 	{
-		AssetBundleManager.localPath = _localPathBefore;
-		MyUserData.Instance.lang = _langBefore;
+		_language.Dispose();
 		MyUserData.Instance.team = _teamBefore;
 	}
 
 	[Fact]
 	public void PlaceholdersAreFilledFromTheUserTheClockAndTheirArguments()
 	{
-		AssetBundleManager.localPath = Path.Combine(GameServerFixture.RepoRoot, "src", "Resources", "AssetBundles");
-		MyUserData.Instance.lang = "en";
-		LocalizationLogic.ChangeLocalizationLanguageFile(() => { });
 		MasterDataManager.SetClientData(JsonConvert.DeserializeObject<ClientDataJsonResponse>(@"{
 			""leagues"": [{""id"": 5, ""rank_id"": 2}],
 			""ranks"": [{""id"": 1, ""name"": ""Beginner""}, {""id"": 2, ""name"": ""Amateur""}]}"));
