@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Cyvarix.Common;
 using Cyvarix.Models.Data.Response;
 using Newtonsoft.Json;
@@ -43,25 +42,20 @@ namespace Game.Tests.Screens
 					{""id"": 27, ""formation_id"": 2, ""position_id"": 3, ""sort_order"": 7}]}"));
 		}
 
-		private static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-		}
-
 		// What the window's scene file holds: an icon per place of the formation (copies of the
 		// bench icon) and the formation's lines.
 		private static PositionWishFieldFormationView Lay(PositionWishWindow window, int iconCount = 4)
 		{
-			var view = Field<PositionWishFieldFormationView>(window, "_fieldFormationView");
-			var bench = Field<PositionWishIcon>(view, "_benchPositionIcon");
-			var icons = Field<List<PositionWishIcon>>(view, "_positionWishIcons");
+			var view = Prefab.Get<PositionWishFieldFormationView>(window, "_fieldFormationView");
+			var bench = Prefab.Get<PositionWishIcon>(view, "_benchPositionIcon");
+			var icons = Prefab.Get<List<PositionWishIcon>>(view, "_positionWishIcons");
 			for (int i = 0; i < iconCount; i++)
 			{
 				var icon = ((GameObject)UnityEngine.Object.Instantiate(bench.gameObject)).GetComponent<PositionWishIcon>();
 				icon.transform.parent = view.transform;
 				icons.Add(icon);
 			}
-			var lines = Field<FormationLine[]>(view, "_formationLines");
+			var lines = Prefab.Get<FormationLine[]>(view, "_formationLines");
 			for (int i = 0; i < lines.Length; i++)
 			{
 				var line = new GameObject("line" + i);
@@ -70,16 +64,6 @@ namespace Game.Tests.Screens
 				lines[i] = line.AddComponent<FormationLine>();
 			}
 			return view;
-		}
-
-		// The avatar assets the footer takes from the pool: an object with its animator.
-		private static void AvatarPrefab<T>() where T : Component
-		{
-			var prefab = new GameObject(typeof(T).Name);
-			prefab.SetActive(false);
-			prefab.AddComponent<Animator>();
-			prefab.AddComponent<T>();
-			Beltelio.Singleton<PoolingManager>.Instance.poolingPrefabs.Add(prefab);
 		}
 
 		private PositionWishFieldFormationView Open(string wish, string submitted)
@@ -93,8 +77,8 @@ namespace Game.Tests.Screens
 			SetMasterData();
 			// A user past the first tutorial.
 			MyUserData.Instance.userTutorialPhase = null;
-			AvatarPrefab<HeadCoachAvatar3D>();
-			AvatarPrefab<PlayerAvatar3D>();
+			Prefab.PoolingAvatar<HeadCoachAvatar3D>();
+			Prefab.PoolingAvatar<PlayerAvatar3D>();
 			var view = Lay((PositionWishWindow)manager.GetScene(typeof(PositionWishWindow)));
 
 			PositionWishWindow.Open(GAME_ID, 1, 4, () => ++_closed);
@@ -118,7 +102,7 @@ namespace Game.Tests.Screens
 			Assert.Equal(4, view.currSelectedIcon.positionDataId);
 			Assert.Equal(new Vector3(100f, 100f, 0f), view.currSelectedIcon.transform.localPosition);
 
-			var forward = Field<List<PositionWishIcon>>(view, "_positionWishIcons").Single(i => i.positionDataId == 5);
+			var forward = Prefab.Get<List<PositionWishIcon>>(view, "_positionWishIcons").Single(i => i.positionDataId == 5);
 			forward.OnSelected();
 			Assert.Same(forward, view.currSelectedIcon);
 			window.OnClickOkButton();
@@ -157,29 +141,29 @@ namespace Game.Tests.Screens
 			var manager = ScreenTest.Boot("PositionWishWindow");
 			SetMasterData();
 			MyUserData.Instance.userTutorialPhase = new Cyvarix.Models.Data.UserTutorialPhaseLargeData();
-			AvatarPrefab<NpcAvatar3D>();
-			AvatarPrefab<PlayerAvatar3D>();
+			Prefab.PoolingAvatar<NpcAvatar3D>();
+			Prefab.PoolingAvatar<PlayerAvatar3D>();
 			var window = (PositionWishWindow)manager.GetScene(typeof(PositionWishWindow));
 			var view = Lay(window, 7);
 			manager.AddScene<TutorialScene>();
 			ScreenTest.Settle(manager);
 			var spotlight = TutorialScene.instance.spotlight;
-			var okButton = Field<DefaultButton>(window, "_okButton");
+			var okButton = Prefab.Get<DefaultButton>(window, "_okButton");
 
 			PositionWishWindow.Open(GAME_ID, 2, 4, () => ++_closed);
-			var spot = Field<Transform>(spotlight, "_spot");
+			var spot = Prefab.Get<Transform>(spotlight, "_spot");
 			Assert.True(GameServerFixture.RunUntil(() => spot.localScale == Vector3.one * 100f));
 			Assert.Equal(1, view.currSelectedIcon.positionDataId);
 			Assert.False(okButton.isEnabled);
 
 			spotlight.OnTapSpot();
 			Assert.True(GameServerFixture.RunUntil(() => okButton.isEnabled && okButton.gameObject.layer == 30));
-			Assert.Same(Field<List<PositionWishIcon>>(view, "_positionWishIcons")[6], view.currSelectedIcon);
+			Assert.Same(Prefab.Get<List<PositionWishIcon>>(view, "_positionWishIcons")[6], view.currSelectedIcon);
 
 			window.OnClickOkButton();
 			Assert.True(GameServerFixture.RunUntil(() => _closed == 1));
 			Assert.Equal(0, okButton.gameObject.layer);
-			Assert.False(Field<GameObject>(spotlight, "_spotlightRoot").activeSelf);
+			Assert.False(Prefab.Get<GameObject>(spotlight, "_spotlightRoot").activeSelf);
 			Assert.Empty(_server.server.received);
 		}
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Beltelio;
 using Cyvarix.Common;
 using Cyvarix.Models.Data;
 using Cyvarix.Models.Data.Response;
@@ -11,16 +10,6 @@ namespace Game.Tests.Screens
 {
 	public class TeamSimpleDialogWindowTests
 	{
-		private static T Field<T>(object owner, string name)
-		{
-			for (System.Type t = owner.GetType(); t != null; t = t.BaseType)
-			{
-				var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
-				if (f != null) return (T)f.GetValue(owner);
-			}
-			throw new System.ArgumentException(name);
-		}
-
 		private static TeamMinimumData Team()
 		{
 			return JsonConvert.DeserializeObject<TeamMinimumData>(@"{""id"": 77, ""name"": ""Harbour"", ""short_name"": ""FC"", ""country_id"": 3,
@@ -42,11 +31,7 @@ namespace Game.Tests.Screens
 		{
 			var manager = ScreenTest.Boot();
 			RenderTests.Lay();
-			var coachPrefab = new GameObject("HeadCoachAvatar3D");
-			coachPrefab.SetActive(false);
-			coachPrefab.AddComponent<Animator>();
-			coachPrefab.AddComponent<HeadCoachAvatar3D>();
-			Singleton<PoolingManager>.Instance.poolingPrefabs.Add(coachPrefab);
+			Prefab.PoolingAvatar<HeadCoachAvatar3D>();
 			MasterDataManager.SetClientData(JsonConvert.DeserializeObject<ClientDataJsonResponse>(@"{
 				""leagues"": [{""id"": 4, ""name"": ""Second League""}, {""id"": 5, ""name"": ""First League""}],
 				""coaches"": [{""id"": 9, ""strategy_type"": 2}]}"));
@@ -55,17 +40,17 @@ namespace Game.Tests.Screens
 			var parts = new List<EquippedAvatarPartData> { new EquippedAvatarPartData { avatarPartId = 3 } };
 
 			var window = Open(manager, Team(), 12, block, coach, parts);
-			var view = Field<TeamDataView>(window, "_teamDataView");
-			Assert.Equal("FC Harbour", Field<UILabel>(view, "_teamName").text);
-			Assert.Equal("12", Field<NumberImage>(view, "_numOfMember").text);
-			Assert.Equal("First League", Field<UILabel>(view, "_leagueName").text);
-			Assert.Equal(string.Format(Localization.instance.Get("team_simple_dialog_group_name_format"), "B"), Field<UILabel>(view, "_groupName").text);
-			Assert.Equal("–", Field<NumberImage>(view, "_ranking").text);
-			var typeName = Field<UILabel>(view, "_teamCoachStrategyTypeName");
+			var view = Prefab.Get<TeamDataView>(window, "_teamDataView");
+			Assert.Equal("FC Harbour", Prefab.Get<UILabel>(view, "_teamName").text);
+			Assert.Equal("12", Prefab.Get<NumberImage>(view, "_numOfMember").text);
+			Assert.Equal("First League", Prefab.Get<UILabel>(view, "_leagueName").text);
+			Assert.Equal(string.Format(Localization.instance.Get("team_simple_dialog_group_name_format"), "B"), Prefab.Get<UILabel>(view, "_groupName").text);
+			Assert.Equal("–", Prefab.Get<NumberImage>(view, "_ranking").text);
+			var typeName = Prefab.Get<UILabel>(view, "_teamCoachStrategyTypeName");
 			Assert.Equal(Localization.instance.Get("strategy_type_name_2"), typeName.text);
 			Assert.Equal(ColorSelector.GetColorByName("strategy_type_color_2"), typeName.color);
-			var coachIcon = Field<AvatarIcon>(view, "_teamCoachIcon");
-			Assert.True(GameServerFixture.RunUntil(() => Field<UITexture>(coachIcon, "_texture").mainTexture != null));
+			var coachIcon = Prefab.Get<AvatarIcon>(view, "_teamCoachIcon");
+			Assert.True(GameServerFixture.RunUntil(() => Prefab.Get<UITexture>(coachIcon, "_texture").mainTexture != null));
 
 			window.OnClickDetailButton();
 			ScreenTest.Settle(manager);
@@ -80,20 +65,20 @@ namespace Game.Tests.Screens
 			var coachWithoutParts = new CoachData { strategyType = 1 };
 
 			var window = Open(manager, Team(), coach: coachWithoutParts, useDetailButton: false);
-			var view = Field<TeamDataView>(window, "_teamDataView");
-			Assert.Equal("–", Field<NumberImage>(view, "_numOfMember").text);
-			Assert.False(Field<GameObject>(view, "_leagueRoot").activeSelf);
-			Assert.False(Field<GameObject>(view, "_blockRoot").activeSelf);
-			Assert.True(Field<GameObject>(view, "_teamCoachRoot").activeSelf);
-			Assert.False(Field<AvatarIcon>(view, "_teamCoachIcon").gameObject.activeSelf);
-			Assert.False(Field<ButtonBase>(window, "_detailButton").isEnabled);
+			var view = Prefab.Get<TeamDataView>(window, "_teamDataView");
+			Assert.Equal("–", Prefab.Get<NumberImage>(view, "_numOfMember").text);
+			Assert.False(Prefab.Get<GameObject>(view, "_leagueRoot").activeSelf);
+			Assert.False(Prefab.Get<GameObject>(view, "_blockRoot").activeSelf);
+			Assert.True(Prefab.Get<GameObject>(view, "_teamCoachRoot").activeSelf);
+			Assert.False(Prefab.Get<AvatarIcon>(view, "_teamCoachIcon").gameObject.activeSelf);
+			Assert.False(Prefab.Get<ButtonBase>(window, "_detailButton").isEnabled);
 
 			Assert.True(window.TryClose());
 			StandIn.Step();
 			Assert.False(window.gameObject.activeSelf);
 
 			window = Open(manager, Team());
-			Assert.False(Field<GameObject>(Field<TeamDataView>(window, "_teamDataView"), "_teamCoachRoot").activeSelf);
+			Assert.False(Prefab.Get<GameObject>(Prefab.Get<TeamDataView>(window, "_teamDataView"), "_teamCoachRoot").activeSelf);
 			window.OnClickCloseButton();
 			StandIn.Step();
 			Assert.False(window.gameObject.activeSelf);
