@@ -6,8 +6,9 @@ using UnityEngine;
 
 /// <summary>
 /// The first level. It starts the scene system, which takes it up as the beginning scene, and
-/// then boots the game: logs in (the session is kept for every later call), loads the master
-/// data and the language file, and changes to the first screen. A failure on the way is shown
+/// then boots the game: reads the bootstrap (its feature switches), logs in (the session is kept
+/// for every later call), loads the master data, the startup data and the language file, and
+/// changes to the first screen. A failure on the way is shown
 /// as a system message.
 /// </summary>
 public class TitleScene : SceneRoot
@@ -23,7 +24,16 @@ public class TitleScene : SceneRoot
 	public override void StartScene()
 	{
 		base.StartScene();
-		Login();
+		Bootstrap();
+	}
+
+	private void Bootstrap()
+	{
+		RootServiceGenerated.New().BootstrapJson((requiredVersion, latestVersion, appleGuardVersion, clientDataVersion, redirectUrl, languages, cdnBaseUrl, servers) =>
+		{
+			Debug.Log("bootstrap read");
+			Login();
+		}, OnFailure);
 	}
 
 	private void Login()
@@ -40,6 +50,15 @@ public class TitleScene : SceneRoot
 		RootServiceGenerated.New().ClientDataJson(() =>
 		{
 			Debug.Log("master data loaded");
+			LoadStartupData();
+		}, OnFailure);
+	}
+
+	private void LoadStartupData()
+	{
+		RootServiceGenerated.New().StartupJson(() =>
+		{
+			Debug.Log("startup data loaded");
 			LoadLanguage();
 		}, OnFailure);
 	}

@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
+using Beltelio.Util;
 using Cyvarix.Common;
 using Cyvarix.Logic;
 using Cyvarix.Models.Data;
@@ -11,10 +12,32 @@ using UnityEngine;
 namespace Cyvarix.Service
 {
 	/// <summary>
-	/// The root calls: the master data and the challenge that guards account moves.
+	/// The root calls: the bootstrap, the master data and the challenge that guards account moves.
 	/// </summary>
 	public class RootService : RootServiceGenerated
 	{
+		/// <summary>
+		/// Reads the startup configuration, keeps its feature switches in FeatureSwitchUtil and hands
+		/// the rest to the callback.
+		/// </summary>
+		public override void BootstrapJson(OnSuccessRootServiceBootstrapJson onSuccess, OnFailureRootServiceBootstrapJson onFailure)
+		{
+			var request = new BootstrapJsonRequest();
+			ApplicationLogic.Instance.Execute(request, metadata => {
+				if (metadata.isSuccess)
+				{
+					var response = metadata.backendResult.responseObject.GetContent<BootstrapJsonResponse>();
+					FeatureSwitchUtil.featureSwitches = response.featureSwitches;
+					onSuccess(response.requiredVersion, response.latestVersion, response.appleGuardVersion, response.clientDataVersion,
+						response.redirectUrl, response.languages, response.cdnBaseUrl, response.servers);
+				}
+				else
+				{
+					onFailure(metadata);
+				}
+			});
+		}
+
 		/// <summary>
 		/// Gets a challenge from the server and runs task with it; done gets what task reports, or the
 		/// failure to get a challenge (task then does not run).

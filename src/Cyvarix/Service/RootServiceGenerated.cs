@@ -24,6 +24,7 @@ namespace Cyvarix.Service {
 		/// </summary>
 		protected RootServiceGenerated() {}
 
+		public abstract void BootstrapJson(OnSuccessRootServiceBootstrapJson onSuccess, OnFailureRootServiceBootstrapJson onFailure);
 		public abstract void RequestChallenge(OnSuccessRootServiceRequestChallenge onSuccess, OnFailureRootServiceRequestChallenge onFailure);
 		public abstract void ClientDataJson(OnSuccessRootServiceClientDataJson onSuccess, OnFailureRootServiceClientDataJson onFailure);
 		public abstract void StartupJson(OnSuccessRootServiceStartupJson onSuccess, OnFailureRootServiceStartupJson onFailure);

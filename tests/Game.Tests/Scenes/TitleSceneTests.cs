@@ -1,5 +1,6 @@
 using System.IO;
 using Beltelio.Assets;
+using Beltelio.Util;
 using Cyvarix.Common;
 using UnityEngine;
 using Xunit;
@@ -9,7 +10,7 @@ namespace Game.Tests.Scenes
 	public class TitleSceneTests
 	{
 		[Fact]
-		public void TheTitleLogsInLoadsTheDataAndOpensTheFirstScreen()
+		public void TheTitleBootsLoadsTheDataAndOpensTheFirstScreen()
 		{
 			StandIn.Reset();
 			string localPathBefore = AssetBundleManager.localPath;
@@ -24,6 +25,9 @@ namespace Game.Tests.Scenes
 				Assert.True(manager.GetActiveScene<TeamMemberWishListScene>() != null);
 				Assert.True(manager.GetScene<TitleScene>() == null);
 				Assert.Equal("stand-in-session-0001", PlayerPrefs.GetString(PlayerPrefsKey.SESSION));
+				Assert.True(FeatureSwitchUtil.IsEnable("show_tapjoy"));
+				Assert.False(FeatureSwitchUtil.IsEnable("scout"));
+				Assert.Equal("banner_tapjoy", MasterDataManager.GetBanner(1).assetBundleName);
 				Assert.NotEqual("team_member_wish_list_title", Localization.instance.Get("team_member_wish_list_title"));
 				Assert.Null(SystemMessageManager.Instance.currentDialog);
 			}
@@ -31,7 +35,7 @@ namespace Game.Tests.Scenes
 		}
 
 		[Fact]
-		public void FailedLoginShowsTheErrorAndTheTitleStays()
+		public void AFailedBootCallShowsTheErrorAndTheTitleStays()
 		{
 			StandIn.Reset();
 			using (var server = GameServerFixture.WithReplies())
@@ -41,7 +45,7 @@ namespace Game.Tests.Scenes
 
 				Assert.True(GameServerFixture.RunUntil(() => messages.currentDialog != null));
 
-				Assert.Equal("no reply for /user/login", messages.currentDialog.message);
+				Assert.Equal("no reply for /root/bootstrap_json", messages.currentDialog.message);
 				Assert.Equal(SystemMessageManager.DialogButtonType.Ok, messages.currentDialog.leftButton.type);
 				Assert.Equal(typeof(TitleScene), SceneManager.Instance.currentMainScene);
 				Assert.False(SceneManager.Instance.isChanging);
