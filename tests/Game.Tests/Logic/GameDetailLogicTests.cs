@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
+using Cyvarix.Common;
 using Cyvarix.Logic.GameDetailLogic;
 using Cyvarix.Models.Data;
+using Cyvarix.Models.Data.Response;
 using UnityEngine;
 using Xunit;
 
@@ -124,5 +126,19 @@ public class GameDetailLogicTests
 		Assert.Equal(21, foul.GetPlayResultPlayer().player.id);
 		Assert.Equal(3, foul.GetResultPlayerOutTurn().seq);
 		Assert.Equal(11, ((GameActionTurnPack)packs[2]).GetOffensePlayer().positionId);
+	}
+
+	[Fact]
+	public void TheHalfTimeSubstituteBringsHisSkillEffectsAndCarriesTheAccumulatingOnes()
+	{
+		StandIn.Reset();
+		MasterDataManager.SetClientData(new ClientDataJsonResponse { skills = new List<SkillData> { new SkillData { id = 7 } }, skillTargets = new List<SkillTargetData> { new SkillTargetData { skillId = 7, isAccumulate = true } } });
+		var game = Game();
+		game.phaseList[1].playerChanges[0].actionPlayers[1].activeSkills = new List<GameSkillEffectData> { new GameSkillEffectData { skillId = 7, invokePlayerId = 23 } };
+
+		var packs = GameDetailLogic.ParseTurns(game, Home);
+
+		Assert.Equal(23, Assert.Single(packs[4].allInvokeEffects).targetPlayer.id);
+		Assert.Equal(23, Assert.Single(packs[5].allInvokeEffects).targetPlayer.id);
 	}
 }

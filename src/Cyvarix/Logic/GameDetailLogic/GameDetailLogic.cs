@@ -176,6 +176,7 @@ namespace Cyvarix.Logic.GameDetailLogic {
 					return null;
 				}
 				GameHalfTimeChangeTurnPack halftimeTurnPack = new GameHalfTimeChangeTurnPack(turnHalftime, gamePlay.teams, leftTeamId, positionDict);
+				halftimeTurnPack.SetUpAffectedEffectList();
                 return halftimeTurnPack;
             }
 
