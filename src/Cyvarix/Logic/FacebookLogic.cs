@@ -66,9 +66,6 @@ namespace Cyvarix.Logic
 			{
 				FB.Login ("email", result => 
 				{
-					// A cancelled or failed login leaves the user logged out; this returns without
-					// a dialog or a callback, so the caller hears nothing.
-					if (!FB.IsLoggedIn) return;
 					if (!string.IsNullOrEmpty (result.Error))
 					{
 						string title = Localization.instance.Get ("facebook_login_error_title");
@@ -80,6 +77,9 @@ namespace Cyvarix.Logic
 					}
 					else
 					{
+						// A cancelled login has no error and leaves the user logged out; it returns
+						// without a dialog or a callback.
+						if (!FB.IsLoggedIn) return;
 						if (onLoginSuccess != null)
 							onLoginSuccess ();
 					}

@@ -17,14 +17,23 @@ public class FacebookLogicTests
 	}
 
 	[Fact]
-	public void LoginSucceedsOnlyWithAnAccountToSignInTo()
+	public void AFailedLoginShowsItsError()
 	{
 		StandIn.Reset();
 		var loggedIn = false;
 
 		FB.StandInAccount(null, null);
 		FacebookLogic.Login(() => loggedIn = true);
+
 		Assert.False(loggedIn);
+		Assert.Equal("not signed in", SystemMessageManager.Instance.currentDialog.message);
+	}
+
+	[Fact]
+	public void LoginSucceedsWithAnAccountToSignInTo()
+	{
+		StandIn.Reset();
+		var loggedIn = false;
 
 		FB.StandInAccount("facebook-user-1", "facebook-token-1");
 		FacebookLogic.Login(() => loggedIn = true);
