@@ -157,7 +157,7 @@ namespace Cyvarix.Service
 				var pageData = new CampResultPageData();
 				pageData.basePoints = GetMinigameState().goalkeeperScore;
 				pageData.finalPoints = GetBpPoints(result.userEventPoints);
-				pageData.clearRank = CalcRank(pageData.finalPoints);
+				pageData.clearRank = CalcRank(pageData.finalPoints, eventId);
 				pageData.itemBonusPercentage = result.eventGameItemCoefficient;
 				pageData.teamMemberBonusPercentage = result.withTeamPlayerCoefficient;
 				pageData.neededPhysical = result.needPhysical;
@@ -226,12 +226,12 @@ namespace Cyvarix.Service
 		}
 
 		/// <summary>
-		/// Returns the scoreTitle of the highest border not above bp, with 1 as the floor. Example:
-		/// borders 0→1, 100→2, 500→3 with bp 300 gives 2.
+		/// Returns the scoreTitle of the event's highest border not above bp, with 1 as the floor.
+		/// Example: borders 0→1, 100→2, 500→3 with bp 300 gives 2.
 		/// </summary>
-		private int CalcRank(long bp)
+		private int CalcRank(long bp, int eventId)
 		{
-			var titles = MasterDataManager.eventScoreTitles.OrderBy(t => t.scoreBorder).ToList();
+			var titles = MasterDataManager.eventScoreTitles.Where(t => t.eventId == eventId).OrderBy(t => t.scoreBorder).ToList();
 			var currentTitle = 1;
 			var targetTitles = titles.Count;
 			for (int i = 0; i < targetTitles; i++)

@@ -65,10 +65,10 @@ public class PracticeServiceTests : ServiceTest
 	}
 
 	[Fact]
-	public void CampResultAnimatesEachCrossedRewardThenTheNextAndRanksByScoreTitle()
+	public void CampResultAnimatesEachCrossedRewardThenTheNextAndRanksByTheEventsScoreTitle()
 	{
 		StartWith(("root/client_data_json", "{\"content\":{" +
-				"\"event_score_titles\":[{\"event_id\":1,\"score_title\":1,\"score_border\":0},{\"event_id\":1,\"score_title\":2,\"score_border\":100},{\"event_id\":1,\"score_title\":3,\"score_border\":500}]," +
+				"\"event_score_titles\":[{\"event_id\":1,\"score_title\":1,\"score_border\":0},{\"event_id\":1,\"score_title\":2,\"score_border\":100},{\"event_id\":1,\"score_title\":3,\"score_border\":500},{\"event_id\":2,\"score_title\":4,\"score_border\":110}]," +
 				"\"event_total_point_sections\":[{\"id\":21,\"event_id\":1,\"section_type\":1,\"point\":100},{\"id\":22,\"event_id\":1,\"section_type\":1,\"point\":200},{\"id\":23,\"event_id\":1,\"section_type\":1,\"point\":300}]," +
 				"\"event_total_point_incentives\":[{\"event_total_point_section_id\":21,\"amount\":1},{\"event_total_point_section_id\":22,\"amount\":5},{\"event_total_point_section_id\":23,\"amount\":30}]}}"),
 			("camp/prepare_start", Shipped("camp/prepare_start")), ("camp/start", Shipped("camp/start")),
