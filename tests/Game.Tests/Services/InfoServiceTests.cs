@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using Cyvarix.Common;
 using Cyvarix.Models.Data;
 using Cyvarix.Service;
+using UnityEngine;
 using Xunit;
 
 /// <summary>
@@ -87,6 +89,17 @@ public class InfoServiceTests : ServiceTest
 		Wait(() => passed);
 
 		Assert.Equal(new Dictionary<string, string> { { "advertising_id", "ad-1" }, { "check_point", "3" } }, Sent("POST", "tutorial/pass_check_point_user"));
+	}
+
+	[Fact]
+	public void TutorialCheckPointBeforeRegistrationIsSentWithoutASession()
+	{
+		Start();
+		PlayerPrefs.DeleteKey(PlayerPrefsKey.SESSION);
+		bool passed = false;
+
+		TutorialServiceGenerated.New().PassCheckPoint("device-1", "ad-1", 2, () => passed = true);
+		Wait(() => passed);
 	}
 
 	[Fact]

@@ -34,7 +34,7 @@ namespace Cyvarix.Models.Data.Request
             {
                 if (null != _parameterKeys) { return _parameterKeys; }
                 _parameterKeys = new Dictionary<string, Requirement>();
-                _parameterKeys.Add("session", Requirement.Required);
+                _parameterKeys.Add("session", Requirement.Optional);
                 _parameterKeys.Add("uuid", Requirement.Required);
                 _parameterKeys.Add("advertising_id", Requirement.Required);
                 _parameterKeys.Add("check_point", Requirement.Required);
