@@ -4,6 +4,7 @@ using UnityEngine;
 /// <summary>
 /// 3Dアバターの基底クラス。Animatorでポーズを取り、向きを変えられる
 /// </summary>
+[RequireComponent(typeof(Animator))]
 public class Avatar3DBase : BaseScript
 {
 	private Animator _animator;

@@ -3,7 +3,8 @@ using UnityEngine;
 namespace Beltelio
 {
     /// <summary>
-    /// A script of which one instance lives. The first read of Instance creates it on a new
+    /// A script of which one instance lives. The first read of Instance creates it as a copy of
+    /// its prefab in Resources (Prefabs/ and the type's name) when there is one, else on a new
     /// GameObject; Awake stores it before Init runs, so Init may read Instance.
     /// </summary>
     public class Singleton<T> : Scene.BaseScript where T : MonoBehaviour
@@ -16,7 +17,15 @@ namespace Beltelio
             {
                 if (_instance == null)
                 {
-                    new GameObject(typeof(T).Name).AddComponent<T>();
+                    var prefab = Resources.Load("Prefabs/" + typeof(T).Name) as GameObject;
+                    if (prefab != null)
+                    {
+                        Object.Instantiate(prefab);
+                    }
+                    else
+                    {
+                        new GameObject(typeof(T).Name).AddComponent<T>();
+                    }
                 }
                 return _instance;
             }

@@ -27,6 +27,8 @@ namespace UnityEngine
 			{
 				if (pair.Key is Component) CopyFields(pair.Key, pair.Value, map);
 			}
+			// The copy is a root object, whatever parent the original has, until it is placed.
+			copy.transform._parent = null;
 			copy.name = source.name + "(Clone)";
 			if (place != null) place(copy.transform);
 			if (source.activeSelf) copy.SetActive(true);

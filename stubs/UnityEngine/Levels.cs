@@ -3,9 +3,16 @@
 // serialized fields get what a scene file would give them: a concrete component field a child
 // object (named after the field) carrying that component, a GameObject field an empty child, an
 // array or list an empty one; this goes on into the made components, never twice into one type
-// on a path, at most 8 deep.
+// on a path, at most 8 deep; a component field of a type already on the path above points at
+// that component, as a part's reference to its owner does.
+// A prefab placeholder (a `.prefab` text file that Resources.Load reads) is built the same way:
+// its first line names the root's script; each further line `field.field = value` sets a field
+// reached from that script through the made components: a string or number to the value, and a
+// GameObject field's object gets the script the value names, wired in turn. The prefab stays
+// active under an inactive holder, so that it never wakes (as an asset does not) and its copies do.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
 
 namespace UnityEngine
@@ -25,9 +32,60 @@ namespace UnityEngine
 			GameObject root = new GameObject(levelName);
 			root.SetActive(false);
 			Component c = root.AddComponent(type);
-			Wire(c, new List<Type>(), 0);
+			Wire(c, new List<Component>(), 0);
 			if (active) root.SetActive(true);
 			return root;
+		}
+
+		/// <summary>The object of a prefab placeholder's lines (see the top of the file).</summary>
+		public static GameObject BuildPrefab(string name, string[] lines)
+		{
+			GameObject root = Build(lines[0].Trim(), false);
+			if (root == null) return null;
+			root.name = name;
+			GameObject holder = new GameObject("Resources");
+			holder.SetActive(false);
+			root.transform.parent = holder.transform;
+			root.SetActive(true);
+			Component script = root.GetComponent(FindType(lines[0].Trim()));
+			for (int i = 1; i < lines.Length; i++)
+			{
+				if (lines[i].Contains("=")) Set(script, lines[i]);
+			}
+			return root;
+		}
+
+		/// <summary>Sets the field that `field.field = value` names, from the root script on.</summary>
+		static void Set(Component script, string line)
+		{
+			string[] names = line.Substring(0, line.IndexOf('=')).Trim().Split('.');
+			string value = line.Substring(line.IndexOf('=') + 1).Trim();
+			List<Component> path = new List<Component>();
+			Component owner = script;
+			for (int i = 0; i < names.Length - 1; i++)
+			{
+				path.Add(owner);
+				owner = (Component)Field(owner, names[i]).GetValue(owner);
+			}
+			FieldInfo f = Field(owner, names[names.Length - 1]);
+			if (f.FieldType == typeof(GameObject))
+			{
+				path.Add(owner);
+				Wire(((GameObject)f.GetValue(owner)).AddComponent(FindType(value)), path, path.Count);
+			}
+			else
+			{
+				f.SetValue(owner, Convert.ChangeType(value, f.FieldType, CultureInfo.InvariantCulture));
+			}
+		}
+
+		static FieldInfo Field(Component owner, string name)
+		{
+			foreach (FieldInfo f in SerializedFields(owner.GetType()))
+			{
+				if (f.Name == name) return f;
+			}
+			throw new ArgumentException(owner.GetType().Name + " has no serialized field " + name);
 		}
 
 		/// <summary>The script type of that name in the loaded assemblies or those they reference.</summary>
@@ -86,10 +144,10 @@ namespace UnityEngine
 			}
 		}
 
-		static void Wire(Component owner, List<Type> path, int depth)
+		static void Wire(Component owner, List<Component> path, int depth)
 		{
 			if (depth >= MaxDepth) return;
-			path.Add(owner.GetType());
+			path.Add(owner);
 			foreach (FieldInfo f in SerializedFields(owner.GetType()))
 			{
 				Type ft = f.FieldType;
@@ -110,11 +168,19 @@ namespace UnityEngine
 				{
 					f.SetValue(owner, Child(owner, f.Name));
 				}
-				else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !path.Contains(ft))
+				else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract)
 				{
-					Component c = Child(owner, f.Name).gameObject.AddComponent(ft);
-					f.SetValue(owner, c);
-					Wire(c, path, depth + 1);
+					Component above = path.FindLast(p => p.GetType() == ft);
+					if (above == null)
+					{
+						Component c = Child(owner, f.Name).gameObject.AddComponent(ft);
+						f.SetValue(owner, c);
+						Wire(c, path, depth + 1);
+					}
+					else if (above != owner)
+					{
+						f.SetValue(owner, above);
+					}
 				}
 			}
 			path.RemoveAt(path.Count - 1);

@@ -1,4 +1,6 @@
-// Stand-in for the Unity engine's Resources: assets read from StandIn.resourcesPath.
+// Stand-in for the Unity engine's Resources: assets read from StandIn.resourcesPath. A prefab is
+// a placeholder text file `<name>.prefab` that names the root's script and the fields it sets
+// (built as Levels.cs says), one object per path.
 using System;
 using System.IO;
 
@@ -16,16 +18,22 @@ namespace UnityEngine
 			return Load(path, typeof(Object));
 		}
 
-		/// <summary>A laid prefab; a text file as a TextAsset; an image as a blank texture; null if there is no file.</summary>
+		/// <summary>A prefab placeholder as a GameObject; a text file as a TextAsset; an image as a blank texture; null if there is no file.</summary>
 		public static Object Load(string path, Type type)
 		{
-			GameObject prefab;
-			if (StandIn.prefabs.TryGetValue(path, out prefab) && type.IsInstanceOfType(prefab)) return prefab;
 			string file = Find(Path.Combine(StandIn.resourcesPath, path));
 			if (file == null) return null;
+			if (Path.GetExtension(file) == ".prefab") return type.IsAssignableFrom(typeof(GameObject)) ? Prefab(path, file) : null;
 			if (type.IsAssignableFrom(typeof(TextAsset)) && !IsImage(file)) return TextAsset.FromFile(file, Path.GetFileName(path));
 			if (type.IsAssignableFrom(typeof(Texture2D))) return new Texture2D(2, 2) { name = Path.GetFileName(path) };
 			return null;
+		}
+
+		static GameObject Prefab(string path, string file)
+		{
+			GameObject prefab;
+			if (!StandIn.prefabs.TryGetValue(path, out prefab)) StandIn.prefabs[path] = prefab = Levels.BuildPrefab(Path.GetFileName(path), File.ReadAllLines(file));
+			return prefab;
 		}
 
 		internal static string Find(string pathWithoutExtension)

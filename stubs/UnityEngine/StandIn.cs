@@ -31,8 +31,8 @@ namespace UnityEngine
 		/// <summary>The folder that Resources.Load reads.</summary>
 		public static string resourcesPath = "Resources";
 
-		/// <summary>Prefabs that Resources.Load gives by path, where the project's prefab files would be.</summary>
-		public static readonly Dictionary<string, GameObject> prefabs = new Dictionary<string, GameObject>();
+		/// <summary>The prefab placeholders that Resources.Load has built, by path.</summary>
+		internal static readonly Dictionary<string, GameObject> prefabs = new Dictionary<string, GameObject>();
 
 		/// <summary>Builds the first level, active, and names it Application.loadedLevelName.</summary>
 		public static GameObject LoadFirstLevel(string levelName)

@@ -33,16 +33,6 @@ static class Prefab
 		throw new ArgumentException(target.GetType().Name + " has no field " + field);
 	}
 
-	/// <summary>An avatar asset that the pool hands out: an inactive object with its animator.</summary>
-	public static void PoolingAvatar<T>() where T : Component
-	{
-		var prefab = new GameObject(typeof(T).Name);
-		prefab.SetActive(false);
-		prefab.AddComponent<Animator>();
-		prefab.AddComponent<T>();
-		Beltelio.Singleton<PoolingManager>.Instance.poolingPrefabs.Add(prefab);
-	}
-
 	/// <summary>A new inactive object with the component, so its fields can be set before Awake.</summary>
 	public static T Inactive<T>(string name) where T : Component
 	{

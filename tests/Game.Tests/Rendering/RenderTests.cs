@@ -16,19 +16,6 @@ public class RenderTests
 		}
 	}
 
-	static RenderContainer Container<T>(Transform parent, string prefix) where T : RenderBase
-	{
-		RenderContainer container = Prefab.Inactive<RenderContainer>(prefix);
-		container.transform.parent = parent;
-		T worker = new GameObject(prefix + "Worker").AddComponent<T>();
-		Prefab.Set(worker, "_parent", container);
-		PoolingContainer pool = container.gameObject.AddComponent<PoolingContainer>();
-		pool.prefab = worker.gameObject;
-		Prefab.Set(container, "_container", pool);
-		Prefab.Set(container, "_prefixName", prefix);
-		return container;
-	}
-
 	static T Child<T>(Component parent, string name) where T : Component
 	{
 		GameObject go = new GameObject(name);
@@ -36,45 +23,16 @@ public class RenderTests
 		return go.GetComponent<T>() ?? go.AddComponent<T>();
 	}
 
-	static T Avatar<T>() where T : Avatar3DBase
-	{
-		GameObject go = new GameObject(typeof(T).Name);
-		go.AddComponent<Animator>();
-		return go.AddComponent<T>();
-	}
-
 	static RenderManager Manager()
 	{
 		StandIn.Reset();
-		return Lay();
+		return Singleton<RenderManager>.Instance;
 	}
 
-	/// <summary>The render manager as its scene holds it: one render structure, a worker pool per kind.</summary>
-	internal static RenderManager Lay()
+	/// <summary>The pool of workers of one of the manager's containers.</summary>
+	static PoolingContainer Workers(RenderManager manager, string container)
 	{
-		PoolingManager pooling = Singleton<PoolingManager>.Instance;
-		pooling.poolingPrefabs.Add(Avatar<PlayerAvatar3D>().gameObject);
-		pooling.poolingPrefabs.Add(Avatar<NpcAvatar3D>().gameObject);
-
-		RenderStructure structure = new GameObject("RenderStructure").AddComponent<RenderStructure>();
-		Prefab.Set(structure, "_renderCamera", Child<Camera>(structure, "camera"));
-		Prefab.Set(structure, "_uiRoot", Child<UIRoot>(structure, "uiRoot"));
-		structure.uiTextureRoot = Child<Transform>(structure, "uiTextures");
-		Prefab.Set(structure, "_tranRenderRoot", Child<Transform>(structure, "renderRoot"));
-
-		RenderManager manager = Prefab.Inactive<RenderManager>("RenderManager");
-		Prefab.Set(manager, "_uiTexturePrefab", new GameObject("uiTexture").AddComponent<UITexture>());
-		Prefab.Set(manager, "_renderStructureRoot", new GameObject("structures").transform);
-		Prefab.Set(manager, "_renderStructurePrefab", structure);
-		Prefab.Set(manager, "_renderAtlasContainer", Container<RenderAtlas>(manager.transform, "atlas"));
-		Prefab.Set(manager, "_renderAvatarIconContainer", Container<RenderAvatarIcon>(manager.transform, "icon"));
-		Prefab.Set(manager, "_renderAvatarPartsContainer", Container<RenderAvatarParts>(manager.transform, "parts"));
-		manager.gameObject.SetActive(true);
-		foreach (RenderContainer c in manager.GetComponentsInChildren<RenderContainer>(true))
-		{
-			c.gameObject.SetActive(true);
-		}
-		return manager;
+		return Prefab.Get<PoolingContainer>(Prefab.Get<RenderContainer>(manager, container), "_container");
 	}
 
 	[Fact]
@@ -92,10 +50,8 @@ public class RenderTests
 		Assert.Equal(80, icon.height);
 		Assert.Equal(16, icon.depth);
 		// The NPC avatar and the worker wait, inactive, in their pools again.
-		Transform npcPool = Prefab.Child(Singleton<PoolingManager>.Instance, "NpcAvatar3DPool");
-		Assert.Equal(1, npcPool.childCount);
-		Assert.False(npcPool.GetChild(0).gameObject.activeSelf);
-		Assert.Equal(1, Prefab.Child(manager, "icon").GetComponent<PoolingContainer>().canUseCount);
+		Assert.Equal(1, Prefab.Child(Singleton<PoolingManager>.Instance, "NpcAvatar3DPool").GetComponent<PoolingContainer>().canUseCount);
+		Assert.Equal(1, Workers(manager, "_renderAvatarIconContainer").canUseCount);
 	}
 
 	[Fact]
@@ -118,10 +74,8 @@ public class RenderTests
 		Assert.Equal(new[] { 0, 102, 0 }, sprites.ConvertAll(s => s.y));
 		Assert.Equal(100, sprites[2].width);
 		// One player avatar served both icons, one after the other, and is back in its pool; so is the atlas worker.
-		Transform playerPool = Prefab.Child(Singleton<PoolingManager>.Instance, "PlayerAvatar3DPool");
-		Assert.Equal(1, playerPool.childCount);
-		Assert.False(playerPool.GetChild(0).gameObject.activeSelf);
-		Assert.Equal(1, Prefab.Child(manager, "atlas").GetComponent<PoolingContainer>().canUseCount);
+		Assert.Equal(1, Prefab.Child(Singleton<PoolingManager>.Instance, "PlayerAvatar3DPool").GetComponent<PoolingContainer>().canUseCount);
+		Assert.Equal(1, Workers(manager, "_renderAtlasContainer").canUseCount);
 	}
 
 	[Fact]
@@ -132,7 +86,7 @@ public class RenderTests
 		manager.RenderForAvatarIcon(texture => calls++, 7);
 		// Until the NPC avatar stands under the render root, so the camera is capturing it.
 		System.Func<bool> capturing = () => System.Array.Exists(Resources.FindObjectsOfTypeAll(typeof(NpcAvatar3D)),
-			o => ((NpcAvatar3D)o).transform.parent != null && ((NpcAvatar3D)o).transform.parent.name == "renderRoot");
+			o => ((NpcAvatar3D)o).transform.parent != null && ((NpcAvatar3D)o).transform.parent.name == "_tranRenderRoot");
 		StandIn.RunUntil(capturing, 30);
 		Assert.True(capturing());
 
@@ -143,14 +97,14 @@ public class RenderTests
 		StandIn.RunUntil(() => false, 10);
 
 		Assert.Equal(1, calls);
-		Assert.Equal(1, Prefab.Child(manager, "icon").GetComponent<PoolingContainer>().canUseCount);
+		Assert.Equal(1, Workers(manager, "_renderAvatarIconContainer").canUseCount);
 	}
 
 	[Fact]
 	public void AnAvatarOfTheSceneIsRenderedWithABallThatGoesBackToItsPool()
 	{
 		RenderManager manager = Manager();
-		PlayerAvatar3D avatar = Avatar<PlayerAvatar3D>();
+		PlayerAvatar3D avatar = new GameObject("avatar").AddComponent<PlayerAvatar3D>();
 		Prefab.Set(avatar, "_ballRoot", Child<Transform>(avatar, "ballRoot"));
 		avatar.gameObject.layer = 3;
 		Transform ballAtRender = null;
@@ -183,6 +137,6 @@ public class RenderTests
 		StandIn.RunUntil(() => false, 20);
 
 		Assert.Equal(new[] { 3 }, done);
-		Assert.Equal(1, Prefab.Child(manager, "icon").GetComponent<PoolingContainer>().canUseCount);
+		Assert.Equal(1, Workers(manager, "_renderAvatarIconContainer").canUseCount);
 	}
 }

@@ -77,8 +77,6 @@ namespace Game.Tests.Screens
 			SetMasterData();
 			// A user past the first tutorial.
 			MyUserData.Instance.userTutorialPhase = null;
-			Prefab.PoolingAvatar<HeadCoachAvatar3D>();
-			Prefab.PoolingAvatar<PlayerAvatar3D>();
 			var view = Lay((PositionWishWindow)manager.GetScene(typeof(PositionWishWindow)));
 
 			PositionWishWindow.Open(GAME_ID, 1, 4, () => ++_closed);
@@ -141,8 +139,6 @@ namespace Game.Tests.Screens
 			var manager = ScreenTest.Boot("PositionWishWindow");
 			SetMasterData();
 			MyUserData.Instance.userTutorialPhase = new Cyvarix.Models.Data.UserTutorialPhaseLargeData();
-			Prefab.PoolingAvatar<NpcAvatar3D>();
-			Prefab.PoolingAvatar<PlayerAvatar3D>();
 			var window = (PositionWishWindow)manager.GetScene(typeof(PositionWishWindow));
 			var view = Lay(window, 7);
 			manager.AddScene<TutorialScene>();

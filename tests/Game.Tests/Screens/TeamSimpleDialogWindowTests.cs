@@ -30,8 +30,6 @@ namespace Game.Tests.Screens
 		public void ShowsTheTeamWithTheBlocksLeagueAndCoachAndDetailGoesToTheTeamsHome()
 		{
 			var manager = ScreenTest.Boot();
-			RenderTests.Lay();
-			Prefab.PoolingAvatar<HeadCoachAvatar3D>();
 			MasterDataManager.SetClientData(JsonConvert.DeserializeObject<ClientDataJsonResponse>(@"{
 				""leagues"": [{""id"": 4, ""name"": ""Second League""}, {""id"": 5, ""name"": ""First League""}],
 				""coaches"": [{""id"": 9, ""strategy_type"": 2}]}"));

@@ -16,6 +16,7 @@ public sealed class GameServerFixture : IDisposable
 {
 	private readonly Server _server;
 	private readonly string _resourcesPath;
+	private readonly string _resourcesPathBefore = StandIn.resourcesPath;
 	private readonly string _ownDataPath;
 	private readonly string _gameDataPath;
 	private readonly string _gameDataPathBefore;
@@ -105,6 +106,7 @@ public sealed class GameServerFixture : IDisposable
 	{
 		Stop();
 		Directory.Delete(_resourcesPath, true);
+		StandIn.resourcesPath = _resourcesPathBefore;
 		Environment.SetEnvironmentVariable("GAME_DATA_PATH", _gameDataPathBefore);
 		if (Directory.Exists(_gameDataPath))
 		{

@@ -22,8 +22,6 @@ public class GiftBoxListItemTests
 		StandIn.Reset();
 		using var language = new ShippedLanguage();
 		MasterDataManager.SetClientData(JsonConvert.DeserializeObject<ClientDataJsonResponse>(@"{""items"": [{""id"": 10, ""name"": ""Ball""}]}"));
-		// The icon prefab that the gift's icon is made from.
-		StandIn.prefabs["Prefabs/ItemIcon/ItemIconFullDefault"] = StandIn.LoadFirstLevel("ItemIcon");
 		GiftBoxListItem row = StandIn.LoadFirstLevel("GiftBoxListItem").GetComponent<GiftBoxListItem>();
 
 		Assert.Equal("item_icon_10", Show(row, @"{""product_type"": 1, ""product_number"": 10, ""amount"": 3, ""explanation"": ""Welcome"", ""expired_at"": ""2026-12-31 15:00""}"));
