@@ -291,10 +291,11 @@ public class RenderStructure : MonoBehaviour
 				_onRenderAbort = null;
 			}
 
-			// On resume the current render is started again and the task reports success.
+			// On resume the render running now is started again and the task reports success.
+			var render = _currentRender;
 			ApplicationManager.Instance.AddResumeTask( ( Task<int>.Callbacks callbacks, int lastResult ) => 
 			                                          {
-				_currentRender.RenderStart();
+				render.RenderStart();
 				callbacks.onFinish( Metadata.CreateSuccess() );
 			} );
 		}

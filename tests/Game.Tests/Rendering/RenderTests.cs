@@ -90,8 +90,9 @@ public class RenderTests
 		StandIn.RunUntil(capturing, 30);
 		Assert.True(capturing());
 
-		// No frame runs while the application is paused.
+		// The aborted render ends in the frames before the resume.
 		ApplicationManager.Instance.gameObject.SendMessage("OnApplicationPause", true, SendMessageOptions.RequireReceiver);
+		StandIn.RunUntil(() => false, 5);
 		ApplicationManager.Instance.gameObject.SendMessage("OnApplicationPause", false, SendMessageOptions.RequireReceiver);
 		StandIn.RunUntil(() => calls > 0, 30);
 		StandIn.RunUntil(() => false, 10);
