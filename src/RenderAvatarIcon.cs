@@ -65,12 +65,16 @@ public class RenderAvatarIcon : RenderBase
         /// <summary>作成する前の元々のレイヤー</summary>
         public int originLayer { get; private set; }
 
+        /// <summary>The parent the avatar had in the scene; Release puts it back there.</summary>
+        public Transform originParent { get; private set; }
+
         public override void SetUp(Transform parent, OnCompleteSetUpDelegate callback)
         {
             var gameObject = avatar.gameObject;
 
             // 比較用に保存しておく
             originLayer = gameObject.layer;
+            originParent = avatar.transform.parent;
 
             // The avatar must be on the render parent's layer to be captured by the render.
             NGUITools.SetLayer(gameObject, parent.gameObject.layer);
@@ -83,6 +87,7 @@ public class RenderAvatarIcon : RenderBase
             if (avatar != null)
             {
                 NGUITools.SetLayer(avatar.gameObject, originLayer);
+                avatar.transform.parent = originParent;
             }
 
             base.Release();

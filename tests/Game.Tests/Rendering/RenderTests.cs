@@ -105,7 +105,8 @@ public class RenderTests
 	public void AnAvatarOfTheSceneIsRenderedWithABallThatGoesBackToItsPool()
 	{
 		RenderManager manager = Manager();
-		PlayerAvatar3D avatar = new GameObject("avatar").AddComponent<PlayerAvatar3D>();
+		Transform stand = new GameObject("stand").transform;
+		PlayerAvatar3D avatar = Child<PlayerAvatar3D>(stand, "avatar");
 		Prefab.Set(avatar, "_ballRoot", Child<Transform>(avatar, "ballRoot"));
 		avatar.gameObject.layer = 3;
 		Transform ballAtRender = null;
@@ -115,10 +116,11 @@ public class RenderTests
 		StandIn.RunUntil(() => ballAtRender != null, 30);
 
 		// The ball was at the avatar's feet while rendering; afterwards it waits in its pool, and the
-		// avatar has its own layer back and moves again.
+		// avatar is back in its place in the scene, with its own layer, and moves again.
 		Assert.NotNull(ballAtRender.GetComponent<SoccerBall>());
 		Assert.Same(Prefab.Child(Singleton<PoolingManager>.Instance, "SoccerBallPool"), ballAtRender.parent);
 		Assert.False(ballAtRender.gameObject.activeSelf);
+		Assert.Same(stand, avatar.transform.parent);
 		Assert.Equal(3, avatar.gameObject.layer);
 		Assert.True(avatar.GetComponent<Animator>().enabled);
 	}
