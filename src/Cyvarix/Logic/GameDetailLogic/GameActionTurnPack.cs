@@ -127,6 +127,7 @@ namespace Cyvarix.Logic.GameDetailLogic {
         /// </summary>
         public GameDetailPlayer GetPlayResultPlayer() {
             GameTurnNormalData turn = GetPlayResultTurn();
+            if (turn == null) { return null; }
             GameActionPlayerData.Role role = GetPlayResultRole();
 
             GameActionPlayerData actionPlayerData = turn.GetActionPlayerByRole(role); // 動作結果を起こした選手の行動結果情報
