@@ -253,6 +253,10 @@ public class DefaultButton : ButtonBase
 		base.Reset();
 		// Restores the values captured in Initialize; needs Initialize to have run or
 		// _originalParams is null.
+		_backgroundEnableColorName = _originalParams.backgroundColorName;
+		_backgroundDisableColorName = _originalParams.backgroundDisableColorName;
+		_labelEnableColorName = _originalParams.labelColorName;
+		_labelDisableColorName = _originalParams.labelDisableColorName;
 		SetUpSprite(_background, _originalParams.backgroundSpriteName, _originalParams.backgroundColorName);
 		SetUpSprite(_labelSprite, _originalParams.labelSpriteName, _originalParams.labelColorName);
 		SetUpLabel(_labelText, _originalParams.labelText, _originalParams.labelColorName);

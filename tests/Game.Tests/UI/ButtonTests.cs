@@ -58,6 +58,8 @@ public class ButtonTests
 		Assert.Equal(0, clicks);
 		// The text it had when it woke.
 		Assert.Equal("OK", label.text);
+		button.isEnabled = true;
+		Assert.Equal(ColorSelector.GetColorByName("default"), label.color);
 	}
 
 	[Fact]
