@@ -54,9 +54,11 @@ public class DepthSelectorBase : MonoBehaviour {
 			_uDepth = widget.depth;
 		}
 
-		// Setup rebuilds children from scratch, but NewObjects compares against the previous list,
-		// so children already holding the component are kept out when the list still names them.
-		children = NewObjects();
+		// Setup keeps the children already tracked, in their current order, and appends the ones
+		// NewObjects finds that the previous list does not name yet.
+		List<DepthSelectorChild> newObjects = NewObjects();
+		children = SortObjects();
+		children.AddRange(newObjects);
 
 		for(int i = 0 ; i < children.Count ; i++)
 		{
