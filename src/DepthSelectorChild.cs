@@ -7,10 +7,11 @@ public class DepthSelectorChild : DepthSelectorBase {
 	{
 		Transform parent = transform.parent;
 		// A child not directly under a DepthSelectorBase removes its own component and naming
-		// before Setup continues.
+		// and does not continue Setup.
 		if(parent.GetComponent<DepthSelectorBase>() == null)
 		{
 			Clear();
+			return;
 		}
 		
 		base.Setup(rep);
