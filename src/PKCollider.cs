@@ -36,7 +36,7 @@ public enum PKCollider
 	BottomLine	= BottomLeft | BottomMiddleLeft | BottomCenter | BottomMiddleRight | BottomRight,
 	
 	CenterCol	= TopCenter | Center | BottomCenter,
-	MiddleCol	= CenterMiddleLeft | CenterMiddleRight | BottomMiddleLeft | BottomMiddleRight,
+	MiddleCol	= TopMiddleLeft | TopMiddleRight | CenterMiddleLeft | CenterMiddleRight | BottomMiddleLeft | BottomMiddleRight,
 	/// <summary>
 	/// LeftCol and RightCol each span two columns across all three rows.
 	/// </summary>
