@@ -315,8 +315,8 @@ public class SceneManager : Beltelio.Singleton<SceneManager>
 	public void ChangeScene(Type sceneType, object sceneParam = null, bool isAddHistory = true, bool isDelCurrentHistory = false)
 	{
 		// A repeat request for the current main scene only refreshes it through UpdateScene,
-		// unless the type was registered with AddReloadableScene.
-		if (currentMainScene == sceneType && !_reloadableSceneSet.Contains(sceneType))
+		// unless the type was registered with AddReloadableScene or its root is not loaded.
+		if (currentMainScene == sceneType && !_reloadableSceneSet.Contains(sceneType) && GetScene(sceneType) != null)
 		{
             if (!isChanging)
             {
@@ -363,9 +363,13 @@ public class SceneManager : Beltelio.Singleton<SceneManager>
 				if (!invocation(sceneType))
 				{
 					Debug.Log("The scene change is prohibited: " + sceneType.Name);
-					// A rejected change drops every pending once-callback, including ones queued
-					// by ChangeScene, BackScene or AddScene just before this call.
-					_onFinishLoadingOnce = null;
+					// A rejected change drops only the once-callback queued by ChangeScene or
+					// BackScene just before this call.
+					if (_onFinishLoadingOnce != null)
+					{
+						var invocations = _onFinishLoadingOnce.GetInvocationList();
+						_onFinishLoadingOnce -= (OnFinishLoadingOnce)invocations[invocations.Length - 1];
+					}
 					return;
 				}
 			}
@@ -973,11 +977,12 @@ public class SceneManager : Beltelio.Singleton<SceneManager>
         
         currentLoadingScene = null;
             
-        // Cleared after invoking, so handlers queued during this call are also dropped.
+        // Cleared before invoking, so handlers queued during this call are kept for the next finish.
         if (_onFinishLoadingOnce != null)
         {
-            _onFinishLoadingOnce();
+            var onFinishLoadingOnce = _onFinishLoadingOnce;
             _onFinishLoadingOnce = null;
+            onFinishLoadingOnce();
         }
 
         if (_onFinishLoading != null)

@@ -135,6 +135,24 @@ namespace Game.Tests.Scenes
 		}
 
 		[Fact]
+		public void AChangeRefusedWhileAnotherLoadsLeavesThatOneToFinishAndLaterChangesFree()
+		{
+			var manager = Boot();
+			manager.ChangeScene<ScenesTestHome>();
+			Assert.True(manager.isChanging);
+			SceneManager.OnValidateChangeScene refuseList = sceneType => sceneType != typeof(ScenesTestList);
+			manager.AddOnValidateChangeScene(refuseList);
+			manager.ChangeScene<ScenesTestList>();
+			manager.RemoveOnValidateChangeScene(refuseList);
+			Settle(manager);
+			Assert.Equal(typeof(ScenesTestHome), manager.currentMainScene);
+
+			manager.ChangeScene<ScenesTestList>();
+			Settle(manager);
+			Assert.Equal(typeof(ScenesTestList), manager.currentMainScene);
+		}
+
+		[Fact]
 		public void NaviBackReturnsToThePreviousScreenWithItsParameter()
 		{
 			var manager = Boot();
