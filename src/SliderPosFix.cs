@@ -21,11 +21,10 @@ public class SliderPosFix : MonoBehaviour
 
     private void LateUpdate()
     {
-        if(_slider.value <= startFixFrom)
+        if(startFixFrom > 0 && _slider.value <= startFixFrom)
         {
             // Offset grows linearly from zero at startFixFrom to deltaX at value 0; e.g. deltaX
-            // 10, startFixFrom 0.2, value 0.1 gives 5. A startFixFrom of 0 makes value 0 divide by
-            // zero.
+            // 10, startFixFrom 0.2, value 0.1 gives 5. A startFixFrom of 0 applies no offset.
             float deltaXThisTime = deltaX * (startFixFrom - _slider.value) / startFixFrom;
 
             fgTrans.localPosition = originPosition - new Vector3(deltaXThisTime, 0);
