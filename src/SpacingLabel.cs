@@ -12,7 +12,14 @@ public class SpacingLabel : MonoBehaviour
     void Awake()
     {
         _label = gameObject.GetComponent<UILabel>();
-        _label.text = _text;
+        if (_text.Length > 0)
+        {
+            _label.text = _text;
+        }
+        else
+        {
+            _text = _label.text ?? string.Empty;
+        }
         if (_text.Length > 0)
         {
             Apply();
