@@ -35,7 +35,7 @@ public class SpeedScaleAnimation : BaseGameAnimation
 		{
 			animationParam.speed = timeScale;
 		}
-		while (animation.isPlaying)
+		while (_animation.isPlaying)
 		{
 			yield return 0;
 		}
