@@ -201,6 +201,11 @@ public class SpriteRendererNumberImage : MonoBehaviour
             var format = _sprites.Find(s => s.spriteName == numberFormat[i].ToString());
             if (format == null)
             {
+                if (currentCount > i && numbers[i] != null)
+                {
+                    numbers[i].sprite = null;
+                    renderers.Add(numbers[i]);
+                }
                 continue;
             }
             SpriteRenderer renderer;
@@ -267,8 +272,8 @@ public class SpriteRendererNumberImage : MonoBehaviour
         }
         // Alignment uses the scaled width and the first sprite's height.
         FixByAnchor(currentOffset * scalingRate, displayHeight * scalingRate);
-        // Only renderers actually used are kept; unused reused children stay in the container but
-        // leave the list.
+        // Renderers actually used are kept; existing children at skipped characters stay tracked
+        // with no sprite.
         _numbers = renderers;
     }
 
