@@ -168,9 +168,10 @@ public class TextureAsSprite : Beltelio.Scene.BaseScript
 
 		if(www.error == null)
 		{
-			if (www.texture != null)
+			var tex = www.texture;
+			if (tex != null)
 			{
-				mainTexture = www.texture;
+				mainTexture = tex;
 			} else {
 				if (_sprite != null) {
 					_sprite.enabled = false;
