@@ -12,12 +12,12 @@ public class TimelineListItemPartsTime : TimelineListItemPartsBase
 
     /// <summary>
     /// The time label is moved below the content in Reposition, so its local y is negative here.
-    /// Adding it lowers the reported height, while the container uses the tallest part.
+    /// Its magnitude is added to the reported height, since the container uses the tallest part.
     /// </summary>
     public override int GetHeight()
     {
         // 時刻部分を下げて表示しているため、その高さを足してあげる
-        return base.GetHeight() + (int)_time.transform.localPosition.y;
+        return base.GetHeight() - (int)_time.transform.localPosition.y;
     }
 
     public override void SetParam(TimelineListItem listItem, TimelineListItem.TimelineListItemParam param)
