@@ -19,9 +19,9 @@ public class TypingText : MonoBehaviour
 	/// </summary>
 	private static readonly Regex _schemeRegex = new Regex(@"\[[a-zA-Z0-9]{6}\]|\[\-\]");
 	/// <summary>
-	/// An empty pattern splits between every character, so each character becomes its own step.
+	/// Splits between every pair of characters, so each character becomes its own step.
 	/// </summary>
-	private static readonly Regex _schemeRegexForChar = new Regex(string.Empty);
+	private static readonly Regex _schemeRegexForChar = new Regex(@"(?<=.)(?=.)", RegexOptions.Singleline);
 
 	public string text{
 		get { return label.text; }
@@ -150,10 +150,14 @@ public class TypingText : MonoBehaviour
 	public void Complete()
 	{
 		HOTween.Complete(this);
+		bool playing = _isPlaying;
 		StopAllCoroutines();
 		_isPlaying = false;
 		text = _textBuff;
 		_textBuff = string.Empty;
+		if(playing){
+			ChangeTextComplete();
+		}
 	}
 	
 	/// <summary>

@@ -33,6 +33,7 @@ public class TypingTextTests
 		bool done = false;
 
 		typing.StartTyping("[ff0000]Go[-]al", 0.1f, () => done = true);
+		Assert.Equal("[ff0000]G", typing.text);
 		Assert.True(StandIn.RunUntil(() => typing.text == "[ff0000]G", 10));
 		Assert.True(StandIn.RunUntil(() => typing.text == "[ff0000]Go", 4));
 		Assert.False(done);
@@ -40,6 +41,7 @@ public class TypingTextTests
 		typing.Complete();
 		Assert.Equal("[ff0000]Go[-]al", typing.text);
 		Assert.False(typing.isPlaying);
+		Assert.True(done);
 		StandIn.RunUntil(() => false, 30);
 		Assert.Equal("[ff0000]Go[-]al", typing.text);
 	}
