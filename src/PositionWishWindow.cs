@@ -41,7 +41,7 @@ public class PositionWishWindow : WindowSceneRoot
     sceneParam.fieldFormationId = fieldFormationId;
     sceneParam.defaultPositionId = defaultPositionId;
     sceneParam.onCloseWindow = onCloseWindow;
-    Singleton<SceneManager>.Instance.AddScene<PositionWishWindow>((SceneManager.OnFinishLoadingOnce) null, (object) sceneParam, false);
+    Singleton<SceneManager>.Instance.AddScene<PositionWishWindow>(null, sceneParam, false);
   }
 
   public override void InitWithParam(object param)
@@ -57,20 +57,20 @@ public class PositionWishWindow : WindowSceneRoot
     // The tutorial path starts on the bench position and skips the server fetch.
     if (MyUserData.Instance.IsInFirstTutorial())
     {
-      this.StartCoroutine(this._footerController.CoSetUp(SpeakableAvatarController.SpeakableAvatarType.ScoutWoman, SpeakableAvatarController.SpeakableAvatarType.Player, (RenderingAvatar3DBase.OnCompleteSetUpDelegate) (() =>
+      this.StartCoroutine(this._footerController.CoSetUp(SpeakableAvatarController.SpeakableAvatarType.ScoutWoman, SpeakableAvatarController.SpeakableAvatarType.Player, () =>
       {
         PositionData benchPosition = MasterDataManager.benchPosition;
         this._firstPositionId = benchPosition.id;
         this._fieldFormationView.Setup(this._sceneParam.fieldFormationId, benchPosition);
-        this._fieldFormationView.onSelectedPosition = new PositionWishFieldFormationView.OnSelectedPosition(this.OnSelectedPosition);
+        this._fieldFormationView.onSelectedPosition = this.OnSelectedPosition;
         // Base init runs only after the avatars and the formation view are set up, so the window
         // does not appear half built.
         base.InitAsync(onComplete);
-      })));
+      }));
       this._messageBalloon.SetActive(false);
     }
     else
-      this.StartCoroutine(this._footerController.CoSetUp(SpeakableAvatarController.SpeakableAvatarType.HeadCoach, SpeakableAvatarController.SpeakableAvatarType.Player, (RenderingAvatar3DBase.OnCompleteSetUpDelegate) (() => GameServiceGenerated.New().GamePositionWish(this._sceneParam.gameId, (OnSuccessGameServiceGamePositionWish) (wishedPositionDataIds =>
+      this.StartCoroutine(this._footerController.CoSetUp(SpeakableAvatarController.SpeakableAvatarType.HeadCoach, SpeakableAvatarController.SpeakableAvatarType.Player, () => GameServiceGenerated.New().GamePositionWish(this._sceneParam.gameId, wishedPositionDataIds =>
       {
         // Only the first wished id is used; an empty list from the server would throw here.
         PositionData position = MasterDataManager.GetPosition(wishedPositionDataIds[0]);
@@ -79,15 +79,15 @@ public class PositionWishWindow : WindowSceneRoot
         if (!PositionWishWindow.WishPositionCache.IsSelected(this._sceneParam.gameId))
           position = MasterDataManager.GetPosition(this._sceneParam.defaultPositionId);
         this._fieldFormationView.Setup(this._sceneParam.fieldFormationId, position);
-        this._fieldFormationView.onSelectedPosition = new PositionWishFieldFormationView.OnSelectedPosition(this.OnSelectedPosition);
+        this._fieldFormationView.onSelectedPosition = this.OnSelectedPosition;
         base.InitAsync(onComplete);
-      }), (OnFailureGameServiceGamePositionWish) (metaData =>
+      }, metaData =>
       {
         Singleton<SystemMessageManager>.Instance.HandleError(metaData);
         // On failure the window still finishes init so it can open, but the formation view is
         // never set up.
         base.InitAsync(onComplete);
-      })))));
+      })));
   }
 
   protected override void OnPopupCompleted()
@@ -100,7 +100,7 @@ public class PositionWishWindow : WindowSceneRoot
       TutorialScene.instance.scoutAvatar.SetUpWithImportScout(this._footerController.leftSpeakableAvatar, TutorialScoutAvatar.BalloonPositionType.Upper, (TutorialScoutAvatar.OnSetUpComplete) (() => this.StartCoroutine(this.CoPlayTutorialSequence())));
     }
     else
-      this.StartCoroutine(this._footerController.OpenedPositionWishAction((System.Action) null));
+      this.StartCoroutine(this._footerController.OpenedPositionWishAction(null));
   }
 
   public void OnClickOkButton()
@@ -113,7 +113,7 @@ public class PositionWishWindow : WindowSceneRoot
     {
       // The clear shield blocks further input until the submit finishes; every path below must
       // hide it again.
-      Singleton<ShieldManager>.Instance.DisplayClearShield((System.Action) null, 0.0f);
+      Singleton<ShieldManager>.Instance.DisplayClearShield(null, 0.0f);
       this._fieldFormationView.DecisionSelectedPosition();
       this.DecidedWishPositionSubmit();
     }
@@ -121,7 +121,7 @@ public class PositionWishWindow : WindowSceneRoot
 
   private void OnSelectedPosition(string positionName)
   {
-    this.StartCoroutine(this._footerController.SelectedPositionAction(positionName, (System.Action) null));
+    this.StartCoroutine(this._footerController.SelectedPositionAction(positionName, null));
   }
 
   private void DecidedWishPositionSubmit()
@@ -137,30 +137,30 @@ public class PositionWishWindow : WindowSceneRoot
       List<int> intList = new List<int>();
       intList.Add(this._fieldFormationView.currSelectedIcon.positionDataId);
       Debug.Log((object) "=====");
-      GameServiceGenerated.New().GamePositionWishSubmit(this._sceneParam.gameId, intList, (OnSuccessGameServiceGamePositionWishSubmit) (resultPositions =>
+      GameServiceGenerated.New().GamePositionWishSubmit(this._sceneParam.gameId, intList, resultPositions =>
       {
         this.DecidedFooterAction();
         // Recorded only after a successful submit, so a failure leaves the default shown on the
         // next open.
         PositionWishWindow.WishPositionCache.MarkSelectedForGame(this._sceneParam.gameId);
-      }), (OnFailureGameServiceGamePositionWishSubmit) (metaData =>
+      }, metaData =>
       {
         Singleton<SystemMessageManager>.Instance.HandleError(metaData);
         // On failure the window stays open with the shield removed, so the player can retry.
         this._fieldFormationView.currSelectedIcon.PlayFocusEffect();
-        Singleton<ShieldManager>.Instance.HideClearShield((System.Action) null, 0.0f);
-      }));
+        Singleton<ShieldManager>.Instance.HideClearShield(null, 0.0f);
+      });
     }
   }
 
   private void DecidedFooterAction()
   {
-    this.StartCoroutine(this._footerController.DecidedPositionAction((System.Action) (() =>
+    this.StartCoroutine(this._footerController.DecidedPositionAction(() =>
     {
       // Close and shield removal happen only after the footer animation finishes.
       this.Close(0.0f);
-      Singleton<ShieldManager>.Instance.HideClearShield((System.Action) null, 0.0f);
-    })));
+      Singleton<ShieldManager>.Instance.HideClearShield(null, 0.0f);
+    }));
   }
 
   protected override void OnClose()
@@ -179,15 +179,15 @@ public class PositionWishWindow : WindowSceneRoot
     TutorialScene tutorialScene = TutorialScene.instance;
     TutorialScoutAvatar scoutAvatar = tutorialScene.scoutAvatar;
     TutorialSpotlight spotlight = tutorialScene.spotlight;
-    yield return (object) this.StartCoroutine(scoutAvatar.CoPlayScoutTalkAnimation(AnimTrigger.HeadCoachExplaining, Localization.instance.Get("game_meeting_tutorial_scout_serif_06")));
+    yield return this.StartCoroutine(scoutAvatar.CoPlayScoutTalkAnimation(AnimTrigger.HeadCoachExplaining, Localization.instance.Get("game_meeting_tutorial_scout_serif_06")));
     tutorialScene.SetBackgroundAlpha(0.0f);
     // The spotlight click forwards the tap to the formation view as the tutorial selection.
-    yield return (object) this.StartCoroutine(spotlight.CoWaitForSpotClick(this.MF_SPOT_POS, MF_SPOT_SIZE, new TutorialSpotlight.OnClickSpot(this._fieldFormationView.OnSelectedTutorialPositionWish), true));
+    yield return this.StartCoroutine(spotlight.CoWaitForSpotClick(this.MF_SPOT_POS, MF_SPOT_SIZE, this._fieldFormationView.OnSelectedTutorialPositionWish, true));
     scoutAvatar.SetMessageEnable(false);
-    yield return (object) new WaitForSeconds(1f);
+    yield return new WaitForSeconds(1f);
     this._okButton.isEnabled = true;
     spotlight.SetSpotlightEnable(true);
-    yield return (object) this.StartCoroutine(spotlight.CoShow(this.BUTTON_SPOT_POS, BUTTON_SPOT_SIZE));
+    yield return this.StartCoroutine(spotlight.CoShow(this.BUTTON_SPOT_POS, BUTTON_SPOT_SIZE));
     // Moves the OK button to the tutorial layer so it shows above the spotlight; CoTutorialClose
     // reverts it.
     tutorialScene.ChangeGameObjectLayer(this._okButton.gameObject);
@@ -201,7 +201,7 @@ public class PositionWishWindow : WindowSceneRoot
     // The layer is reverted before the spotlight hides, so the button is not left on the tutorial
     // layer.
     tutorialScene.RevertLayer(this._okButton.gameObject);
-    yield return (object) this.StartCoroutine(tutorialScene.spotlight.CoHide());
+    yield return this.StartCoroutine(tutorialScene.spotlight.CoHide());
     scoutAvatar.SetMessageEnable(false);
     scoutAvatar.CleanUp();
     this.Close(0.0f);
