@@ -44,11 +44,11 @@ public class TransitionAnimation : BaseScript
 			this.cover.transform.localScale = new Vector3(value, value, 1f);
 			// Edge covers sit at the cover's scaled half width, minus 10 to overlap it. Example:
 			// width 200 at scale 0.5 gives 40.
-			float num = value * (float)this.cover.width / 2f - 10f;
-			this.coverTop.transform.localPosition = new Vector3(0f, num, 0f);
-			this.coverBottom.transform.localPosition = new Vector3(0f, -num, 0f);
-			this.coverRight.transform.localPosition = new Vector3(num, 0f, 0f);
-			this.coverLeft.transform.localPosition = new Vector3(-num, 0f, 0f);
+			float edgeOffset = value * this.cover.width / 2f - 10f;
+			this.coverTop.transform.localPosition = new Vector3(0f, edgeOffset, 0f);
+			this.coverBottom.transform.localPosition = new Vector3(0f, -edgeOffset, 0f);
+			this.coverRight.transform.localPosition = new Vector3(edgeOffset, 0f, 0f);
+			this.coverLeft.transform.localPosition = new Vector3(-edgeOffset, 0f, 0f);
 		}
 	}
 
