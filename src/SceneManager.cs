@@ -331,7 +331,7 @@ public class SceneManager : Beltelio.Singleton<SceneManager>
 		// This handler is queued before ChangeSceneInternal's own handler, so history and
 		// currentMainScene are updated before isChanging is cleared and before stale scenes are
 		// removed.
-		_onFinishLoadingOnce += () =>
+		OnFinishLoadingOnce onFinish = () =>
 		{
 			if (!_isCanceledLoading)
 			{
@@ -351,10 +351,14 @@ public class SceneManager : Beltelio.Singleton<SceneManager>
 			}
 		} ;
 
-		ChangeSceneInternal(sceneType, sceneParam);
+		ChangeSceneInternal(sceneType, sceneParam, onFinish);
 	}
 
-	void ChangeSceneInternal(Type sceneType, object sceneParam = null)
+	/// <summary>
+	/// onFinish is queued only when no validator refuses the change, so a refused change leaves
+	/// the pending once-callbacks as they were.
+	/// </summary>
+	void ChangeSceneInternal(Type sceneType, object sceneParam, OnFinishLoadingOnce onFinish)
 	{
 		if (_onValidateChangeScene != null)
 		{
@@ -363,17 +367,12 @@ public class SceneManager : Beltelio.Singleton<SceneManager>
 				if (!invocation(sceneType))
 				{
 					Debug.Log("The scene change is prohibited: " + sceneType.Name);
-					// A rejected change drops only the once-callback queued by ChangeScene or
-					// BackScene just before this call.
-					if (_onFinishLoadingOnce != null)
-					{
-						var invocations = _onFinishLoadingOnce.GetInvocationList();
-						_onFinishLoadingOnce -= (OnFinishLoadingOnce)invocations[invocations.Length - 1];
-					}
 					return;
 				}
 			}
 		}
+
+		_onFinishLoadingOnce += onFinish;
 
 		// A change requested while another is running is ignored, but the history handler
 		// ChangeScene already queued stays and runs when the running load finishes.
@@ -477,7 +476,7 @@ public class SceneManager : Beltelio.Singleton<SceneManager>
 		}
 		
 		// コールバックの登録
-		_onFinishLoadingOnce += () =>
+		OnFinishLoadingOnce onFinish = () =>
 		{
 			if (!_isCanceledLoading)
 			{
@@ -495,7 +494,7 @@ public class SceneManager : Beltelio.Singleton<SceneManager>
 		// つまり、Push系のパラメータxをセッションに保存しておいて欲しい
 		sceneParam = (sceneParam != null) ? sceneParam : previousHistoryMainSceneParam;
 
-		ChangeSceneInternal(previousHistoryMainScene, sceneParam);
+		ChangeSceneInternal(previousHistoryMainScene, sceneParam, onFinish);
 
 		return true;
 	}
