@@ -202,6 +202,14 @@ public class DefaultButton : ButtonBase
 	public void SetUp(DefaultButton.Params buttonParams)
 	{
 		base.SetUp(buttonParams);
+		Apply(buttonParams);
+	}
+
+	/// <summary>
+	/// Shows the params' sprites, text and colors, as SetUp does and Reset does with the first ones.
+	/// </summary>
+	private void Apply(DefaultButton.Params buttonParams)
+	{
 		// The names are stored so that a later isEnabled change recolors with them.
 		_backgroundEnableColorName = buttonParams.backgroundColorName;
 		_backgroundDisableColorName = buttonParams.backgroundDisableColorName;
@@ -253,13 +261,7 @@ public class DefaultButton : ButtonBase
 		base.Reset();
 		// Restores the values captured in Initialize; needs Initialize to have run or
 		// _originalParams is null.
-		_backgroundEnableColorName = _originalParams.backgroundColorName;
-		_backgroundDisableColorName = _originalParams.backgroundDisableColorName;
-		_labelEnableColorName = _originalParams.labelColorName;
-		_labelDisableColorName = _originalParams.labelDisableColorName;
-		SetUpSprite(_background, _originalParams.backgroundSpriteName, _originalParams.backgroundColorName);
-		SetUpSprite(_labelSprite, _originalParams.labelSpriteName, _originalParams.labelColorName);
-		SetUpLabel(_labelText, _originalParams.labelText, _originalParams.labelColorName);
+		Apply(_originalParams);
 	}
 
 	public override bool isEnabled
