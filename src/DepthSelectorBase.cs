@@ -56,9 +56,7 @@ public class DepthSelectorBase : MonoBehaviour {
 
 		// Setup keeps the children already tracked, in their current order, and appends the ones
 		// NewObjects finds that the previous list does not name yet.
-		List<DepthSelectorChild> newObjects = NewObjects();
-		children = SortObjects();
-		children.AddRange(newObjects);
+		MergeChildren();
 
 		for(int i = 0 ; i < children.Count ; i++)
 		{
@@ -68,18 +66,7 @@ public class DepthSelectorBase : MonoBehaviour {
 
 	public virtual void Refresh()
 	{
-		// 新しくobjectが追加されている可能性があるので、先に新規のものを取得する。順序が重要。
-		List<DepthSelectorChild> newObjects = NewObjects();
-
-		// Childrenのうち、削除済みのObjectを消す
-		List<DepthSelectorChild> newChildren = SortObjects();
-		children = newChildren;
-
-		// 新規のものを末尾に追加する
-		for(int i = 0 ; i < newObjects.Count ; i++)
-		{
-			children.Add(newObjects[i]);
-		}
+		MergeChildren();
 
 		// children.Countが深度になるように修正する
 		for(int i = 0 ; i < children.Count ; i++)
@@ -101,6 +88,22 @@ public class DepthSelectorBase : MonoBehaviour {
 		if (replaced != null)
 		{
 			replaced();
+		}
+	}
+
+	void MergeChildren()
+	{
+		// 新しくobjectが追加されている可能性があるので、先に新規のものを取得する。順序が重要。
+		List<DepthSelectorChild> newObjects = NewObjects();
+
+		// Childrenのうち、削除済みのObjectを消す
+		List<DepthSelectorChild> newChildren = SortObjects();
+		children = newChildren;
+
+		// 新規のものを末尾に追加する
+		for(int i = 0 ; i < newObjects.Count ; i++)
+		{
+			children.Add(newObjects[i]);
 		}
 	}
 
