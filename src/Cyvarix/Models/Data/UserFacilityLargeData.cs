@@ -40,7 +40,7 @@ namespace Cyvarix.Models.Data
 			get
 			{
 				FacilityEffectData current = GetFacilityEffect();
-				FacilityEffectData next = GetEffects().Find(e => e.level == level + 1);
+				FacilityEffectData next = current == null ? null : GetEffects().Find(e => e.level == current.level + 1);
 				if (current == null || next == null)
 				{
 					return 0f;
