@@ -135,17 +135,23 @@ namespace Cyvarix.Models.Data
 			return Math.Max(room, 0) / amount;
 		}
 
-		/// <summary>
-		/// How many times the user's gold (or coin) pays the price; a free entry is not limited.
-		/// </summary>
 		public int GetMaxRequestByPrice()
 		{
-			int price = GetPrice();
+			return GetMaxRequestByPrice(this);
+		}
+
+		/// <summary>
+		/// How many times the user's gold (or coin) pays the entry's price; a free entry is not
+		/// limited. Shared by single entries and bundles.
+		/// </summary>
+		internal static int GetMaxRequestByPrice(ShopItemDataEntity shopItem)
+		{
+			int price = shopItem.GetPrice();
 			if (price == 0)
 			{
 				return int.MaxValue;
 			}
-			return (IsGold() ? MyUserData.Instance.gold : MyUserData.Instance.coin) / price;
+			return (shopItem.IsGold() ? MyUserData.Instance.gold : MyUserData.Instance.coin) / price;
 		}
 
 		public string GetSortName()

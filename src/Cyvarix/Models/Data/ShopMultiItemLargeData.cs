@@ -105,17 +105,9 @@ namespace Cyvarix.Models.Data
 			return int.MaxValue;
 		}
 
-		/// <summary>
-		/// How many times the user's gold (or coin) pays the price; a free entry is not limited.
-		/// </summary>
 		public int GetMaxRequestByPrice()
 		{
-			int price = GetPrice();
-			if (price == 0)
-			{
-				return int.MaxValue;
-			}
-			return (IsGold() ? MyUserData.Instance.gold : MyUserData.Instance.coin) / price;
+			return ShopItemLargeData.GetMaxRequestByPrice(this);
 		}
 
 		public string GetSortName()
