@@ -12,7 +12,6 @@ using Cyvarix.Service;
 /// </summary>
 public class PracticeController : MonoBehaviour
 {
-	private const float BALLOON_SECOND = 0.5f;
 	private const float GET_SECOND = 0.5f;
 
 	public static PracticeController instance { get; private set; }
