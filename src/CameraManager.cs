@@ -19,12 +19,11 @@ public static class CameraManager
 	}
 
 	/// <summary>
-	/// 画面全体に対する割合で指定した表示範囲（例：幅0.5は画面の左半分）
+	/// 画面全体に対する割合で指定した表示範囲（例：幅0.5は画面の左半分）. The viewport is the whole
+	/// screen, so the fraction is the rect itself.
 	/// </summary>
 	public static Rect GetCameraRect(Rect offsetRect)
 	{
-		Rect baseRect = GetCameraRect();
-		return new Rect(baseRect.x + offsetRect.x * baseRect.width, baseRect.y + offsetRect.y * baseRect.height,
-			offsetRect.width * baseRect.width, offsetRect.height * baseRect.height);
+		return offsetRect;
 	}
 }
