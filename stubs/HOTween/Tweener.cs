@@ -71,7 +71,7 @@ namespace Holoville.HOTween
 		{
 			_elapsed += seconds;
 			if (_elapsed < _parms.delay) return;
-			float t = _duration <= 0f ? 1f : Math.Max(0f, Math.Min(1f, (_elapsed - _parms.delay) / _duration));
+			float t = _duration <= 0f ? 1f : Math.Clamp((_elapsed - _parms.delay) / _duration, 0f, 1f);
 			Apply(t);
 			if (t >= 1f) Finish();
 		}

@@ -36,7 +36,7 @@ public class UISlider : MonoBehaviour
 	public float value
 	{
 		get { return mValue; }
-		set { mValue = System.Math.Max(0f, System.Math.Min(1f, value)); }
+		set { mValue = System.Math.Clamp(value, 0f, 1f); }
 	}
 }
 

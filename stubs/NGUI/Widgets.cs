@@ -170,6 +170,6 @@ public class UIPanel : UIRect
 	public override float alpha
 	{
 		get { return mAlpha; }
-		set { mAlpha = System.Math.Max(0f, System.Math.Min(1f, value)); }
+		set { mAlpha = System.Math.Clamp(value, 0f, 1f); }
 	}
 }

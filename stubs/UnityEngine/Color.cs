@@ -65,7 +65,7 @@ namespace UnityEngine
 
 		static byte ToByte(float f)
 		{
-			return (byte)Math.Max(0, Math.Min(255, (int)Math.Round(f * 255f)));
+			return (byte)Math.Clamp((int)Math.Round(f * 255f), 0, 255);
 		}
 
 		public override string ToString() { return string.Format("RGBA({0}, {1}, {2}, {3})", r, g, b, a); }

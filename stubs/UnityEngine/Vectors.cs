@@ -67,7 +67,7 @@ namespace UnityEngine
 
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
 		{
-			t = Math.Max(0f, Math.Min(1f, t));
+			t = Math.Clamp(t, 0f, 1f);
 			return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
 		}
 
