@@ -23,6 +23,13 @@ namespace UnityEngine
 
 		public static GameObject Build(string levelName, bool active)
 		{
+			Component script = BuildScript(levelName, active);
+			return script == null ? null : script.gameObject;
+		}
+
+		/// <summary>The script on the root of the level of that name; null when no script has the name.</summary>
+		static Component BuildScript(string levelName, bool active)
+		{
 			Type type = FindType(levelName);
 			if (type == null)
 			{
@@ -34,20 +41,20 @@ namespace UnityEngine
 			Component c = root.AddComponent(type);
 			Wire(c, new List<Component>(), 0);
 			if (active) root.SetActive(true);
-			return root;
+			return c;
 		}
 
 		/// <summary>The object of a prefab placeholder's lines (see the top of the file).</summary>
 		public static GameObject BuildPrefab(string name, string[] lines)
 		{
-			GameObject root = Build(lines[0].Trim(), false);
-			if (root == null) return null;
+			Component script = BuildScript(lines[0].Trim(), false);
+			if (script == null) return null;
+			GameObject root = script.gameObject;
 			root.name = name;
 			GameObject holder = new GameObject("Resources");
 			holder.SetActive(false);
 			root.transform.parent = holder.transform;
 			root.SetActive(true);
-			Component script = root.GetComponent(FindType(lines[0].Trim()));
 			for (int i = 1; i < lines.Length; i++)
 			{
 				if (lines[i].Contains("=")) Set(script, lines[i]);
