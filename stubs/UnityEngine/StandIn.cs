@@ -174,13 +174,9 @@ namespace UnityEngine
 		/// <summary>The engine's own animation components move on by the frame's time.</summary>
 		static void Animate()
 		{
-			foreach (GameObject go in _gameObjects.ToArray())
+			foreach (Animation a in AllObjects(typeof(Animation)))
 			{
-				if (!go.activeInHierarchy) continue;
-				foreach (Component c in go._components.ToArray())
-				{
-					if (c is Animation a && a.enabled && !a._destroyed) a.Advance(Time.deltaTime);
-				}
+				if (a._gameObject.activeInHierarchy && a.enabled && !a._destroyed) a.Advance(Time.deltaTime);
 			}
 		}
 
