@@ -4,6 +4,7 @@ using System.IO;
 using Beltelio.Util;
 using Cyvarix.Common;
 using Cyvarix.Logic;
+using Game.Tests.Screens;
 using UnityEngine;
 using Xunit;
 
@@ -41,19 +42,9 @@ namespace Game.Tests.Logic
 		private const string Screen = "Game.Tests.Logic.LinkTestScreen, Game.Tests";
 		private const string Window = "Game.Tests.Logic.LinkTestWindow, Game.Tests";
 
-		private static SceneManager Boot()
-		{
-			StandIn.Reset();
-			StandIn.LoadFirstLevel("LinkTestTitle");
-			var manager = SceneManager.Instance;
-			Assert.True(StandIn.RunUntil(() => manager.currentMainScene == typeof(LinkTestTitle) && !manager.isLoading, 10));
-			return manager;
-		}
-
 		private static void Settle(SceneManager manager)
 		{
-			Assert.True(StandIn.RunUntil(() => !manager.isChanging && !manager.isLoading, 100));
-			StandIn.Step();
+			ScreenTest.Settle(manager, 100);
 		}
 
 		private static string Output(Action action)
@@ -75,7 +66,7 @@ namespace Game.Tests.Logic
 		[Fact]
 		public void ANumberLinkChangesToTheNamedScreenWithTheNumber()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<LinkTestTitle>();
 
 			LinkLogic.OpenLink(Screen + "?123");
 			Settle(manager);
@@ -87,7 +78,7 @@ namespace Game.Tests.Logic
 		[Fact]
 		public void AKeyValueLinkOpensTheNamedWindowOverTheScreenWithItsValues()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<LinkTestTitle>();
 			LinkLogic.OpenLink(Screen);
 			Settle(manager);
 
@@ -105,7 +96,7 @@ namespace Game.Tests.Logic
 		[Fact]
 		public void AUrlOpensInTheBrowserAndAnUnknownNameOpensNothing()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<LinkTestTitle>();
 
 			var output = Output(() =>
 			{
@@ -121,7 +112,7 @@ namespace Game.Tests.Logic
 		[Fact]
 		public void TheTapjoyLinkShowsAndReportsThatNoOfferIsThereOnlyWhenSwitchedOnOutsideReview()
 		{
-			Boot();
+			ScreenTest.Boot<LinkTestTitle>();
 			using (var server = GameServerFixture.WithReplies(("error/report", "{\"content\":{}}")))
 			{
 				PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Game.Tests.Screens;
 using UnityEngine;
 using Xunit;
 
@@ -71,25 +72,15 @@ namespace Game.Tests.Scenes
 
 	public class SceneChangeTests
 	{
-		private static SceneManager Boot()
-		{
-			StandIn.Reset();
-			StandIn.LoadFirstLevel("ScenesTestTitle");
-			var manager = SceneManager.Instance;
-			Assert.True(StandIn.RunUntil(() => manager.currentMainScene == typeof(ScenesTestTitle) && !manager.isLoading, 10));
-			return manager;
-		}
-
 		private static void Settle(SceneManager manager)
 		{
-			Assert.True(StandIn.RunUntil(() => !manager.isChanging && !manager.isLoading, 100));
-			StandIn.Step();
+			ScreenTest.Settle(manager, 100);
 		}
 
 		[Fact]
 		public void ChangeSceneLoadsTheLevelStartsItAndDestroysTheOldScene()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<ScenesTestTitle>();
 			var title = manager.GetScene<ScenesTestTitle>();
 
 			manager.ChangeScene<ScenesTestHome>("home");
@@ -107,7 +98,7 @@ namespace Game.Tests.Scenes
 		[Fact]
 		public void WindowOpensOverTheScreenClosesByTheBackKeyAndOpensAgain()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<ScenesTestTitle>();
 			manager.ChangeScene<ScenesTestHome>();
 			Settle(manager);
 			var home = manager.GetScene<ScenesTestHome>();
@@ -137,7 +128,7 @@ namespace Game.Tests.Scenes
 		[Fact]
 		public void AChangeRefusedWhileAnotherLoadsLeavesThatOneToFinishAndLaterChangesFree()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<ScenesTestTitle>();
 			manager.ChangeScene<ScenesTestHome>();
 			Assert.True(manager.isChanging);
 			SceneManager.OnValidateChangeScene refuseList = sceneType => sceneType != typeof(ScenesTestList);
@@ -155,7 +146,7 @@ namespace Game.Tests.Scenes
 		[Fact]
 		public void NaviBackReturnsToThePreviousScreenWithItsParameter()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<ScenesTestTitle>();
 			manager.ChangeScene<ScenesTestHome>("home");
 			Settle(manager);
 			manager.ChangeScene<ScenesTestList>("list");

@@ -1,3 +1,4 @@
+using Game.Tests.Screens;
 using UnityEngine;
 using Xunit;
 
@@ -28,10 +29,7 @@ namespace Game.Tests.Scenes
 	{
 		private static SceneManager Boot()
 		{
-			StandIn.Reset();
-			StandIn.LoadFirstLevel("ScenesTestTitle");
-			var manager = SceneManager.Instance;
-			Assert.True(StandIn.RunUntil(() => manager.currentMainScene == typeof(ScenesTestTitle) && !manager.isLoading, 10));
+			var manager = ScreenTest.Boot<ScenesTestTitle>();
 			manager.ChangeScene<ScenesTestHome>();
 			Settle(manager);
 			manager.ChangeScene<ScenesTestMain>();
@@ -41,8 +39,7 @@ namespace Game.Tests.Scenes
 
 		private static void Settle(SceneManager manager)
 		{
-			Assert.True(StandIn.RunUntil(() => !manager.isChanging && !manager.isLoading, 100));
-			StandIn.Step();
+			ScreenTest.Settle(manager, 100);
 		}
 
 		private static bool IsShown<T>(SceneManager manager) where T : SceneRoot
