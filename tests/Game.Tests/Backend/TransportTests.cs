@@ -51,10 +51,8 @@ public class TransportTests
 	[Fact]
 	public void UserInfoFillsMyUserDataFromTheReply()
 	{
-		StandIn.Reset();
-		using (var server = new GameServerFixture(GameServerFixture.ShippedData))
+		using (var server = GameServerFixture.LoggedIn("kept-session"))
 		{
-			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
 			bool received = false;
 			UserServiceGenerated.New().UserInfo(response => received = true, metadata => _failure = metadata);
 			Assert.True(GameServerFixture.RunUntil(() => received || _failure != null));
@@ -72,11 +70,8 @@ public class TransportTests
 	[Fact]
 	public void ErrorReplyReachesOnFailureWithTheServersError()
 	{
-		StandIn.Reset();
-		using (var server = GameServerFixture.WithReplies((TROPHY_LIST, "{\"error\":{\"id\":1,\"name\":\"user_friend_not_found_request\",\"message\":\"gone\"}}")))
+		using (var server = GameServerFixture.LoggedInWith("kept-session", (TROPHY_LIST, "{\"error\":{\"id\":1,\"name\":\"user_friend_not_found_request\",\"message\":\"gone\"}}")))
 		{
-			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
-
 			ListTrophies(2, 3001);
 
 			Assert.Null(_pager);
@@ -88,11 +83,8 @@ public class TransportTests
 	[Fact]
 	public void MissingReplyReachesOnFailureWithTheNotFoundError()
 	{
-		StandIn.Reset();
-		using (var server = GameServerFixture.WithReplies())
+		using (var server = GameServerFixture.LoggedInWith("kept-session"))
 		{
-			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
-
 			ListTrophies(1, 3001);
 
 			Assert.Null(_pager);
@@ -107,10 +99,8 @@ public class TransportTests
 	[InlineData(false, "{\"server_time\":\"2026-01-01 00:00:00\"}")]
 	public void StoppedServerOrBadReplyReachesOnFailureAsClientTimeOut(bool stopped, string reply)
 	{
-		StandIn.Reset();
-		using (var server = stopped ? GameServerFixture.WithReplies() : GameServerFixture.WithReplies((TROPHY_LIST, reply)))
+		using (var server = stopped ? GameServerFixture.LoggedInWith("kept-session") : GameServerFixture.LoggedInWith("kept-session", (TROPHY_LIST, reply)))
 		{
-			PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
 			if (stopped)
 			{
 				server.Stop();

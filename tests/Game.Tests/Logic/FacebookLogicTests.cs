@@ -1,4 +1,3 @@
-using Cyvarix.Common;
 using Cyvarix.Logic;
 using Cyvarix.Models.Data;
 using UnityEngine;
@@ -10,10 +9,7 @@ public class FacebookLogicTests
 
 	private static GameServerFixture Server(params (string path, string json)[] replies)
 	{
-		StandIn.Reset();
-		var server = GameServerFixture.WithReplies(replies);
-		PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
-		return server;
+		return GameServerFixture.LoggedInWith("kept-session", replies);
 	}
 
 	[Fact]

@@ -1,4 +1,3 @@
-using Cyvarix.Common;
 using Cyvarix.Logic;
 using Cyvarix.Models.Data;
 using UnityEngine;
@@ -19,10 +18,7 @@ public class FriendLogicTests
 
 	private static GameServerFixture Server(string path, string reply)
 	{
-		StandIn.Reset();
-		var server = GameServerFixture.WithReplies((path, reply));
-		PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");
-		return server;
+		return GameServerFixture.LoggedInWith("kept-session", (path, reply));
 	}
 
 	private static void Press(SystemMessageManager.DialogButton button)

@@ -32,9 +32,7 @@ public class PracticeBoardTests : System.IDisposable
 
 	private void Board(params string[] squares)
 	{
-		StandIn.Reset();
-		_server = new GameServerFixture(GameServerFixture.ShippedData);
-		PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "practice-session");
+		_server = GameServerFixture.LoggedIn("practice-session");
 		StateManager.Instance.Clear();
 		_state = PracticeServiceGenerated.New().GetState();
 		_state.practiceToken = "practice-token";

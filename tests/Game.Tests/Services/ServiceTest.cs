@@ -4,7 +4,6 @@ using System.IO;
 using Cyvarix.Common;
 using Cyvarix.Logic;
 using Cyvarix.Models.Data.Response;
-using UnityEngine;
 using Xunit;
 
 /// <summary>
@@ -19,22 +18,21 @@ public abstract class ServiceTest : IDisposable
 
 	protected void Start()
 	{
-		Start(() => new GameServerFixture(GameServerFixture.ShippedData));
+		ClearData();
+		_server = GameServerFixture.LoggedIn(SESSION);
 	}
 
 	protected void StartWith(params (string path, string json)[] replies)
 	{
-		Start(() => GameServerFixture.WithReplies(replies));
+		ClearData();
+		_server = GameServerFixture.LoggedInWith(SESSION, replies);
 	}
 
-	private void Start(Func<GameServerFixture> server)
+	private static void ClearData()
 	{
-		StandIn.Reset();
 		StateManager.Instance.Clear();
 		MasterDataManager.SetClientData(new ClientDataJsonResponse());
 		MasterDataManager.SetStartupData(new StartupJsonResponse());
-		_server = server();
-		PlayerPrefs.SetString(PlayerPrefsKey.SESSION, SESSION);
 	}
 
 	protected static void Wait(Func<bool> done)

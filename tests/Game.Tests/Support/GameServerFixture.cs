@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using Cyvarix.Common;
 using GameServer;
 using UnityEngine;
 
@@ -60,6 +61,32 @@ public sealed class GameServerFixture : IDisposable
 			File.WriteAllText(file, reply.json);
 		}
 		return new GameServerFixture(data, data);
+	}
+
+	/// <summary>
+	/// After StandIn.Reset(), a server answering with the shipped replies, and the session kept as
+	/// login leaves it.
+	/// </summary>
+	public static GameServerFixture LoggedIn(string session)
+	{
+		return LoggedIn(session, () => new GameServerFixture(ShippedData));
+	}
+
+	/// <summary>
+	/// After StandIn.Reset(), a server answering only the given replies, and the session kept as
+	/// login leaves it.
+	/// </summary>
+	public static GameServerFixture LoggedInWith(string session, params (string path, string json)[] replies)
+	{
+		return LoggedIn(session, () => WithReplies(replies));
+	}
+
+	private static GameServerFixture LoggedIn(string session, Func<GameServerFixture> start)
+	{
+		StandIn.Reset();
+		var server = start();
+		PlayerPrefs.SetString(PlayerPrefsKey.SESSION, session);
+		return server;
 	}
 
 	public GameServerFixture(string dataPath) : this(dataPath, null)
