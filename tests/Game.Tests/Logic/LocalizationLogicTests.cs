@@ -16,12 +16,7 @@ public class LocalizationLogicTests : IDisposable
 	{
 		StandIn.Reset();
 		// The shipped bundles, beside a language of the test's own.
-		foreach (string file in Directory.GetFiles(Path.Combine(GameServerFixture.RepoRoot, "src", "Resources", "AssetBundles"), "*", SearchOption.AllDirectories))
-		{
-			string copy = Path.Combine(_bundles, Path.GetRelativePath(Path.Combine(GameServerFixture.RepoRoot, "src", "Resources", "AssetBundles"), file));
-			Directory.CreateDirectory(Path.GetDirectoryName(copy));
-			File.Copy(file, copy);
-		}
+		GameServerFixture.CopyFolder(Path.Combine(GameServerFixture.RepoRoot, "src", "Resources", "AssetBundles"), _bundles);
 		File.WriteAllText(Path.Combine(_bundles, "language", "xx.txt"), "friend_error_title = Amici\n");
 		AssetBundleManager.localPath = _bundles;
 	}

@@ -166,7 +166,10 @@ public sealed class GameServerFixture : IDisposable
 		return free;
 	}
 
-	private static void CopyFolder(string from, string to)
+	/// <summary>
+	/// Copies the folder's files, in their subfolders, to a new folder.
+	/// </summary>
+	internal static void CopyFolder(string from, string to)
 	{
 		Directory.CreateDirectory(to);
 		foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
