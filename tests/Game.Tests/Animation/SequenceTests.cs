@@ -1,7 +1,5 @@
-using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using Beltelio.Assets;
 using UnityEngine;
 using Xunit;
@@ -43,10 +41,7 @@ public class SequenceTests
 		controller.Replace(new AnimationSequenceController.ReplaceComponentDelegate[] { AnimationSequenceController.ReplaceComponentPlaySE });
 		Assert.True(controller.isReplaced);
 		GameObject clonedSe = controller.GetReplaceComponents<SequenceReplaceComponentPlaySE>()[0].gameObject;
-		TextWriter console = Console.Out;
-		StringWriter log = new StringWriter();
-		Console.SetOut(log);
-		try
+		string log = ConsoleOutput.Of(() =>
 		{
 			// Flux shows the sound's object when its frame comes: once per play sounds once.
 			controller.SetupAllSequenceComponent();
@@ -57,12 +52,8 @@ public class SequenceTests
 			controller.SetupAllSequenceComponent();
 			clonedSe.SetActive(false);
 			clonedSe.SetActive(true);
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		Assert.Equal(2, log.ToString().Split("SE Common_002").Length - 1);
+		});
+		Assert.Equal(2, log.Split("SE Common_002").Length - 1);
 	}
 
 	/// <summary>A group that puts its shadow and referee on their places in the current sequence.</summary>

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using Beltelio.Util;
 using Cyvarix.Common;
 using Cyvarix.Logic;
@@ -47,22 +45,6 @@ namespace Game.Tests.Logic
 			ScreenTest.Settle(manager, 100);
 		}
 
-		private static string Output(Action action)
-		{
-			var before = Console.Out;
-			var output = new StringWriter();
-			Console.SetOut(output);
-			try
-			{
-				action();
-			}
-			finally
-			{
-				Console.SetOut(before);
-			}
-			return output.ToString();
-		}
-
 		[Fact]
 		public void ANumberLinkChangesToTheNamedScreenWithTheNumber()
 		{
@@ -98,7 +80,7 @@ namespace Game.Tests.Logic
 		{
 			var manager = ScreenTest.Boot<LinkTestTitle>();
 
-			var output = Output(() =>
+			var output = ConsoleOutput.Of(() =>
 			{
 				LinkLogic.OpenLink("https://example.com/news?id=3");
 				LinkLogic.OpenLink("NoSuchScene?3");
