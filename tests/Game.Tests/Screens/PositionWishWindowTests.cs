@@ -68,7 +68,6 @@ namespace Game.Tests.Screens
 
 		private PositionWishFieldFormationView Open(string wish, string submitted)
 		{
-			StandIn.Reset();
 			_server = GameServerFixture.WithReplies(
 				("game/game_position_wish", "{\"content\":{\"position_ids\":[" + wish + "]}}"),
 				("game/game_position_wish_submit", "{\"content\":{\"position_ids\":[" + submitted + "]}}"));
@@ -134,7 +133,6 @@ namespace Game.Tests.Screens
 		[Fact]
 		public void FirstTutorialStartsOnTheBenchWaitsForTheSpotAndClosesWithoutTheServer()
 		{
-			StandIn.Reset();
 			_server = GameServerFixture.WithReplies();
 			var manager = ScreenTest.Boot("PositionWishWindow");
 			SetMasterData();
