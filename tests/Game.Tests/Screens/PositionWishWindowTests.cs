@@ -84,11 +84,6 @@ namespace Game.Tests.Screens
 			return view;
 		}
 
-		private int Calls(string path)
-		{
-			return _server.server.received.Count(r => r.path == path);
-		}
-
 		[Fact]
 		public void ChangedWishIsSubmittedRecordedAndTheWindowCloses()
 		{
@@ -127,7 +122,7 @@ namespace Game.Tests.Screens
 			Assert.Equal(3, view.currSelectedIcon.positionDataId);
 			window.OnClickOkButton();
 			Assert.True(GameServerFixture.RunUntil(() => _closed == 2));
-			Assert.Equal(0, Calls("game/game_position_wish_submit"));
+			Assert.Equal(0, _server.Calls("game/game_position_wish_submit"));
 		}
 
 		[Fact]

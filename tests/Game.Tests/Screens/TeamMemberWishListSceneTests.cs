@@ -75,11 +75,6 @@ namespace Game.Tests.Screens
 			row.GetComponentsInChildren<ButtonBase>(true)[button].gameObject.SendMessage("OnClick", SendMessageOptions.RequireReceiver);
 		}
 
-		private int Calls(string path)
-		{
-			return _server.server.received.Count(r => r.path == path);
-		}
-
 		[Fact]
 		public void StartShowsTheRequestsOfTheServersReply()
 		{
@@ -114,7 +109,7 @@ namespace Game.Tests.Screens
 			scene.OnTapModeButton();
 			ScreenTest.Settle(SceneManager.Instance);
 			Assert.Equal(new[] { "user4", "user3", "user1" }, Users(scene));
-			Assert.Equal(1, Calls("team_member/list_received_request"));
+			Assert.Equal(1, _server.Calls("team_member/list_received_request"));
 		}
 
 		[Fact]
@@ -134,7 +129,7 @@ namespace Game.Tests.Screens
 			Tap(Rows(scene)[0], 1);
 			Assert.True(GameServerFixture.RunUntil(() => Rows(scene).Length == 0));
 			Assert.Equal("1", _server.server.received.Single(r => r.path == "team_member/reject_request").parameters["user_id"]);
-			Assert.Equal(3, Calls("team_member/list_received_request"));
+			Assert.Equal(3, _server.Calls("team_member/list_received_request"));
 			Assert.Equal(Localization.instance.Get("team_member_wish_list_no_item_message"), NoItemMessage(scene));
 			Assert.Single(Part<NoListItemMessageWith3DPlayer>(scene).GetComponentsInChildren<PlayerAvatar3D>(true));
 		}

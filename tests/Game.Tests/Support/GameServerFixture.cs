@@ -118,6 +118,14 @@ public sealed class GameServerFixture : IDisposable
 	}
 
 	/// <summary>
+	/// How many of the calls received so far reached the api path.
+	/// </summary>
+	public int Calls(string path)
+	{
+		return _server.received.FindAll(r => r.path == path).Count;
+	}
+
+	/// <summary>
 	/// Stops answering; the port then refuses connections.
 	/// </summary>
 	public void Stop()
