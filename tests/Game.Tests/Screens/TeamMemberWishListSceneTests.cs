@@ -21,9 +21,7 @@ namespace Game.Tests.Screens
 
 		private void Reply(string path, string content)
 		{
-			string file = Path.Combine(_data, path + ".json");
-			Directory.CreateDirectory(Path.GetDirectoryName(file));
-			File.WriteAllText(file, "{\"content\":" + content + "}");
+			GameServerFixture.WriteReply(_data, path, "{\"content\":" + content + "}");
 		}
 
 		private void ListReply(params string[] requests)

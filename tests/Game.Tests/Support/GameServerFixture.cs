@@ -56,11 +56,19 @@ public sealed class GameServerFixture : IDisposable
 		Directory.CreateDirectory(data);
 		foreach (var reply in replies)
 		{
-			string file = Path.Combine(data, reply.path + ".json");
-			Directory.CreateDirectory(Path.GetDirectoryName(file));
-			File.WriteAllText(file, reply.json);
+			WriteReply(data, reply.path, reply.json);
 		}
 		return new GameServerFixture(data, data);
+	}
+
+	/// <summary>
+	/// Puts the reply to the api path in a server's data folder, in place of any before.
+	/// </summary>
+	internal static void WriteReply(string data, string path, string json)
+	{
+		string file = Path.Combine(data, path + ".json");
+		Directory.CreateDirectory(Path.GetDirectoryName(file));
+		File.WriteAllText(file, json);
 	}
 
 	/// <summary>
