@@ -1,9 +1,8 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using Beltelio.Util;
 using Cyvarix.Common;
 using Cyvarix.Logic;
+using Game.Tests.Screens;
 using UnityEngine;
 using Xunit;
 
@@ -41,41 +40,15 @@ namespace Game.Tests.Logic
 		private const string Screen = "Game.Tests.Logic.LinkTestScreen, Game.Tests";
 		private const string Window = "Game.Tests.Logic.LinkTestWindow, Game.Tests";
 
-		private static SceneManager Boot()
-		{
-			StandIn.Reset();
-			StandIn.LoadFirstLevel("LinkTestTitle");
-			var manager = SceneManager.Instance;
-			Assert.True(StandIn.RunUntil(() => manager.currentMainScene == typeof(LinkTestTitle) && !manager.isLoading, 10));
-			return manager;
-		}
-
 		private static void Settle(SceneManager manager)
 		{
-			Assert.True(StandIn.RunUntil(() => !manager.isChanging && !manager.isLoading, 100));
-			StandIn.Step();
-		}
-
-		private static string Output(Action action)
-		{
-			var before = Console.Out;
-			var output = new StringWriter();
-			Console.SetOut(output);
-			try
-			{
-				action();
-			}
-			finally
-			{
-				Console.SetOut(before);
-			}
-			return output.ToString();
+			ScreenTest.Settle(manager, 100);
 		}
 
 		[Fact]
 		public void ANumberLinkChangesToTheNamedScreenWithTheNumber()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<LinkTestTitle>();
 
 			LinkLogic.OpenLink(Screen + "?123");
 			Settle(manager);
@@ -87,7 +60,7 @@ namespace Game.Tests.Logic
 		[Fact]
 		public void AKeyValueLinkOpensTheNamedWindowOverTheScreenWithItsValues()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<LinkTestTitle>();
 			LinkLogic.OpenLink(Screen);
 			Settle(manager);
 
@@ -105,9 +78,9 @@ namespace Game.Tests.Logic
 		[Fact]
 		public void AUrlOpensInTheBrowserAndAnUnknownNameOpensNothing()
 		{
-			var manager = Boot();
+			var manager = ScreenTest.Boot<LinkTestTitle>();
 
-			var output = Output(() =>
+			var output = ConsoleOutput.Of(() =>
 			{
 				LinkLogic.OpenLink("https://example.com/news?id=3");
 				LinkLogic.OpenLink("NoSuchScene?3");
@@ -121,7 +94,7 @@ namespace Game.Tests.Logic
 		[Fact]
 		public void TheTapjoyLinkShowsAndReportsThatNoOfferIsThereOnlyWhenSwitchedOnOutsideReview()
 		{
-			Boot();
+			ScreenTest.Boot<LinkTestTitle>();
 			using (var server = GameServerFixture.WithReplies(("error/report", "{\"content\":{}}")))
 			{
 				PlayerPrefs.SetString(PlayerPrefsKey.SESSION, "kept-session");

@@ -68,7 +68,6 @@ namespace Game.Tests.Screens
 
 		private PositionWishFieldFormationView Open(string wish, string submitted)
 		{
-			StandIn.Reset();
 			_server = GameServerFixture.WithReplies(
 				("game/game_position_wish", "{\"content\":{\"position_ids\":[" + wish + "]}}"),
 				("game/game_position_wish_submit", "{\"content\":{\"position_ids\":[" + submitted + "]}}"));
@@ -83,11 +82,6 @@ namespace Game.Tests.Screens
 			ScreenTest.Settle(manager);
 			Assert.True(manager.GetScene<PositionWishWindow>().gameObject.activeSelf);
 			return view;
-		}
-
-		private int Calls(string path)
-		{
-			return _server.server.received.Count(r => r.path == path);
 		}
 
 		[Fact]
@@ -128,13 +122,12 @@ namespace Game.Tests.Screens
 			Assert.Equal(3, view.currSelectedIcon.positionDataId);
 			window.OnClickOkButton();
 			Assert.True(GameServerFixture.RunUntil(() => _closed == 2));
-			Assert.Equal(0, Calls("game/game_position_wish_submit"));
+			Assert.Equal(0, _server.Calls("game/game_position_wish_submit"));
 		}
 
 		[Fact]
 		public void FirstTutorialStartsOnTheBenchWaitsForTheSpotAndClosesWithoutTheServer()
 		{
-			StandIn.Reset();
 			_server = GameServerFixture.WithReplies();
 			var manager = ScreenTest.Boot("PositionWishWindow");
 			SetMasterData();

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using Cyvarix.Common;
 using GameServer;
 using UnityEngine;
 
@@ -55,11 +56,45 @@ public sealed class GameServerFixture : IDisposable
 		Directory.CreateDirectory(data);
 		foreach (var reply in replies)
 		{
-			string file = Path.Combine(data, reply.path + ".json");
-			Directory.CreateDirectory(Path.GetDirectoryName(file));
-			File.WriteAllText(file, reply.json);
+			WriteReply(data, reply.path, reply.json);
 		}
 		return new GameServerFixture(data, data);
+	}
+
+	/// <summary>
+	/// Puts the reply to the api path in a server's data folder, in place of any before.
+	/// </summary>
+	internal static void WriteReply(string data, string path, string json)
+	{
+		string file = Path.Combine(data, path + ".json");
+		Directory.CreateDirectory(Path.GetDirectoryName(file));
+		File.WriteAllText(file, json);
+	}
+
+	/// <summary>
+	/// After StandIn.Reset(), a server answering with the shipped replies, and the session kept as
+	/// login leaves it.
+	/// </summary>
+	public static GameServerFixture LoggedIn(string session)
+	{
+		return LoggedIn(session, () => new GameServerFixture(ShippedData));
+	}
+
+	/// <summary>
+	/// After StandIn.Reset(), a server answering only the given replies, and the session kept as
+	/// login leaves it.
+	/// </summary>
+	public static GameServerFixture LoggedInWith(string session, params (string path, string json)[] replies)
+	{
+		return LoggedIn(session, () => WithReplies(replies));
+	}
+
+	private static GameServerFixture LoggedIn(string session, Func<GameServerFixture> start)
+	{
+		StandIn.Reset();
+		var server = start();
+		PlayerPrefs.SetString(PlayerPrefsKey.SESSION, session);
+		return server;
 	}
 
 	public GameServerFixture(string dataPath) : this(dataPath, null)
@@ -88,6 +123,14 @@ public sealed class GameServerFixture : IDisposable
 	public Server server
 	{
 		get { return _server; }
+	}
+
+	/// <summary>
+	/// How many of the calls received so far reached the api path.
+	/// </summary>
+	public int Calls(string path)
+	{
+		return _server.received.FindAll(r => r.path == path).Count;
 	}
 
 	/// <summary>
@@ -139,7 +182,10 @@ public sealed class GameServerFixture : IDisposable
 		return free;
 	}
 
-	private static void CopyFolder(string from, string to)
+	/// <summary>
+	/// Copies the folder's files, in their subfolders, to a new folder.
+	/// </summary>
+	internal static void CopyFolder(string from, string to)
 	{
 		Directory.CreateDirectory(to);
 		foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
