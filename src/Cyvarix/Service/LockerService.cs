@@ -60,10 +60,8 @@ namespace Cyvarix.Service {
             request.parameters.Add("amount", (amount.HasValue && amount.Value > 0) ? amount.Value : 1);
 
             ApplicationLogic.Instance.Execute(request, (metadata) => {
-                // The response is parsed before the success check, so this line also runs on
-                // failure.
-                var response = metadata.backendResult.responseObject.GetContent<LockerRecoveryItemConsumeResponse>();
                 if (metadata.isSuccess) {
+                    var response = metadata.backendResult.responseObject.GetContent<LockerRecoveryItemConsumeResponse>();
                     // user may be null in the response; local user data is only overwritten when
                     // it is present.
                     if (response.user != null) {

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using Cyvarix.Common;
 using Cyvarix.Models.Data;
 using Cyvarix.Service;
+using UnityEngine;
 using Xunit;
 
 /// <summary>
@@ -34,6 +36,13 @@ public class LockerServiceTests : ServiceTest
 		Wait(() => failure != null);
 
 		Assert.Equal("no item", failure.error.message);
+
+		// A call that is never sent has no reply to read: it fails too.
+		PlayerPrefs.DeleteKey(PlayerPrefsKey.SESSION);
+		failure = null;
+		LockerServiceGenerated.New().RecoveryItemConsume(44, 3, (user, player, userItem) => Assert.Fail("no success expected"), metadata => failure = metadata);
+		Wait(() => failure != null);
+		Assert.Equal("missing parameter session for " + CONSUME, failure.error.message);
 	}
 
 	[Fact]
