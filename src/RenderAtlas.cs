@@ -342,9 +342,12 @@ public class RenderAtlas : RenderBase
     {
         //アトラスのサイズ計算 ※2乗のサイズで計算される
         int atlasWidth, atlasHeight;
-        // The result of CalcAtlasSize is not checked here. If no listed size fits, both sizes come
-        // back 0.
-        this.CalcAtlasSize(_atlasUnitTextureList.Count, setting.width, setting.height, out atlasWidth, out atlasHeight);
+        // If no listed size fits every unit, the largest is used; units past its last cell get no
+        // rect.
+        if (!this.CalcAtlasSize(_atlasUnitTextureList.Count, setting.width, setting.height, out atlasWidth, out atlasHeight))
+        {
+            atlasWidth = atlasHeight = ATLAS_SIZE_LIST[ATLAS_SIZE_LIST.Count - 1];
+        }
 
         //アトラスの情報を生成
         this.SetRectSpriteData(setting.width, setting.height, atlasWidth, atlasHeight, _atlasUnitTextureList);

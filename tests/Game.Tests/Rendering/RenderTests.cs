@@ -76,6 +76,14 @@ public class RenderTests
 		// One player avatar served both icons, one after the other, and is back in its pool; so is the atlas worker.
 		Assert.Equal(1, Prefab.Child(Singleton<PoolingManager>.Instance, "PlayerAvatar3DPool").GetComponent<PoolingContainer>().canUseCount);
 		Assert.Equal(1, Workers(manager, "_renderAtlasContainer").canUseCount);
+
+		// Two icons of 1100 x 1100 fit no listed size: the largest atlas holds the first.
+		atlas = null;
+		manager.RenderForAvatarIconAtlas((texture, list) => { atlas = texture; sprites = list; }, npcIds: new List<int> { 5, 6 }, setting: new RenderAvatarIcon.Setting { width = 1100, height = 1100 });
+		StandIn.RunUntil(() => atlas != null, 100);
+		Assert.Equal(2048, atlas.width);
+		Assert.Equal(2048, atlas.height);
+		Assert.Equal(1100, sprites[0].width);
 	}
 
 	[Fact]
