@@ -243,10 +243,8 @@ public class SpriteRendererNumberImage : MonoBehaviour
             // Each digit is centred, so the step is half the previous width plus half this width.
             position.x += (lastWidth + spriteSize.x) / 2f + charPadding;
             currentOffset += spriteSize.x + charPadding;
-            // This sums the running offset per character, not each width, so it grows faster than
-            // the real pixel width and triggers scaling earlier; maxWidth is compared against this
-            // sum.
-            currentDigitCount += currentOffset * renderer.sprite.pixelsPerUnit;
+            // The width so far in pixels; maxWidth is compared against it.
+            currentDigitCount = currentOffset * renderer.sprite.pixelsPerUnit;
             lastWidth = spriteSize.x;
 
             renderer.transform.localPosition = position;

@@ -133,6 +133,11 @@ public class LayoutTests
 		Assert.Equal(2, digits.childCount);
 		Assert.Equal("7", digits.GetChild(1).GetComponent<SpriteRenderer>().sprite.name);
 		Assert.Equal(-0.5f, digits.localPosition.x, 3);
+
+		// "+123" is 200 pixels wide: a maxWidth of 100 halves it.
+		image.maxWidth = 100f;
+		image.number = 123;
+		Assert.Equal(0.5f, digits.localScale.x, 3);
 	}
 
 	[Fact]
