@@ -106,11 +106,11 @@ public class LoopTicker : MonoBehaviour
             break;
             case Direction.Up:
                 _label.pivot = UIWidget.Pivot.Top;
-                _label.transform.LocalY(clipBounds.max.y);
+                _label.transform.LocalY(clipBounds.min.y);
             break;
             case Direction.Down:
                 _label.pivot = UIWidget.Pivot.Bottom;
-                _label.transform.LocalY(clipBounds.min.y);
+                _label.transform.LocalY(clipBounds.max.y);
             break;
         }
     }

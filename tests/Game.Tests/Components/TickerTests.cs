@@ -105,5 +105,13 @@ public class TickerTests
 		StandIn.RunUntil(() => false, 10);
 		Assert.Equal(-150f, label.transform.localPosition.x, 3);
 		Assert.True(StandIn.RunUntil(() => label.transform.localPosition.x == 100f, 10));
+
+		// Up enters from below the panel, down from above it.
+		ticker.direction = LoopTicker.Direction.Up;
+		ticker.Play();
+		Assert.Equal(-20f, label.transform.localPosition.y);
+		ticker.direction = LoopTicker.Direction.Down;
+		ticker.Play();
+		Assert.Equal(20f, label.transform.localPosition.y);
 	}
 }
